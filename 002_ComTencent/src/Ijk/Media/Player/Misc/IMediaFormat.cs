@@ -1,0 +1,16 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Tencent.Ijk.Media.Player.Misc {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.tencent.ijk.media.player.misc']/interface[@name='IMediaFormat']"
+	[global::Android.Runtime.Register ("com/tencent/ijk/media/player/misc/IMediaFormat", "", "Com.Tencent.Ijk.Media.Player.Misc.IMediaFormatInvoker")]
+	public interface IMediaFormat : global::Android.Runtime.IJavaObject, global::System.IDisposable {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.ijk.media.player.misc']/interface[@name='IMediaFormat']/method[@name='getInteger' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("getInteger", "(Ljava/lang/String;)I", "GetGetInteger_Ljava_lang_String_Handler:Com.Tencent.Ijk.Media.Player.Misc.IMediaFormatInvoker, LiteAv")]
+		int GetInteger (string p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.ijk.media.player.misc']/interface[@name='IMediaFormat']/method[@name='getString' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("getString", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetString_Ljava_lang_String_Handler:Com.Tencent.Ijk.Media.Player.Misc.IMediaFormatInvoker, LiteAv")]
+		string GetString (string p0);
+	}
+}

@@ -1,0 +1,68 @@
+using System;
+using Android.App;
+using Android.OS;
+using Android.Widget;
+using Android.Runtime;
+using Android.Support.Design.Widget;
+using Android.Support.V7.App;
+using Android.Views;
+using Android.Content.PM;
+using BusinessLayer;
+
+namespace OrderApp
+{
+    /// <summary>
+    /// Start screen with bottom tabs. The starting-window theme is shown during launch and swapped
+    /// for AppTheme in OnCreate.
+    /// </summary>
+    [Activity(Theme = "@style/AppTheme.StartingWindowTheme",
+        ScreenOrientation = ScreenOrientation.Portrait,
+        ConfigurationChanges = (Android.Content.PM.ConfigChanges)(Android.Content.Res.ConfigChanges.KeyboardHidden | Android.Content.Res.ConfigChanges.Orientation),
+        WindowSoftInputMode = SoftInput.AdjustResize | SoftInput.StateHidden)]
+    public class MainActivity : AppCompatActivity, BottomNavigationView.IOnNavigationItemSelectedListener
+    {
+        private TextView textMessage;
+
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+            // Must run before SetContentView so that the layout inflates with AppTheme rather than
+            // the starting theme.
+            SetTheme(Resource.Style.AppTheme);
+            SetContentView(Resource.Layout.activity_main);
+            textMessage = FindViewById<TextView>(Resource.Id.message);
+            var navigation = FindViewById<BottomNavigationView>(Resource.Id.navigation);
+            navigation.SetOnNavigationItemSelectedListener(this);
+
+            // Overwrites whatever host the settings screen saved, for every LoginClient call made
+            // from this screen.
+            ParamterConst.ServerHost = "http://192.168.3.220/2016";
+        }
+
+        public bool OnNavigationItemSelected(IMenuItem item)
+        {
+            switch (item.ItemId)
+            {
+                case Resource.Id.navigation_subject:
+                    textMessage.SetText(Resource.String.tabsubject);
+                    // The subject list is fetched synchronously on the UI thread. Only the first
+                    // subject's name is shown, and an empty list leaves the tab title in place.
+                    var c = new BusinessLayer.LoginClient().GetSubjectList();
+                    if (c.Count > 0)
+                    {
+                        textMessage.Text = c[0].SubjectName;
+                    }
+                    
+                    return true;
+                case Resource.Id.navigation_exhibitor:
+                    textMessage.SetText(Resource.String.tabexhibitor);
+                    return true;
+                case Resource.Id.navigation_transpond:
+                    textMessage.SetText(Resource.String.tabtranspond);
+                    return true;
+            }
+            // Returning false tells BottomNavigationView not to select the item.
+            return false;
+        }
+    }
+}
