@@ -345,7 +345,7 @@ namespace BusinessLayer
                 }
                 if (key == "Pad_Param_DisplaySizeRate") //尺码分布率是否显示
                 {
-                    ParamterConst.DisplaySizeRate = GloableParam["Pad_Param_DisplaySizeRate"].Equals("true");
+                    ParamterConst.Pad_Param_DisplaySizeRate = GloableParam["Pad_Param_DisplaySizeRate"].Equals("true");
                     continue;
                 }
                 if (key == "NetServerTimeOut")
@@ -496,8 +496,7 @@ namespace BusinessLayer
                     ParamterConst.Pad_Param_SubmitByPwd = GloableParam["Pad_Param_SubmitByPwd"].Equals("true");
                     continue;
                 }
-                // "Pad_Param_DisplaySizeRate" is already matched above, and that branch continues,
-                // so this one is never reached.
+                // "Pad_Param_DisplaySizeRate" is already matched and set above.
                 if (key == "Pad_Param_DisplaySizeRate")
                 {
                     ParamterConst.Pad_Param_DisplaySizeRate = GloableParam["Pad_Param_DisplaySizeRate"].Equals("true");

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using IPadService;
 using Newtonsoft.Json;
-using SolviraAndroid.Utils;
 
 namespace BusinessLayer
 {

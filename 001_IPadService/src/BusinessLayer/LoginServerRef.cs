@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 using System.Net;
-using Tools;
 using System.Runtime;
 using System.Xml.Serialization;
 using IPadService;

@@ -1,13 +1,11 @@
 using IPadService;
 using Newtonsoft.Json;
-using SolviraAndroid.Utils;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
 using System.Text;
 using System.Text.RegularExpressions;
-using Services;
 using System.Collections;
 
 namespace BusinessLayer

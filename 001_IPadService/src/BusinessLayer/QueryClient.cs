@@ -1,12 +1,9 @@
 using System;
-using Android.Content;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.IO.Compression;
 using Newtonsoft.Json;
-using Android.Graphics;
-using Android.Graphics.Drawables;
 using ICSharpCode.SharpZipLib.Zip;
 using IPadService;
 

@@ -46,7 +46,7 @@ namespace BusinessLayer
             }
         }
 
-        private static BasicHttpBinding CreateBinging()
+        internal static BasicHttpBinding CreateBinging()
         {
             BasicHttpBinding httpBinding = new BasicHttpBinding();
             httpBinding.Name = "basicHttpBinding";

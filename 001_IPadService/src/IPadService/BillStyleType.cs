@@ -19,6 +19,24 @@ namespace IPadService
         OrderStyle = 1,
 
         [DataMember]
-        UnOrderStyle = 2
+        UnOrderStyle = 2,
+
+        /// <summary>
+        /// No restriction by order state.
+        /// </summary>
+        [DataMember]
+        None = 3,
+
+        /// <summary>
+        /// Mobile report query.
+        /// </summary>
+        [DataMember]
+        IN = 4,
+
+        /// <summary>
+        /// Order documents.
+        /// </summary>
+        [DataMember]
+        Bs_OrderDoc = 5
     }
 }

@@ -7,7 +7,9 @@ namespace BusinessLayer.Login
 {
     public class LoginProvider
     {
-        const string ServerUrl = "http://login.example:8080/IPadLogin.svc";
+        // The lookup servers' addresses; a run points them at its own server.
+        public static string ServerUrl = "http://login.example:8080/IPadLogin.svc";
+        public static string ExtServerUrl = "http://203.0.113.10:8080/IPadLogin.svc";
         public UrlEnt JkGetUrl(string password, string extinfo, bool extServer)
         {
             UrlEnt ent = new UrlEnt();
@@ -16,7 +18,7 @@ namespace BusinessLayer.Login
                 string serverUrl = ServerUrl;
                 if (extServer)
                 {
-                    serverUrl = "http://203.0.113.10:8080/IPadLogin.svc";
+                    serverUrl = ExtServerUrl;
                 }
                 ILoginPad sev = WcfInvokeFactory.CreateServiceByUrl<ILoginPad>(serverUrl);
                 string urlResult = sev.GetUrl(password,extinfo);

@@ -1,0 +1,10 @@
+namespace OrderAppStart
+{
+    static class Program
+    {
+        static int Main(string[] args)
+        {
+            return 0;
+        }
+    }
+}
