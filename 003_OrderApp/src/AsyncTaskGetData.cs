@@ -5,34 +5,6 @@ using OrderLibrary;
 
 namespace OrderApp
 {
-    #region 委托定义
-    /// <summary>
-    /// 异步执行出错的委托
-    /// </summary>
-
-    public delegate void AynExcuteErrorDelegate(AsynErrorInfo errinfo);
-    /// <summary>
-    /// 执行准备启动前事件
-    /// </summary>
-    
-    public delegate void AynPreExcuteHandler();
-    /// <summary>
-    /// 完成后执行委托
-    /// </summary>
-
-    public delegate void AynExcuteFinishedHandler(Java.Lang.Object result);
-    /// <summary>
-    /// UI线程立即变化委托
-    /// </summary>
-
-    public delegate void AynProgressUpdateDelegate(Java.Lang.Object[] ed);
-    /// <summary>
-    /// 自线程中获取数据后的方法委托
-    /// </summary>
-
-    public delegate void AynGetDataDelegate();
-    
-    #endregion
 
     /// <summary>
     /// 这是登录的异步任务

@@ -6,7 +6,6 @@ using Android.Widget;
 using Java.Lang;
 using IPadService;
 using BusinessLayer;
-using ImageLoad;
 
 namespace OrderApp
 {

@@ -5,6 +5,6 @@ namespace OrderApp
         /// <summary>
         /// NoneError leads, so a default value means no error.
         /// </summary>
-        NoneError, StartError, ProcessError, UpdateUiError, FinishError
+        NoneError, StartError, ProcessError, UpdateUiError, FinishError, UnKnowErrorType
     }
 }

@@ -8,11 +8,6 @@ namespace OrderApp
 {
 	public delegate void InputCellClickHandler(SizeEntEx sizeEntEx);
 
-	/// <summary>
-	/// The flag carries whether the on-screen scrolling comment layer is switched on.
-	/// </summary>
-	public delegate void OnTextSendHandler(string msg, bool tanmuOpen);
-
 	public delegate void ControlValueChangedHandler(string key, int position, Object value);
 
 	/// <summary>

@@ -15,12 +15,10 @@ using Com.Tencent.Rtmp.UI;
 using System.Text;
 using Java.Lang;
 using Java.Util;
-using Utilities;
 using BusinessLayer;
 using IPadService;
 using Android.Views.InputMethods;
 using OrderLibrary;
-using ImageLoad;
 using Android.Graphics;
 using Android.Graphics.Drawables;
 

@@ -43,9 +43,9 @@ namespace OrderApp
                     RefreshData();
                 };
                 GoodlstView = (GridView)FindViewById<GridView>(Resource.Id.GoodlstView);
-                this.GoodlstView.SetNumColumns(ParamterConst.ProductItemNumColumns);
-                this.GoodlstView.SetHorizontalSpacing(ParamterConst.ProductItemHorizontalSpacing);
-                this.GoodlstView.SetVerticalSpacing(ParamterConst.ProductItemSetVerticalSpacing);
+                ((GridView)this.GoodlstView).SetNumColumns(ParamterConst.ProductItemNumColumns);
+                ((GridView)this.GoodlstView).SetHorizontalSpacing(ParamterConst.ProductItemHorizontalSpacing);
+                ((GridView)this.GoodlstView).SetVerticalSpacing(ParamterConst.ProductItemSetVerticalSpacing);
                 this.GoodlstView.ItemClick += new System.EventHandler<AdapterView.ItemClickEventArgs>(this.goodlstView_ItemClick);
                 if (dataAdt == null)
                 {

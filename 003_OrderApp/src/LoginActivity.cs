@@ -268,12 +268,15 @@ namespace OrderApp
             try
             {
                 // Position listSource.Count - 1 is the trailing entry that the adapter does not
-                // list. Selecting it leaves the spinner Tag and the subject fields unchanged.
-                if (e.Position < 0 || e.Position == listSource.Count - 1)
+                // list. Selecting it stores its id "selectid" in the spinner Tag, which the login
+                // check rejects, and leaves the subject fields unchanged.
+                if (e.Position < 0)
                     return;
 
                 if (listSource.Count > 0)
                     sprsubject.Tag = listSource[e.Position].SubjectId;
+                if (e.Position == listSource.Count - 1)
+                    return;
                 ParamterConst.SubjectName = listSource[e.Position].SubjectName;
                 ParamterConst.SubjectType = listSource[e.Position].SubjectType;
             }

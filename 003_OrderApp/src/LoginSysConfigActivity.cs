@@ -75,9 +75,9 @@ namespace OrderApp
                 btnClearPic.Click += btnClearPic_Click;
                 // Restores the last saved choice. An empty id falls back to the first fair preset
                 // so that some button comes up selected.
-                ParamterConst.ServerUrlId = ConfigureBll.Instance.GetParams<BusinessLayer.ConfigParam>().ServerUrlId;
-                ParamterConst.ServerUrlName = ConfigureBll.Instance.GetParams<BusinessLayer.ConfigParam>().ServerUrlName;
-                ParamterConst.CustomizeServerUrl = ConfigureBll.Instance.GetParams<BusinessLayer.ConfigParam>().CustomizeServerUrl;
+                ParamterConst.ServerUrlId = ConfigureBll.Instance.GetParams<OrderApp.ConfigParam>().ServerUrlId;
+                ParamterConst.ServerUrlName = ConfigureBll.Instance.GetParams<OrderApp.ConfigParam>().ServerUrlName;
+                ParamterConst.CustomizeServerUrl = ConfigureBll.Instance.GetParams<OrderApp.ConfigParam>().CustomizeServerUrl;
                 if (string.IsNullOrEmpty(ParamterConst.ServerUrlId))
                 {
                     ParamterConst.ServerUrlId = ParamterConst.ServerUrlName = "现场订货会1";

@@ -4,7 +4,6 @@ using Android.Content;
 using Android.Views;
 using Android.Widget;
 using Java.Lang;
-using ImageLoad;
 using IPadService;
 
 namespace OrderApp

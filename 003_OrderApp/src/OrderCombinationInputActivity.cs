@@ -245,6 +245,21 @@ namespace OrderApp
                         isOneHand = ParamterConst.IsOneHand;
                     }
                 }                               
+                this.txtSearch = this.FindViewById<SearchEditText>(Resource.Id.txtSearch);
+                txtSearch.SetBackgroundResource(Resource.Drawable.stepbg);
+                txtSearch.IptEditText.Hint = string.Format("输入商品{0}或搭配编号查询", ParamterConst.OrderIdCaption);
+                txtSearch.IptEditText.InputType = InputTypes.TextVariationUri;
+                txtSearch.EditorAction += (sender, args) =>
+                    {
+                        if (args.ActionId == Android.Views.InputMethods.ImeAction.Done)
+                        {
+                            SearchData();
+                        }
+                        else if (args.Event != null && args.Event.Action == KeyEventActions.Up && args.ActionId == Android.Views.InputMethods.ImeAction.Unspecified)
+                        {
+                            SearchData();
+                        }
+                    };
                 //加载数据
                 LoadData(curCombinationId);
             }
@@ -811,7 +826,7 @@ namespace OrderApp
                 if (string.IsNullOrEmpty(txtSearch.TextValue.Trim())) { return; }
 
                 string tempId = txtSearch.TextValue.Trim();
-                DapeiEnt entMix = bll.GetMixItem(tempId);
+                DapeiEnt entMix = bll.GetCombinationGoodsOrderData(tempId);
                 // A code that is itself a combination id is tried before any product lookup.
                 if (entMix != null && !string.IsNullOrEmpty(entMix.MixId))//取值混码搭配
                 {
@@ -838,7 +853,7 @@ namespace OrderApp
                     }
                     else
                     {
-                        DapeiEnt entMixOther = bll.GetDapeiListsByStyleId(list[0].StyleId);
+                        DapeiEnt entMixOther = bll.GetCombinationGoodsOrderData(bll.GetCombinationGoodsListsByStyleId(list[0].StyleId));
                         if (entMixOther != null && !string.IsNullOrEmpty(entMixOther.MixId))
                         {
                             if (entMixOther.MixId.Equals(curEnt.MixId))

@@ -75,9 +75,9 @@ namespace OrderApp
 
                 GoodlstView = FindViewById<GridView>(Resource.Id.goodlstView);
                 // The grid shows a single column, matching the adapter's ColumnNum of 1.
-                GoodlstView.SetNumColumns(1);
-                GoodlstView.SetHorizontalSpacing(ParamterConst.ProductItemHorizontalSpacing);
-                GoodlstView.SetVerticalSpacing(ParamterConst.ProductItemSetVerticalSpacing);
+                ((GridView)GoodlstView).SetNumColumns(1);
+                ((GridView)GoodlstView).SetHorizontalSpacing(ParamterConst.ProductItemHorizontalSpacing);
+                ((GridView)GoodlstView).SetVerticalSpacing(ParamterConst.ProductItemSetVerticalSpacing);
                 GoodlstView.ItemClick += goodlstView_ItemClick;
                 // The adapter is created only once and shares listSource as its initial data
                 // source.

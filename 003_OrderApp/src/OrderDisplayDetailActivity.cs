@@ -94,9 +94,9 @@ namespace OrderApp
                 txtOrderAmountDes = FindViewById<TextView>(Resource.Id.des9);
                 txtOrderAmount = FindViewById<TextView>(Resource.Id.txtAmount);
                 GoodlstView = FindViewById<GridView>(Resource.Id.list1);
-                GoodlstView.SetNumColumns(ParamterConst.ProductItemNumColumns);
-                GoodlstView.SetHorizontalSpacing(ParamterConst.ProductItemHorizontalSpacing);
-                GoodlstView.SetVerticalSpacing(ParamterConst.ProductItemSetVerticalSpacing);
+                ((GridView)GoodlstView).SetNumColumns(ParamterConst.ProductItemNumColumns);
+                ((GridView)GoodlstView).SetHorizontalSpacing(ParamterConst.ProductItemHorizontalSpacing);
+                ((GridView)GoodlstView).SetVerticalSpacing(ParamterConst.ProductItemSetVerticalSpacing);
                 GoodlstView.ItemClick += goodlstView_ItemClick;
 
                 if (dataAdt == null)

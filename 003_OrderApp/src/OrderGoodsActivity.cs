@@ -306,9 +306,9 @@ namespace OrderApp
                 this.txtDabiaoPercent = FindViewById<TextView>(Resource.Id.txt_dabiaoPercent);
 
                 this.GoodlstView = FindViewById<GridView>(Resource.Id.GoodGrideView);
-                GoodlstView.SetNumColumns(ParamterConst.ProductItemNumColumns);
-                GoodlstView.SetHorizontalSpacing(ParamterConst.ProductItemHorizontalSpacing);
-                GoodlstView.SetVerticalSpacing(ParamterConst.ProductItemSetVerticalSpacing);
+                ((GridView)GoodlstView).SetNumColumns(ParamterConst.ProductItemNumColumns);
+                ((GridView)GoodlstView).SetHorizontalSpacing(ParamterConst.ProductItemHorizontalSpacing);
+                ((GridView)GoodlstView).SetVerticalSpacing(ParamterConst.ProductItemSetVerticalSpacing);
                 GoodlstView.ItemClick += this.goodlstView_ItemClick;
 
                 if (dataAdt == null)

@@ -744,7 +744,7 @@ namespace OrderApp
         private void RefreshSubmitStatus()
         {
             if (!string.IsNullOrEmpty(ParamterConst.CurrentBillNo) && !ParamterConst.CurrentIsLock
-                || btnSubmitOrder.Visibility == ViewStates.Gone)
+                && btnSubmitOrder.Visibility == ViewStates.Gone)
             {
                 btnSubmitOrder.Visibility = ViewStates.Visible;
             }

@@ -161,9 +161,9 @@ namespace OrderApp
                 listViewMixType.ItemClick += ListViewMixType_ItemClick;
 
                 GoodlstView = FindViewById<GridView>(Resource.Id.Goodlist);
-                GoodlstView.SetNumColumns(ParamterConst.ProductItemNumColumns);
-                GoodlstView.SetHorizontalSpacing(ParamterConst.ProductItemHorizontalSpacing);
-                GoodlstView.SetVerticalSpacing(ParamterConst.ProductItemSetVerticalSpacing);
+                ((GridView)GoodlstView).SetNumColumns(ParamterConst.ProductItemNumColumns);
+                ((GridView)GoodlstView).SetHorizontalSpacing(ParamterConst.ProductItemHorizontalSpacing);
+                ((GridView)GoodlstView).SetVerticalSpacing(ParamterConst.ProductItemSetVerticalSpacing);
                 GoodlstView.ItemClick += new EventHandler<AdapterView.ItemClickEventArgs>(goodlstView_ItemClick);
 
                 if (dataAdt == null)

@@ -2221,11 +2221,10 @@ namespace OrderApp
                     curEnt.Tag = tag;                  
                     btnAttention.Selected = curEnt.Tag == 0 ? false : true;
 
-                    // The flag is copied only to styles in dicStyleId, which is filled only when a
-                    // save has run.
+                    // The flag is copied to every style of the mix shown.
                     if (ParamterConst.UseDapeiGuanzhuWithStyle)
                     {
-                        foreach (string styleId in dicStyleId.Keys)
+                        foreach (string styleId in mixOrderDetail.DetailList.ConvertAll(ent => ent.StyleId))
                         {
                             StyleListEnt ent = CommonBll.ListProducts.Find(delegate(StyleListEnt item) { return item.StyleId.Equals(styleId); });
                             if (ent != null)

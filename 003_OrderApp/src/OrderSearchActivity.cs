@@ -67,9 +67,9 @@ namespace OrderApp
 
                 //显示款号列表
                 this.GoodlstView = this.FindViewById<GridView>(Resource.Id.goodlist);
-                this.GoodlstView.SetNumColumns(ParamterConst.ProductItemNumColumns);
-                this.GoodlstView.SetHorizontalSpacing(ParamterConst.ProductItemHorizontalSpacing);
-                this.GoodlstView.SetVerticalSpacing(ParamterConst.ProductItemSetVerticalSpacing);
+                ((GridView)this.GoodlstView).SetNumColumns(ParamterConst.ProductItemNumColumns);
+                ((GridView)this.GoodlstView).SetHorizontalSpacing(ParamterConst.ProductItemHorizontalSpacing);
+                ((GridView)this.GoodlstView).SetVerticalSpacing(ParamterConst.ProductItemSetVerticalSpacing);
                 this.GoodlstView.ItemClick += new System.EventHandler<AdapterView.ItemClickEventArgs>(this.goodlstView_ItemClick);
                 if (this.dataAdt == null)
                 {

@@ -13,7 +13,6 @@ using Android.Widget;
 using BusinessLayer;
 using IPadService;
 using OrderLibrary;
-using OrderLibrary.Common;
 
 namespace OrderApp
 {

@@ -5,7 +5,6 @@ using IPadService;
 using BusinessLayer;
 using System.Text;
 
-using OrderLibrary.Common;
 using Android.Content;
 using Android.OS;
 using Android.App;
@@ -132,9 +131,9 @@ namespace OrderApp
                 LoadHorizonSortMune();//加载横向排序动态业务菜单
 
                 GoodlstView = FindViewById<GridView>(Resource.Id.itemlistview);
-                GoodlstView.SetNumColumns(ParamterConst.ProductItemNumColumns);
-                GoodlstView.SetHorizontalSpacing(ParamterConst.ProductItemHorizontalSpacing);
-                GoodlstView.SetVerticalSpacing(ParamterConst.ProductItemSetVerticalSpacing);
+                ((GridView)GoodlstView).SetNumColumns(ParamterConst.ProductItemNumColumns);
+                ((GridView)GoodlstView).SetHorizontalSpacing(ParamterConst.ProductItemHorizontalSpacing);
+                ((GridView)GoodlstView).SetVerticalSpacing(ParamterConst.ProductItemSetVerticalSpacing);
                 GoodlstView.ItemClick += new EventHandler<AdapterView.ItemClickEventArgs>(goodlstView_ItemClick);
 
                 if (dataAdt == null)

@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using static Android.Widget.AdapterView;
-using static OrderLibrary.ComDialog;
 namespace OrderApp
 {
     [Activity(Label = "My Activity", ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.KeyboardHidden, ScreenOrientation = ScreenOrientation.Portrait, WindowSoftInputMode = Android.Views.SoftInput.AdjustPan| Android.Views.SoftInput.StateHidden)]

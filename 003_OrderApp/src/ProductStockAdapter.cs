@@ -7,7 +7,6 @@ using Android.Widget;
 using Android.OS;
 using IPadService;
 using BusinessLayer;
-using ImageLoad;
 using Android.Util;
 
 namespace OrderApp

@@ -8,6 +8,6 @@ namespace OrderApp
         /// <summary>
         /// None leads, so a default value means no data type.
         /// </summary>
-        None, GloableSearch,RefreshData,DaipeiDisplay,UpdateUi,IsNeedReLogion,Logout
+        None, GloableSearch,RefreshData,DaipeiDisplay,UpdateUi,IsNeedReLogion,Logout,Undefined
     }
 }

@@ -64,7 +64,7 @@ namespace OrderApp
             try
             {
                 txta1 = view.FindViewById<TextView>(Resource.Id.txta1);
-                txta2 = view.FindViewById<TextView>(Resource.Id.txta1);
+                txta2 = view.FindViewById<TextView>(Resource.Id.txta2);
                 txtAtt1 = view.FindViewById<TextView>(Resource.Id.txtAtt1);
                 txtAtt2 = view.FindViewById<TextView>(Resource.Id.txtAtt2);
 

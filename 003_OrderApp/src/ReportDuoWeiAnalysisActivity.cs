@@ -10,7 +10,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using FrameHandler;
 
 namespace OrderApp
 {
@@ -187,7 +186,7 @@ namespace OrderApp
                 txtColorNumSumDabiao = FindViewById<TextView>(Resource.Id.txtColorNumSumDabiao);
 
                 GoodlstView = FindViewById<ListView>(Resource.Id.lstView);
-                GoodlstView.ItemsCanFocus = true;
+                ((ListView)GoodlstView).ItemsCanFocus = true;
                 GoodlstView.OverScrollMode = OverScrollMode.Never;
                 this.GoodlstView.ItemClick += new System.EventHandler<Android.Widget.AdapterView.ItemClickEventArgs>(gvData_ItemClick);
                 // Store users take their orgs from a comma-separated client id string, and empty

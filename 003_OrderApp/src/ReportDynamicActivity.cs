@@ -92,9 +92,9 @@ namespace OrderApp
                     {
                         curReportId = bundleExtras.GetString("ReportId");
                     }
-                    if (bundleExtras.ContainsKey("ReportName"))
+                    if (bundleExtras.ContainsKey("TitleInfo"))
                     {
-                        textViewTitle.Text = curReportName = bundleExtras.GetString("ReportName");
+                        textViewTitle.Text = curReportName = bundleExtras.GetString("TitleInfo");
                     }
                     if (bundleExtras.ContainsKey("ReportQuery"))
                     {
@@ -522,8 +522,6 @@ namespace OrderApp
                         {
                             var query = dynamicTable.TableData[e.Position]["ReportQuery"];
                             bundle.PutString("ReportId", curReportId);
-                            // This screen reads "ReportName" for its title, not "TitleInfo", so a
-                            // nested instance of this activity opens without a title.
                             bundle.PutString("TitleInfo", $"{curReportName}-明细");
                             bundle.PutString("ReportQuery", query);
                             bundle.PutStringArrayList("ListSelectOrg", listOrgIds);

@@ -10,7 +10,6 @@ using Android.Webkit;
 using Android.Widget;
 using IPadService;
 using BusinessLayer;
-using XHR.Controls.Dialog;
 
 namespace OrderApp
 {

@@ -238,7 +238,7 @@ namespace OrderApp
                     // returns. The UI is rebuilt later, in the finished callback.
                     dynamicTable = bll.GetDynamicTableData(curOrgIds, styleFilterList, tempBussinessType);
                 };
-                atg.AynExcuteFinished += delegate(Java.Lang.Object result)
+                atg.AynExcuteFinished += delegate(object result)
                 {
                     ShowViewData();
                     DismissProgressDialog();
