@@ -69,7 +69,7 @@ namespace Com.Tencent.Rtmp
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.tencent.rtmp']/class[@name='TXLivePushConfig']/constructor[@name='TXLivePushConfig' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public TXLivePushConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe TXLivePushConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The managed constructor can be reached after the runtime has already made this peer
 			// from an existing Java object, as when Java creates a managed subclass. A nonzero

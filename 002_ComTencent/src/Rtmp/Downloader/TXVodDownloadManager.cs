@@ -103,7 +103,7 @@ namespace Com.Tencent.Rtmp.Downloader {
 		/// <para>获取点播列表管理器</para>
 		/// </summary>
 		/// <java-name>getInstance</java-name>
-		public static TXVodDownloadManager Instance {
+		public static unsafe TXVodDownloadManager Instance {
 			[Register ("getInstance", "()Lcom/tencent/rtmp/downloader/TXVodDownloadManager;", "GetGetInstanceHandler")]
 			get {
 				// Each read calls the Java getInstance method, so the same Java object is expected

@@ -299,7 +299,7 @@ namespace Com.Tencent.Rtmp.UI
             return JNIEnv.ToLocalJniHandle(GetSelf(jnienv, native__this).GLSurfaceView);
         }
 
-        public virtual TXCGLSurfaceView GLSurfaceView
+        public virtual unsafe TXCGLSurfaceView GLSurfaceView
         {
             [Register("getGLSurfaceView", "()Lcom/tencent/liteav/renderer/TXCGLSurfaceView;", "GetGetGLSurfaceViewHandler")]
             get
@@ -325,7 +325,7 @@ namespace Com.Tencent.Rtmp.UI
             return JNIEnv.ToLocalJniHandle(GetSelf(jnienv, native__this).HWVideoView);
         }
 
-        public virtual TextureView HWVideoView
+        public virtual unsafe TextureView HWVideoView
         {
             [Register("getHWVideoView", "()Landroid/view/TextureView;", "GetGetHWVideoViewHandler")]
             get
@@ -347,7 +347,7 @@ namespace Com.Tencent.Rtmp.UI
             return JNIEnv.ToLocalJniHandle(GetSelf(jnienv, native__this).SurfaceView);
         }
 
-        public virtual SurfaceView SurfaceView
+        public virtual unsafe SurfaceView SurfaceView
         {
             [Register("getSurfaceView", "()Landroid/view/SurfaceView;", "GetGetSurfaceViewHandler")]
             get
@@ -429,7 +429,7 @@ namespace Com.Tencent.Rtmp.UI
             return JNIEnv.ToLocalJniHandle(GetSelf(jnienv, native__this).VideoView);
         }
 
-        public virtual TextureView VideoView
+        public virtual unsafe TextureView VideoView
         {
             [Register("getVideoView", "()Landroid/view/TextureView;", "GetGetVideoViewHandler")]
             get
@@ -556,7 +556,7 @@ namespace Com.Tencent.Rtmp.UI
         }
 
         [Register("clearLog", "()V", "GetClearLogHandler")]
-        public virtual void ClearLog()
+        public virtual unsafe void ClearLog()
         {
             _members.InstanceMethods.InvokeVirtualVoidMethod("clearLog.()V", this, null);
         }
@@ -598,7 +598,7 @@ namespace Com.Tencent.Rtmp.UI
         /// host lifecycle, as nothing here hooks them up on its own.
         /// </summary>
         [Register("onDestroy", "()V", "GetOnDestroyHandler")]
-        public virtual void OnDestroy()
+        public virtual unsafe void OnDestroy()
         {
             _members.InstanceMethods.InvokeVirtualVoidMethod("onDestroy.()V", this, null);
         }
@@ -616,7 +616,7 @@ namespace Com.Tencent.Rtmp.UI
         }
 
         [Register("onPause", "()V", "GetOnPauseHandler")]
-        public virtual void OnPause()
+        public virtual unsafe void OnPause()
         {
             _members.InstanceMethods.InvokeVirtualVoidMethod("onPause.()V", this, null);
         }
@@ -634,7 +634,7 @@ namespace Com.Tencent.Rtmp.UI
         }
 
         [Register("onResume", "()V", "GetOnResumeHandler")]
-        public virtual void OnResume()
+        public virtual unsafe void OnResume()
         {
             _members.InstanceMethods.InvokeVirtualVoidMethod("onResume.()V", this, null);
         }
@@ -720,7 +720,7 @@ namespace Com.Tencent.Rtmp.UI
         }
 
         [Register("removeFocusIndicatorView", "()V", "GetRemoveFocusIndicatorViewHandler")]
-        public virtual void RemoveFocusIndicatorView()
+        public virtual unsafe void RemoveFocusIndicatorView()
         {
             _members.InstanceMethods.InvokeVirtualVoidMethod("removeFocusIndicatorView.()V", this, null);
         }
@@ -738,7 +738,7 @@ namespace Com.Tencent.Rtmp.UI
         }
 
         [Register("removeVideoView", "()V", "GetRemoveVideoViewHandler")]
-        public virtual void RemoveVideoView()
+        public virtual unsafe void RemoveVideoView()
         {
             _members.InstanceMethods.InvokeVirtualVoidMethod("removeVideoView.()V", this, null);
         }
@@ -756,7 +756,7 @@ namespace Com.Tencent.Rtmp.UI
         }
 
         [Register("resetLogView", "()V", "GetResetLogViewHandler")]
-        protected virtual void ResetLogView()
+        protected virtual unsafe void ResetLogView()
         {
             _members.InstanceMethods.InvokeVirtualVoidMethod("resetLogView.()V", this, null);
         }

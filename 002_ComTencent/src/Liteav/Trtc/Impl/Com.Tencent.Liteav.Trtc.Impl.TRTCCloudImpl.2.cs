@@ -5,7 +5,6 @@ using Java.Interop;
 
 namespace Com.Tencent.Liteav.Trtc.Impl {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.tencent.liteav.trtc.impl']/class[@name='TRTCCloudImpl']"
-	[global::Android.Runtime.RegisterAttribute ("com/tencent/liteav/trtc/impl/TRTCCloudImpl", DoNotGenerateAcw=true)]
 	public partial class TRTCCloudImpl : global::Com.Tencent.Trtc.TRTCCloud, global::Android.Views.ISurfaceHolderCallback {
 		/// <summary>
 		/// JNI class and member lookups for this type go through this table, keyed by the Java

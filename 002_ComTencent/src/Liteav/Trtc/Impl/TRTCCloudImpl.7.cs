@@ -13,7 +13,6 @@ namespace Com.Tencent.Liteav.Trtc.Impl {
 
 	public partial class TRTCCloudImpl : global::Com.Tencent.Trtc.TRTCCloud, global::Android.Views.ISurfaceHolderCallback {
 
-		static Delegate cb_startRemoteView_Ljava_lang_String_Lcom_tencent_rtmp_ui_TXCloudVideoView_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The delegate is created lazily and cached in a static field, so every instance shares
@@ -63,7 +62,6 @@ namespace Com.Tencent.Liteav.Trtc.Impl {
 			}
 		}
 
-		static Delegate cb_startSpeedTest_ILjava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Created lazily and cached once per type, like the other handler getters in this class.
@@ -109,7 +107,6 @@ namespace Com.Tencent.Liteav.Trtc.Impl {
 			}
 		}
 
-		static Delegate cb_stopAllAudioEffects;
 #pragma warning disable 0169
 		static Delegate GetStopAllAudioEffectsHandler ()
 		{
@@ -133,7 +130,6 @@ namespace Com.Tencent.Liteav.Trtc.Impl {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("stopAllAudioEffects.()V", this, null);
 		}
 
-		static Delegate cb_stopAllRemoteView;
 #pragma warning disable 0169
 		static Delegate GetStopAllRemoteViewHandler ()
 		{
@@ -156,7 +152,6 @@ namespace Com.Tencent.Liteav.Trtc.Impl {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("stopAllRemoteView.()V", this, null);
 		}
 
-		static Delegate cb_stopAudioEffect_I;
 #pragma warning disable 0169
 		static Delegate GetStopAudioEffect_IHandler ()
 		{
@@ -182,7 +177,6 @@ namespace Com.Tencent.Liteav.Trtc.Impl {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("stopAudioEffect.(I)V", this, __args);
 		}
 
-		static Delegate cb_stopAudioRecording;
 #pragma warning disable 0169
 		static Delegate GetStopAudioRecordingHandler ()
 		{
@@ -205,7 +199,6 @@ namespace Com.Tencent.Liteav.Trtc.Impl {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("stopAudioRecording.()V", this, null);
 		}
 
-		static Delegate cb_stopBGM;
 #pragma warning disable 0169
 		static Delegate GetStopBGMHandler ()
 		{
@@ -228,7 +221,6 @@ namespace Com.Tencent.Liteav.Trtc.Impl {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("stopBGM.()V", this, null);
 		}
 
-		static Delegate cb_stopLocalAudio;
 #pragma warning disable 0169
 		static Delegate GetStopLocalAudioHandler ()
 		{
@@ -251,7 +243,6 @@ namespace Com.Tencent.Liteav.Trtc.Impl {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("stopLocalAudio.()V", this, null);
 		}
 
-		static Delegate cb_stopLocalPreview;
 #pragma warning disable 0169
 		static Delegate GetStopLocalPreviewHandler ()
 		{
@@ -274,7 +265,6 @@ namespace Com.Tencent.Liteav.Trtc.Impl {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("stopLocalPreview.()V", this, null);
 		}
 
-		static Delegate cb_stopPublishCDNStream;
 #pragma warning disable 0169
 		static Delegate GetStopPublishCDNStreamHandler ()
 		{
@@ -297,7 +287,6 @@ namespace Com.Tencent.Liteav.Trtc.Impl {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("stopPublishCDNStream.()V", this, null);
 		}
 
-		static Delegate cb_stopPublishing;
 #pragma warning disable 0169
 		static Delegate GetStopPublishingHandler ()
 		{
@@ -320,7 +309,6 @@ namespace Com.Tencent.Liteav.Trtc.Impl {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("stopPublishing.()V", this, null);
 		}
 
-		static Delegate cb_stopRemoteSubStreamView_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetStopRemoteSubStreamView_Ljava_lang_String_Handler ()
 		{
@@ -353,7 +341,6 @@ namespace Com.Tencent.Liteav.Trtc.Impl {
 			}
 		}
 
-		static Delegate cb_stopRemoteView_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetStopRemoteView_Ljava_lang_String_Handler ()
 		{
@@ -386,7 +373,6 @@ namespace Com.Tencent.Liteav.Trtc.Impl {
 			}
 		}
 
-		static Delegate cb_stopSpeedTest;
 #pragma warning disable 0169
 		static Delegate GetStopSpeedTestHandler ()
 		{
@@ -409,7 +395,6 @@ namespace Com.Tencent.Liteav.Trtc.Impl {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("stopSpeedTest.()V", this, null);
 		}
 
-		static Delegate cb_surfaceChanged_Landroid_view_SurfaceHolder_III;
 #pragma warning disable 0169
 		static Delegate GetSurfaceChanged_Landroid_view_SurfaceHolder_IIIHandler ()
 		{
@@ -449,7 +434,6 @@ namespace Com.Tencent.Liteav.Trtc.Impl {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("surfaceChanged.(Landroid/view/SurfaceHolder;III)V", this, __args);
 		}
 
-		static Delegate cb_surfaceCreated_Landroid_view_SurfaceHolder_;
 #pragma warning disable 0169
 		static Delegate GetSurfaceCreated_Landroid_view_SurfaceHolder_Handler ()
 		{
@@ -476,7 +460,6 @@ namespace Com.Tencent.Liteav.Trtc.Impl {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("surfaceCreated.(Landroid/view/SurfaceHolder;)V", this, __args);
 		}
 
-		static Delegate cb_surfaceDestroyed_Landroid_view_SurfaceHolder_;
 #pragma warning disable 0169
 		static Delegate GetSurfaceDestroyed_Landroid_view_SurfaceHolder_Handler ()
 		{
@@ -503,7 +486,6 @@ namespace Com.Tencent.Liteav.Trtc.Impl {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("surfaceDestroyed.(Landroid/view/SurfaceHolder;)V", this, __args);
 		}
 
-		static Delegate cb_switchCamera;
 #pragma warning disable 0169
 		static Delegate GetSwitchCameraHandler ()
 		{
@@ -526,7 +508,6 @@ namespace Com.Tencent.Liteav.Trtc.Impl {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("switchCamera.()V", this, null);
 		}
 
-		static Delegate cb_switchRole_I;
 #pragma warning disable 0169
 		static Delegate GetSwitchRole_IHandler ()
 		{
@@ -551,12 +532,6 @@ namespace Com.Tencent.Liteav.Trtc.Impl {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("switchRole.(I)V", this, __args);
 		}
 
-		/// <summary>
-		/// One weak reference backs both audio-frame events, so CapturedAudioFrame and
-		/// MixedPlayAudioFrame share a single listener implementor; adding to either event reuses
-		/// it instead of registering a second listener.
-		/// </summary>
-		WeakReference weak_implementor_SetAudioFrameListener;
 		public event EventHandler<CapturedAudioFrameEventArgs> CapturedAudioFrame {
 			add {
 				// The first subscriber to either event creates the implementor and passes it to

@@ -110,7 +110,7 @@ namespace Com.Tencent.Liteav.Trtc.Impl
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.tencent.liteav.trtc.impl']/class[@name='TRTCRoomInfo$RenderInfo']/constructor[@name='TRTCRoomInfo$RenderInfo' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
-			public RenderInfo () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe RenderInfo () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// The constructor returns early when a subclass has already bound a Java peer,
 				// which avoids creating a second Java object.

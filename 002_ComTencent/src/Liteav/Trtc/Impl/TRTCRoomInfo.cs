@@ -402,7 +402,7 @@ namespace Com.Tencent.Liteav.Trtc.Impl
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.tencent.liteav.trtc.impl']/class[@name='TRTCRoomInfo']/constructor[@name='TRTCRoomInfo' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public TRTCRoomInfo () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe TRTCRoomInfo () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A managed subclass may already have a Java peer by the time this runs. Creating a
 			// second Java object would orphan the first, so the constructor returns early.

@@ -1,0 +1,26 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Tencent.Ijk.Media.Player {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.tencent.ijk.media.player']/class[@name='IjkTimedText']"
+	[global::Android.Runtime.Register ("com/tencent/ijk/media/player/IjkTimedText", DoNotGenerateAcw=true)]
+	public class IjkTimedText : global::Java.Lang.Object {
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/tencent/ijk/media/player/IjkTimedText", typeof (IjkTimedText));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected IjkTimedText (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

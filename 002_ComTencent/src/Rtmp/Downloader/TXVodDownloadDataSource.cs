@@ -1,0 +1,26 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Tencent.Rtmp.Downloader {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.tencent.rtmp.downloader']/class[@name='TXVodDownloadDataSource']"
+	[global::Android.Runtime.Register ("com/tencent/rtmp/downloader/TXVodDownloadDataSource", DoNotGenerateAcw=true)]
+	public class TXVodDownloadDataSource : global::Java.Lang.Object {
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/tencent/rtmp/downloader/TXVodDownloadDataSource", typeof (TXVodDownloadDataSource));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected TXVodDownloadDataSource (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,29 @@
+// Stand-in for the Android host (Java.Interop): a JNI reference is the handle of an object on the
+// Java side kept by JavaSide (no Java VM).
+using System;
+
+namespace Java.Interop
+{
+    public enum JniObjectReferenceType
+    {
+        Invalid,
+        Local,
+        Global,
+        WeakGlobal,
+    }
+
+    public struct JniObjectReference
+    {
+        public JniObjectReference(IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid)
+        {
+            Handle = handle;
+            Type = type;
+        }
+
+        public IntPtr Handle { get; }
+
+        public JniObjectReferenceType Type { get; }
+
+        public bool IsValid => Handle != IntPtr.Zero;
+    }
+}
