@@ -53,7 +53,7 @@ namespace OrderApp {
             }
         }
         
-        public class Layout {
+        public partial class Layout {
             
             // aapt resource value: 0x7f040000
             public const int abc_action_bar_title_item = 2130968576;
@@ -529,7 +529,7 @@ namespace OrderApp {
             }
         }
         
-        public class Mipmap {
+        public partial class Mipmap {
             
             // aapt resource value: 0x7f030000
             public const int camera_back = 2130903040;
@@ -575,7 +575,7 @@ namespace OrderApp {
             }
         }
         
-        public class String {
+        public partial class String {
             
             // aapt resource value: 0x7f090028
             public const int app_name = 2131296296;
