@@ -1,7 +1,13 @@
 // Stand-in for the Android host: android.content.Context, what activities, the application and views
-// ask of the system.
+// ask of the system (resources, services, activities, broadcasts, storage, package).
 using System;
+using System.IO;
+using Android.Content.PM;
+using Android.Content.Res;
+using Android.Graphics.Drawables;
 using Android.Runtime;
+using Android.Util;
+using AndroidHost;
 
 namespace Android.Content
 {
@@ -14,6 +20,8 @@ namespace Android.Content
         public const string WifiService = "wifi";
         public const string TelephonyService = "phone";
 
+        static PackageManager packageManager;
+
         protected Context()
         {
         }
@@ -22,18 +30,53 @@ namespace Android.Content
         {
         }
 
-        public virtual Res.Resources Resources => Res.Resources.System;
+        public virtual Resources Resources => Resources.System;
 
         public string GetString(int resId) => Resources.GetString(resId);
 
-        public virtual Java.Lang.Object GetSystemService(string name) => null;
+        public Drawable GetDrawable(int id) => Drawable.FromResourceId(id);
 
-        public virtual void StartActivity(Intent intent)
+        public TypedArray ObtainStyledAttributes(IAttributeSet set, int[] attrs) => new TypedArray();
+
+        public virtual Java.Lang.Object GetSystemService(string name)
         {
+            switch (name)
+            {
+                case LayoutInflaterService: return Android.Views.LayoutInflater.From(this);
+                case WindowService: return (Java.Lang.Object)Android.Views.Display.WindowManager;
+                default: return null;
+            }
         }
 
-        public virtual Context ApplicationContext => AndroidHost.Host.Current.Application;
+        public virtual void StartActivity(Intent intent) => Host.Launch(null, intent, -1);
 
-        public virtual string PackageName => AndroidHost.Host.Current.PackageName;
+        public virtual Context ApplicationContext => Host.Current.Application;
+
+        public virtual string PackageName => Host.Current.PackageName;
+
+        public PackageManager PackageManager => packageManager ?? (packageManager = new PackageManager());
+
+        /// <summary>The app's cache folder, under the host's storage folder.</summary>
+        public Java.IO.File CacheDir
+        {
+            get
+            {
+                var dir = Path.Combine(Host.Current.StorageFolder, "cache");
+                Directory.CreateDirectory(dir);
+                return new Java.IO.File(dir);
+            }
+        }
+
+        public ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode) => SharedPreferences.Open(name);
+
+        public Intent RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter)
+        {
+            Host.Current.Register(this, receiver, filter);
+            return null;
+        }
+
+        public void UnregisterReceiver(BroadcastReceiver receiver) => Host.Current.Unregister(receiver);
+
+        public void SendBroadcast(Intent intent) => Host.Current.Broadcast(intent);
     }
 }

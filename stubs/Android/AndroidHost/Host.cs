@@ -1,14 +1,28 @@
 // Stand-in for the Android host: the host itself, what the Android system and the touch screen do
-// for an app (start it, keep its activities, windows and toasts, run its main thread, take touches).
+// for an app: start it, keep its activities (the back stack), windows, toasts and broadcast
+// receivers, run its main thread, and take the user's touches and keys.
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Xml.Linq;
+using Android.App;
+using Android.Content;
+using Android.Runtime;
+using Android.Views;
+using Android.Widget;
 
 namespace AndroidHost
 {
     public sealed class Host
     {
         static Host current;
+        static readonly TimeSpan IdleTimeout = TimeSpan.FromSeconds(60);
         readonly List<IWindow> windows = new List<IWindow>();
+        readonly List<Activity> activities = new List<Activity>();
+        readonly List<(Context Context, BroadcastReceiver Receiver, IntentFilter Filter)> receivers = new List<(Context, BroadcastReceiver, IntentFilter)>();
 
         /// <summary>The running host (a blank one before Start).</summary>
         public static Host Current => current ?? (current = new Host());
@@ -19,9 +33,17 @@ namespace AndroidHost
         /// <summary>Dialogs and popups open now, the top one last.</summary>
         public IReadOnlyList<IWindow> OpenWindows => windows;
 
-        public Android.App.Application Application { get; private set; }
+        /// <summary>The back stack, the bottom activity first.</summary>
+        public IReadOnlyList<Activity> Activities => activities;
+
+        public Activity CurrentActivity => activities.LastOrDefault();
+
+        public Application Application { get; private set; }
 
         public string PackageName { get; private set; } = "";
+
+        /// <summary>The folder the app's files live in (HOME; Personal is its Documents).</summary>
+        public string StorageFolder { get; private set; } = Path.GetTempPath();
 
         public void RecordToast(string text) => Toasts.Add(text);
 
@@ -32,5 +54,252 @@ namespace AndroidHost
         }
 
         public void WindowClosed(IWindow w) => windows.Remove(w);
+
+        /// <summary>
+        /// Starts the app on the calling thread, which becomes its main thread: the storage folder
+        /// becomes HOME (with Documents, the app's Personal folder), the [Application] class is
+        /// created and its OnCreate run, then the MainLauncher activity is started; runs until idle.
+        /// </summary>
+        public static Host Start(Type applicationType, string storageFolder)
+        {
+            Directory.CreateDirectory(Path.Combine(storageFolder, "Documents"));
+            Environment.SetEnvironmentVariable("HOME", storageFolder);
+            ResourceTable.AppAssembly = applicationType.Assembly;
+            var host = current = new Host { StorageFolder = storageFolder };
+            var manifest = Path.Combine(Path.GetDirectoryName(applicationType.Assembly.Location), "Properties", "AndroidManifest.xml");
+            host.PackageName = File.Exists(manifest) ? (string)XDocument.Load(manifest).Root.Attribute("package") : applicationType.Assembly.GetName().Name.ToLowerInvariant();
+            MainThread.Attach();
+            host.Application = (Application)Activator.CreateInstance(applicationType, Java.Lang.Object.NewHandle(), JniHandleOwnership.DoNotTransfer);
+            host.Application.OnCreate();
+            var launcher = applicationType.Assembly.GetTypes().FirstOrDefault(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
+            if (launcher != null)
+                StartActivity(launcher);
+            else
+                RunUntilIdle();
+            return host;
+        }
+
+        /// <summary>Ends the running app: destroys its activities, cancels its timers, forgets windows, toasts and receivers.</summary>
+        public static void Stop()
+        {
+            var host = Current;
+            MainThread.Attach();
+            foreach (var a in host.activities.AsEnumerable().Reverse().ToList())
+            {
+                a.PerformPause();
+                a.PerformStop();
+                a.PerformDestroy();
+            }
+            host.activities.Clear();
+            host.windows.Clear();
+            host.Toasts.Clear();
+            host.receivers.Clear();
+            Java.Util.Timer.CancelAll();
+            MainThread.Clear();
+            current = null;
+        }
+
+        /// <summary>Starts an activity of the app (as a launcher does) and runs until idle.</summary>
+        public static void StartActivity(Type activityType)
+        {
+            Launch(null, new Intent().SetClass(Current.Application, activityType), -1);
+            RunUntilIdle();
+        }
+
+        /// <summary>Runs the main thread's queue until nothing is pending (see MainThread.RunUntilIdle).</summary>
+        public static bool RunUntilIdle(TimeSpan timeout) => MainThread.RunUntilIdle(timeout);
+
+        static void RunUntilIdle()
+        {
+            if (!MainThread.RunUntilIdle(IdleTimeout))
+                throw new TimeoutException("The app did not become idle within " + IdleTimeout);
+        }
+
+        /// <summary>Runs a touch or key on the main thread, then runs until idle.</summary>
+        static void Act(Action action)
+        {
+            MainThread.Attach();
+            action();
+            RunUntilIdle();
+        }
+
+        // Activities.
+
+        /// <summary>Checks the intent at once and starts its activity from the main queue (as Android).</summary>
+        internal static void Launch(Activity from, Intent intent, int requestCode)
+        {
+            var type = intent.Component;
+            if (type == null || !typeof(Activity).IsAssignableFrom(type))
+                throw new ActivityNotFoundException("No Activity found to handle Intent { act=" + intent.Action + " }");
+            MainThread.Post(() => Current.Create(type, intent, from, requestCode));
+        }
+
+        void Create(Type type, Intent intent, Activity from, int requestCode)
+        {
+            var below = CurrentActivity;
+            var a = (Activity)Activator.CreateInstance(type);
+            a.Intent = intent;
+            a.Caller = from;
+            a.RequestCode = requestCode;
+            below?.PerformPause();
+            activities.Add(a);
+            a.PerformCreate();
+            if (!a.IsFinishing)
+                a.PerformResume();
+            below?.PerformStop();
+        }
+
+        /// <summary>Finish: pause, hand the result to the caller, resume the one below, stop and destroy.</summary>
+        internal void Destroy(Activity a)
+        {
+            if (a.Destroyed)
+                return;
+            var wasTop = CurrentActivity == a;
+            a.PerformPause();
+            activities.Remove(a);
+            if (a.Caller != null && a.RequestCode >= 0 && !a.Caller.Destroyed)
+            {
+                var caller = a.Caller;
+                int code = a.RequestCode;
+                var result = a.ResultCode;
+                var data = a.ResultData;
+                caller.PendingResults.Add(() => caller.DispatchActivityResult(code, result, data));
+            }
+            if (wasTop)
+                CurrentActivity?.PerformResume();
+            a.PerformStop();
+            a.PerformDestroy();
+        }
+
+        // Broadcasts.
+
+        internal void Register(Context context, BroadcastReceiver receiver, IntentFilter filter) => receivers.Add((context, receiver, filter));
+
+        internal void Unregister(BroadcastReceiver receiver)
+        {
+            if (receivers.RemoveAll(r => r.Receiver == receiver) == 0)
+                throw new Java.Lang.IllegalArgumentException("Receiver not registered: " + receiver);
+        }
+
+        /// <summary>Delivers the intent, later on the main thread, to each receiver registered for its action.</summary>
+        internal void Broadcast(Intent intent)
+        {
+            MainThread.Post(() =>
+            {
+                foreach (var r in receivers.Where(r => r.Filter.HasAction(intent.Action)).ToList())
+                    if (receivers.Contains(r))
+                        r.Receiver.OnReceive(r.Context, intent);
+            });
+        }
+
+        // The user.
+
+        /// <summary>The Back key: the top dialog first, else the current activity.</summary>
+        public static void PressBack() => Act(() =>
+        {
+            var top = Current.windows.LastOrDefault();
+            if (top is Dialog d)
+            {
+                d.OnBackPressed();
+                return;
+            }
+            var a = Current.CurrentActivity;
+            if (a == null)
+                return;
+            a.OnKeyDown(Keycode.Back, new KeyEvent(KeyEventActions.Down, Keycode.Back));
+            a.OnKeyUp(Keycode.Back, new KeyEvent(KeyEventActions.Up, Keycode.Back));
+        });
+
+        /// <summary>The visible view with that id name: in the top window first, then in the current activity.</summary>
+        public static View FindView(string idName)
+        {
+            foreach (var w in Current.windows.AsEnumerable().Reverse())
+            {
+                var v = ViewTree.Find(w.ContentView, idName);
+                if (v != null)
+                    return v;
+            }
+            var a = Current.CurrentActivity;
+            return a == null ? null : ViewTree.Find(a.Window.DecorView, idName);
+        }
+
+        static View Need(string idName) => FindView(idName) ?? throw new ArgumentException("No view with id " + idName + " on the screen");
+
+        /// <summary>The screen as text: the current activity's views, then each open window's.</summary>
+        public static string PrintScreen()
+        {
+            var s = new StringBuilder();
+            var a = Current.CurrentActivity;
+            if (a != null)
+            {
+                s.AppendLine("[" + a.GetType().Name + "]");
+                s.Append(ViewTree.Print(a.Window.DecorView));
+            }
+            foreach (var w in Current.windows)
+            {
+                s.AppendLine("[window " + w.Title + "]");
+                s.Append(ViewTree.Print(w.ContentView));
+            }
+            return s.ToString();
+        }
+
+        public static void Click(string idName) => Act(() => Need(idName).PerformClick());
+
+        /// <summary>Types text into an EditText (an empty id: the first EditText of the top window).</summary>
+        public static void Type(string idName, string text) => Act(() =>
+        {
+            var v = string.IsNullOrEmpty(idName) ? FirstEditText(Current.windows.LastOrDefault()?.ContentView) : Need(idName);
+            ((TextView)(v ?? throw new ArgumentException("No EditText in the top window"))).Text = text;
+        });
+
+        static View FirstEditText(View v)
+        {
+            if (v == null || v.Visibility != ViewStates.Visible)
+                return null;
+            if (v is EditText)
+                return v;
+            if (v is ViewGroup g)
+                for (int i = 0; i < g.ChildCount; i++)
+                {
+                    var e = FirstEditText(g.GetChildAt(i));
+                    if (e != null)
+                        return e;
+                }
+            return null;
+        }
+
+        /// <summary>Selects a position of a Spinner (or another adapter view).</summary>
+        public static void Select(string idName, int position) => Act(() => ((AdapterView)Need(idName)).SetSelection(position));
+
+        /// <summary>Taps the row at a position of a list or grid.</summary>
+        public static void ItemClick(string idName, int position) => Act(() =>
+        {
+            var list = (AdapterView)Need(idName);
+            list.PerformItemClick(list.GetChildAt(position - list.FirstVisiblePosition), position, list.GetItemIdAtPosition(position));
+        });
+
+        /// <summary>Taps the button with that text in the top window.</summary>
+        public static void DialogButton(string text) => Act(() =>
+        {
+            var top = Current.windows.LastOrDefault() ?? throw new InvalidOperationException("No window is open");
+            var button = FindButton(top.ContentView, text) ?? throw new ArgumentException("No button " + text + " in the top window");
+            button.PerformClick();
+        });
+
+        static View FindButton(View v, string text)
+        {
+            if (v == null || v.Visibility != ViewStates.Visible)
+                return null;
+            if (v is Button b && b.Text == text)
+                return v;
+            if (v is ViewGroup g)
+                for (int i = 0; i < g.ChildCount; i++)
+                {
+                    var found = FindButton(g.GetChildAt(i), text);
+                    if (found != null)
+                        return found;
+                }
+            return null;
+        }
     }
 }

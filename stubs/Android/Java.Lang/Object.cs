@@ -22,10 +22,12 @@ namespace Java.Lang
             Register(this);
         }
 
+        /// <summary>A peer of a Java object; with a zero handle the subclass creates the Java object (SetHandle).</summary>
         public Object(IntPtr handle, JniHandleOwnership transfer)
         {
-            this.handle = handle == IntPtr.Zero ? NewHandle() : handle;
-            Register(this);
+            this.handle = handle;
+            if (handle != IntPtr.Zero)
+                Register(this);
         }
 
         internal Object(object value) : this()
@@ -115,7 +117,7 @@ namespace Java.Lang
         public static explicit operator double(Object value) => Convert.ToDouble(value.value);
     }
 
-    public sealed class String : Object
+    public sealed class String : Object, ICharSequence
     {
         public String(string value) : base((object)value)
         {

@@ -1,0 +1,37 @@
+// Stand-in for the Android host: android.os.Handler and the binder token type views hand out.
+using System;
+using Android.Runtime;
+
+namespace Android.OS
+{
+    public class Handler : Java.Lang.Object
+    {
+        public Handler()
+        {
+        }
+
+        public Handler(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public bool Post(Action action)
+        {
+            AndroidHost.MainThread.Post(action);
+            return true;
+        }
+
+        public bool PostDelayed(Action action, long delayMillis)
+        {
+            AndroidHost.MainThread.Post(action, delayMillis);
+            return true;
+        }
+    }
+
+    public interface IBinder : IJavaObject
+    {
+    }
+
+    public class Binder : Java.Lang.Object, IBinder
+    {
+    }
+}

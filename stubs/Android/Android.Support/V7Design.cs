@@ -1,0 +1,45 @@
+// Stand-in for the Android host: android.support.v7.app.AppCompatActivity and
+// android.support.design.widget.BottomNavigationView.
+using System;
+using Android.Content;
+using Android.Runtime;
+using Android.Util;
+using Android.Views;
+using Android.Widget;
+
+namespace Android.Support.V7.App
+{
+    public class AppCompatActivity : Android.Support.V4.App.FragmentActivity
+    {
+        public AppCompatActivity()
+        {
+        }
+
+        protected AppCompatActivity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+    }
+}
+
+namespace Android.Support.V7.Widget
+{
+}
+
+namespace Android.Support.Design.Widget
+{
+    public class BottomNavigationView : FrameLayout
+    {
+        IOnNavigationItemSelectedListener listener;
+
+        public BottomNavigationView(Context context, IAttributeSet attrs) : base(context, attrs)
+        {
+        }
+
+        public void SetOnNavigationItemSelectedListener(IOnNavigationItemSelectedListener listener) => this.listener = listener;
+
+        public interface IOnNavigationItemSelectedListener : IJavaObject
+        {
+            bool OnNavigationItemSelected(IMenuItem item);
+        }
+    }
+}
