@@ -400,7 +400,8 @@ namespace IPadServer
         }
 
         // Submits the bills of the context's clients: refused without order lines, held back
-        // (AuditAfterContinue) on shortfalls unless forced, else locked and audited.
+        // (AuditAfterContinue) on shortfalls unless forced, else locked and audited. Without
+        // commit it only checks that there is something to submit.
         public static AuditResult Audit(QueryOrderEnt q, bool commit, bool force, string auditUser)
         {
             var clients = Ids(q.ClientId);
@@ -427,7 +428,7 @@ namespace IPadServer
                 if (rows.Count > 0)
                     result.UnSubmit.Add(new SubmitEnt { ClientId = clientId, OrderQty = sums.Qty, OrderAmount = sums.OrderAmount, MarginQty = rows.Count });
             }
-            if (shortfalls.Count > 0 && !force)
+            if (shortfalls.Count > 0 && !force && commit)
             {
                 result.AuditAfterContinue = true;
                 result.ResultString = string.Format("订单有{0}项未达标（{1}），是否继续提交？", shortfalls.Count, string.Join("，", shortfalls));
