@@ -1,0 +1,46 @@
+// Stand-in for the Android host: the soft keyboard (InputMethodManager) and editor actions. There is
+// no keyboard: showing and hiding it do nothing.
+using System;
+using Android.OS;
+using Android.Views;
+
+namespace Android.Views.InputMethods
+{
+    public enum ImeAction
+    {
+        ImeNull = 0,
+        Unspecified = 0,
+        None = 1,
+        Go = 2,
+        Search = 3,
+        Send = 4,
+        Next = 5,
+        Done = 6,
+    }
+
+    [Flags]
+    public enum HideSoftInputFlags
+    {
+        None = 0,
+        ImplicitOnly = 1,
+        NotAlways = 2,
+    }
+
+    [Flags]
+    public enum ShowFlags
+    {
+        Implicit = 1,
+        Forced = 2,
+    }
+
+    public class InputMethodManager : Java.Lang.Object
+    {
+        internal InputMethodManager()
+        {
+        }
+
+        public bool ShowSoftInput(View view, ShowFlags flags) => true;
+
+        public bool HideSoftInputFromWindow(IBinder windowToken, HideSoftInputFlags flags) => true;
+    }
+}

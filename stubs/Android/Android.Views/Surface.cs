@@ -1,0 +1,65 @@
+// Stand-in for the Android host: drawing surfaces, named by the LiteAV binding's signatures (it draws
+// video on them; nothing is drawn here).
+using System;
+using Android.Content;
+using Android.Graphics;
+using Android.Runtime;
+using Android.Util;
+
+namespace Android.Views
+{
+    public class Surface : Java.Lang.Object
+    {
+        protected Surface(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+    }
+
+    public interface ISurfaceHolder : IJavaObject
+    {
+    }
+
+    sealed class ISurfaceHolderInvoker : Java.Lang.Object, ISurfaceHolder
+    {
+        public ISurfaceHolderInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
+        {
+        }
+    }
+
+    public interface ISurfaceHolderCallback : IJavaObject
+    {
+        void SurfaceChanged(ISurfaceHolder holder, [GeneratedEnum] Format format, int width, int height);
+        void SurfaceCreated(ISurfaceHolder holder);
+        void SurfaceDestroyed(ISurfaceHolder holder);
+    }
+
+    public class SurfaceView : View
+    {
+        public SurfaceView(Context context) : base(context)
+        {
+        }
+
+        public SurfaceView(Context context, IAttributeSet attrs) : base(context, attrs)
+        {
+        }
+
+        protected SurfaceView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+    }
+
+    public class TextureView : View
+    {
+        public TextureView(Context context) : base(context)
+        {
+        }
+
+        public TextureView(Context context, IAttributeSet attrs) : base(context, attrs)
+        {
+        }
+
+        protected TextureView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+    }
+}
