@@ -362,7 +362,10 @@ namespace IPadServer
             }
             if (unknown.Count > 0) messages.Add("款式不存在：" + string.Join(",", unknown));
             Store.Save();
-            return new ResultMessageExt { ResultFlag = true, ResultString = string.Join("\n", messages), RefreshMark = unknown.Count > 0 };
+            // RefreshMark: the grid should be reloaded (a size over its style's warning quantity,
+            // or lines dropped).
+            bool warned = lines.Any(l => styles[l.StyleId].WarningQty > 0 && !string.IsNullOrEmpty(l.SizeId) && l.OrderQty > styles[l.StyleId].WarningQty);
+            return new ResultMessageExt { ResultFlag = true, ResultString = string.Join("\n", messages), RefreshMark = warned || unknown.Count > 0 };
         }
 
         // What keeps a bill from passing the audit: must-order styles it has not ordered (with

@@ -1,6 +1,6 @@
 // Stand-in for the order server the app talks to: hosts the app's WCF contracts (SOAP 1.1,
-// Mono's ServiceHost with BasicHttpBinding) and the files under /2016/download/ on 127.0.0.1,
-// working on the data folder. Start: mono IPadServer.exe --port 8733 [--data DIR]
+// Mono's ServiceHost with BasicHttpBinding), the files under /2016/download/ and the web report
+// page on 127.0.0.1, working on the data folder. Start: mono IPadServer.exe --port 8733 [--data DIR]
 using System;
 using System.IO;
 using System.Net;
@@ -69,6 +69,13 @@ namespace IPadServer
                     Forward(ctx, host + path);
                     return;
                 }
+                if (path.Equals("/2016/spreports/CommReport.aspx", StringComparison.OrdinalIgnoreCase))
+                {
+                    string page;
+                    lock (Store.Lock) page = Reports.WebPage(ctx.Request.QueryString);
+                    Reply(ctx, System.Text.Encoding.UTF8.GetBytes(page), ".html");
+                    return;
+                }
                 string file = null;
                 if (path.StartsWith("/2016/download/", StringComparison.OrdinalIgnoreCase))
                 {
@@ -82,17 +89,21 @@ namespace IPadServer
                     ctx.Response.Close();
                     return;
                 }
-                byte[] body = File.ReadAllBytes(file);
-                ctx.Response.ContentType = ContentType(Path.GetExtension(file).ToLowerInvariant());
-                ctx.Response.ContentLength64 = body.Length;
-                if (ctx.Request.HttpMethod != "HEAD") ctx.Response.OutputStream.Write(body, 0, body.Length);
-                ctx.Response.Close();
+                Reply(ctx, File.ReadAllBytes(file), Path.GetExtension(file).ToLowerInvariant());
             }
             catch (Exception ex)
             {
                 Console.Error.WriteLine(ex);
                 try { ctx.Response.StatusCode = 500; ctx.Response.Close(); } catch { }
             }
+        }
+
+        static void Reply(HttpListenerContext ctx, byte[] body, string extension)
+        {
+            ctx.Response.ContentType = ContentType(extension);
+            ctx.Response.ContentLength64 = body.Length;
+            if (ctx.Request.HttpMethod != "HEAD") ctx.Response.OutputStream.Write(body, 0, body.Length);
+            ctx.Response.Close();
         }
 
         static void Forward(HttpListenerContext ctx, string url)

@@ -1,9 +1,11 @@
 // Stand-in for the order server's reports, all computed from the kept order lines: the tables of
 // GetDynamicTableData (grid reports Report_{id} with drill-down, the order summary
 // OrderStatisticComplexReport_..., the goods rank PhoneGoodsRank_...), target attainment
-// (GetOrderBillDaBiao) and the analysis by style attributes (GetOrderDimReport).
+// (GetOrderBillDaBiao), the analysis by style attributes (GetOrderDimReport) and the web report
+// page (/2016/spreports/CommReport.aspx).
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.Globalization;
 using System.Linq;
 using IPadService;
@@ -281,6 +283,34 @@ namespace IPadServer
                 }
             }
             return list;
+        }
+        // The web report page: the order lines of the clients in qj (of user ud, subject sj) by
+        // store, style and colour, filtered by sf ("attribute=value,value;..." by attribute name).
+        public static string WebPage(NameValueCollection query)
+        {
+            var q = new QueryOrderEnt { UserCode = query["ud"], SubjectId = query["sj"], OrgIds = query["qj"] };
+            var ids = Store.Get<List<StyleAttributeEnt>>("styles", "ReportAttributes").ToDictionary(a => a.AttributeName, a => a.AttributeId);
+            var filters = (query["sf"] ?? "").Split(';').Select(f => f.Split('=')).Where(f => f.Length == 2)
+                .Select(f => new StyleAttributeEnt { AttributeId = ids.ContainsKey(f[0]) ? ids[f[0]] : f[0], AttributeValues = f[1].Split(',').ToList() }).ToList();
+            var styles = Orders.StyleMap(q.SubjectId ?? "");
+            var report = Store.Get<List<JObject>>("reports", "Reports").Find(r => (string)r["ReportId"] == query["powerid"]);
+            var rows = Orders.Lines(q.SubjectId ?? "", Clients(q)).Where(l => styles.ContainsKey(l.StyleId) && Orders.Match(styles[l.StyleId], filters))
+                .GroupBy(l => new { l.ClientId, l.StyleId, l.ColorId }).OrderBy(g => g.Key.ClientId).ThenBy(g => styles[g.Key.StyleId].OrderId).ToList();
+            var html = new System.Text.StringBuilder("<!DOCTYPE html><html><head><meta charset=\"utf-8\"><title>");
+            html.Append(System.Security.SecurityElement.Escape((string)report?["ReportName"] ?? "报表")).Append("</title></head><body><h3>")
+                .Append(System.Security.SecurityElement.Escape(((string)report?["ReportName"] ?? "报表") + " " + (query["sn"] ?? ""))).Append("</h3><table border=\"1\">")
+                .Append("<tr><th>门店</th><th>款号</th><th>名称</th><th>颜色</th><th>订量</th><th>订货金额</th></tr>");
+            var all = new Sums();
+            foreach (var g in rows)
+            {
+                var s = styles[g.Key.StyleId];
+                var sums = Orders.Sum(q.SubjectId, g, styles);
+                all.Qty += sums.Qty;
+                all.OrderAmount += sums.OrderAmount;
+                html.Append("<tr>").Append(string.Concat(new[] { Orders.Name(g.Key.ClientId), s.OrderId, s.StyleName, s.Colors.Find(c => c.ColorId == g.Key.ColorId)?.ColorName ?? g.Key.ColorId, sums.Qty.ToString(Inv), Text(sums.OrderAmount) }
+                    .Select(v => "<td>" + System.Security.SecurityElement.Escape(v) + "</td>"))).Append("</tr>");
+            }
+            return html.Append("<tr><td>合计</td><td></td><td></td><td></td><td>").Append(all.Qty.ToString(Inv)).Append("</td><td>").Append(Text(all.OrderAmount)).Append("</td></tr></table></body></html>").ToString();
         }
     }
 }
