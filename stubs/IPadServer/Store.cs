@@ -127,7 +127,7 @@ namespace IPadServer
         public static string Dir, Host;
         public static readonly object Lock = new object();
         public static State S = new State();
-        static readonly Dictionary<string, Tuple<DateTime, JObject>> files = new Dictionary<string, Tuple<DateTime, JObject>>();
+        static readonly Dictionary<string, Tuple<string, JObject>> files = new Dictionary<string, Tuple<string, JObject>>();
 
         public static void Open(string dir, string host)
         {
@@ -150,8 +150,8 @@ namespace IPadServer
         static JObject Seed(string name)
         {
             string path = Path.Combine(Dir, name + ".json");
-            DateTime stamp = File.GetLastWriteTimeUtc(path);
-            Tuple<DateTime, JObject> cached;
+            string stamp = File.GetLastWriteTimeUtc(path).Ticks + "/" + new FileInfo(path).Length;
+            Tuple<string, JObject> cached;
             if (!files.TryGetValue(path, out cached) || cached.Item1 != stamp)
             {
                 cached = Tuple.Create(stamp, JObject.Parse(File.ReadAllText(path).Replace("{host}", Host)));
