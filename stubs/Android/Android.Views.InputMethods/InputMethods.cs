@@ -42,5 +42,9 @@ namespace Android.Views.InputMethods
         public bool ShowSoftInput(View view, ShowFlags flags) => true;
 
         public bool HideSoftInputFromWindow(IBinder windowToken, HideSoftInputFlags flags) => true;
+
+        public void ToggleSoftInput(ShowFlags showFlags, HideSoftInputFlags hideFlags)
+        {
+        }
     }
 }
