@@ -13,6 +13,10 @@ namespace Android.Content
         {
         }
 
+        public Intent(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
         public Intent(string action)
         {
             Action = action;

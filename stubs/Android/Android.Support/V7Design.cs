@@ -23,6 +23,10 @@ namespace Android.Support.V7.App
 
 namespace Android.Support.V7.Widget
 {
+    /// <summary>The app names this namespace (an alias) and uses nothing in it.</summary>
+    internal static class NamespaceMarker
+    {
+    }
 }
 
 namespace Android.Support.Design.Widget

@@ -33,6 +33,9 @@ namespace AndroidHost
         /// <summary>Dialogs and popups open now, the top one last.</summary>
         public IReadOnlyList<IWindow> OpenWindows => windows;
 
+        /// <summary>The open windows the user sees: those of the current activity (or of no activity), the top one last.</summary>
+        IEnumerable<IWindow> Visible => windows.Where(w => !(w.ContentView?.Context is Activity a) || a == CurrentActivity).ToList();
+
         /// <summary>The back stack, the bottom activity first.</summary>
         public IReadOnlyList<Activity> Activities => activities;
 
@@ -197,7 +200,7 @@ namespace AndroidHost
         /// <summary>The Back key: the top dialog first, else the current activity.</summary>
         public static void PressBack() => Act(() =>
         {
-            var top = Current.windows.LastOrDefault();
+            var top = Current.Visible.LastOrDefault();
             if (top is Dialog d)
             {
                 d.OnBackPressed();
@@ -213,7 +216,7 @@ namespace AndroidHost
         /// <summary>The visible view with that id name: in the top window first, then in the current activity.</summary>
         public static View FindView(string idName)
         {
-            foreach (var w in Current.windows.AsEnumerable().Reverse())
+            foreach (var w in Current.Visible.Reverse())
             {
                 var v = ViewTree.Find(w.ContentView, idName);
                 if (v != null)
@@ -235,7 +238,7 @@ namespace AndroidHost
                 s.AppendLine("[" + a.GetType().Name + "]");
                 s.Append(ViewTree.Print(a.Window.DecorView));
             }
-            foreach (var w in Current.windows)
+            foreach (var w in Current.Visible)
             {
                 s.AppendLine("[window " + w.Title + "]");
                 s.Append(ViewTree.Print(w.ContentView));
@@ -248,7 +251,7 @@ namespace AndroidHost
         /// <summary>Types text into an EditText (an empty id: the first EditText of the top window).</summary>
         public static void Type(string idName, string text) => Act(() =>
         {
-            var v = string.IsNullOrEmpty(idName) ? FirstEditText(Current.windows.LastOrDefault()?.ContentView) : Need(idName);
+            var v = string.IsNullOrEmpty(idName) ? FirstEditText(Current.Visible.LastOrDefault()?.ContentView) : Need(idName);
             ((TextView)(v ?? throw new ArgumentException("No EditText in the top window"))).Text = text;
         });
 
@@ -281,7 +284,7 @@ namespace AndroidHost
         /// <summary>Taps the button with that text in the top window.</summary>
         public static void DialogButton(string text) => Act(() =>
         {
-            var top = Current.windows.LastOrDefault() ?? throw new InvalidOperationException("No window is open");
+            var top = Current.Visible.LastOrDefault() ?? throw new InvalidOperationException("No window is open");
             var button = FindButton(top.ContentView, text) ?? throw new ArgumentException("No button " + text + " in the top window");
             button.PerformClick();
         });

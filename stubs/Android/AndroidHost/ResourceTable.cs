@@ -14,7 +14,7 @@ namespace AndroidHost
         static Assembly appAssembly;
         static Dictionary<int, string> names;
         static Dictionary<string, int> ids;
-        static Dictionary<string, string> strings;
+        static Dictionary<string, string> values;
 
         /// <summary>The type names aapt uses for the Resource class's nested classes.</summary>
         static readonly Dictionary<string, string> kinds = new Dictionary<string, string>
@@ -104,22 +104,23 @@ namespace AndroidHost
         }
 
         /// <summary>The text of a string resource (Resources/values/*.xml).</summary>
-        public static string GetString(int id)
+        public static string GetString(int id) => Value(id) ?? throw new Android.Content.Res.Resources.NotFoundException("String resource ID #0x" + id.ToString("x"));
+
+        /// <summary>The text of a value resource ("string/x", "dimen/x" ... in Resources/values/*.xml); null if none.</summary>
+        internal static string Value(int id)
         {
-            if (strings == null)
+            if (values == null)
             {
-                var s = new Dictionary<string, string>();
-                var values = Path.Combine(Folder, "values");
-                if (Directory.Exists(values))
-                    foreach (var file in Directory.GetFiles(values, "*.xml"))
-                        foreach (var e in XDocument.Load(file).Root.Elements("string"))
-                            s[(string)e.Attribute("name")] = e.Value;
-                strings = s;
+                var v = new Dictionary<string, string>();
+                var folder = Path.Combine(Folder, "values");
+                if (Directory.Exists(folder))
+                    foreach (var file in Directory.GetFiles(folder, "*.xml"))
+                        foreach (var e in XDocument.Load(file).Root.Elements())
+                            v[e.Name.LocalName + "/" + (string)e.Attribute("name")] = e.Value;
+                values = v;
             }
             var name = NameOf(id);
-            if (name == null || !name.StartsWith("string/") || !strings.TryGetValue(name.Substring(7), out var text))
-                throw new Android.Content.Res.Resources.NotFoundException("String resource ID #0x" + id.ToString("x"));
-            return text;
+            return name != null && values.TryGetValue(name, out var text) ? text : null;
         }
 
         /// <summary>The file of a drawable or mipmap (Resources/drawable*/&lt;name&gt;.*); null if no file.</summary>
