@@ -21,6 +21,7 @@ namespace Android.Content
         public const string TelephonyService = "phone";
 
         static PackageManager packageManager;
+        static Java.Lang.Object inputMethod, connectivity, wifi, telephony;
 
         protected Context()
         {
@@ -38,12 +39,17 @@ namespace Android.Content
 
         public TypedArray ObtainStyledAttributes(IAttributeSet set, int[] attrs) => new TypedArray();
 
+        /// <summary>The system's services, one of each.</summary>
         public virtual Java.Lang.Object GetSystemService(string name)
         {
             switch (name)
             {
                 case LayoutInflaterService: return Android.Views.LayoutInflater.From(this);
                 case WindowService: return (Java.Lang.Object)Android.Views.Display.WindowManager;
+                case InputMethodService: return inputMethod ?? (inputMethod = new Android.Views.InputMethods.InputMethodManager());
+                case ConnectivityService: return connectivity ?? (connectivity = new Android.Net.ConnectivityManager());
+                case WifiService: return wifi ?? (wifi = new Android.Net.Wifi.WifiManager());
+                case TelephonyService: return telephony ?? (telephony = new Android.Telephony.TelephonyManager());
                 default: return null;
             }
         }
