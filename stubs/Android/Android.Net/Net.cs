@@ -41,7 +41,7 @@ namespace Android.Net
         {
         }
 
-        public static Uri FromFile(Java.IO.File file) => new UriInvoker("file://" + file.AbsolutePath);
+        public static Uri FromFile(Java.IO.File file) => new UriInvoker("file://" + System.IO.Path.GetFullPath(file.Path));
     }
 
     sealed class UriInvoker : Uri
