@@ -49,11 +49,35 @@ namespace AndroidHost
                     Print(g.GetChildAt(i), depth + 1, sb);
         }
 
-        /// <summary>The first view under root (depth first) with the id Resource.Id.&lt;idName&gt;; null if none.</summary>
+        /// <summary>The first view under root (depth first) with the id Resource.Id.&lt;idName&gt;; null if
+        /// none. "name:n" is the n-th (from 0) such view, as in a list whose rows repeat ids; "a/b"
+        /// looks for b within a (e.g. "lvdatalRight/txtInput:3").</summary>
         public static View Find(View root, string idName)
         {
-            int id = ResourceTable.IdOf("id", idName);
-            return id == 0 ? null : root?.FindViewById(id);
+            foreach (var part in idName.Split('/'))
+            {
+                var colon = part.IndexOf(':');
+                int id = ResourceTable.IdOf("id", colon < 0 ? part : part.Substring(0, colon));
+                int n = colon < 0 ? 0 : int.Parse(part.Substring(colon + 1));
+                root = id == 0 ? null : Nth(root, id, ref n);
+            }
+            return root;
+        }
+
+        static View Nth(View view, int id, ref int n)
+        {
+            if (view == null)
+                return null;
+            if (view.Id == id && n-- == 0)
+                return view;
+            if (view is ViewGroup g)
+                for (int i = 0; i < g.ChildCount; i++)
+                {
+                    var v = Nth(g.GetChildAt(i), id, ref n);
+                    if (v != null)
+                        return v;
+                }
+            return null;
         }
     }
 }
