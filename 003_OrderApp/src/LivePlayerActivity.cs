@@ -67,7 +67,7 @@ namespace OrderApp
         private const int CACHE_STRATEGY_AUTO = 3;  //自动
         private const float CACHE_TIME_FAST = 1.0f;     //极速1s
         private const float CACHE_TIME_SMOOTH = 5.0f;   //流畅5s
-        private int mPlayType = TXLivePlayer.PlayType.PlayTypeLiveFlv;
+        private int mPlayType = TXLivePlayer.PlayTypeLiveFlv;
 
         /// <summary>
         /// These statics are read by the timer tasks on the timer thread, which have no reference
@@ -824,11 +824,11 @@ namespace OrderApp
             }
             else if (playUrl.StartsWith("rtmp://"))
             {
-                mPlayType = TXLivePlayer.PlayType.PlayTypeLiveRTMP;
+                mPlayType = TXLivePlayer.PlayTypeLiveRtmp;
             }
             else if ((playUrl.StartsWith("http://") || playUrl.StartsWith("https://")) && playUrl.Contains(".flv"))
             {
-                mPlayType = TXLivePlayer.PlayType.PlayTypeLiveFlv;
+                mPlayType = TXLivePlayer.PlayTypeLiveFlv;
             }
             else
             {

@@ -13,7 +13,7 @@ using BusinessLayer;
 namespace OrderApp
 {
     /// <summary>   系统配置界面 --系统配置，参数设置,数据获取等</summary>
-    [Activity(ScreenOrientation = ScreenOrientation.Portrait, ConfigurationChanges = (Android.Content.PM.ConfigChanges)(Android.Content.Res.ConfigChanges.KeyboardHidden | Android.Content.Res.ConfigChanges.Orientation), Label = "My Activity", WindowSoftInputMode = SoftInput.AdjustResize | SoftInput.StateHidden)]
+    [Activity(ScreenOrientation = ScreenOrientation.Portrait, ConfigurationChanges = (Android.Content.PM.ConfigChanges)(Android.Content.PM.ConfigChanges.KeyboardHidden | Android.Content.PM.ConfigChanges.Orientation), Label = "My Activity", WindowSoftInputMode = SoftInput.AdjustResize | SoftInput.StateHidden)]
     public class LoginSysConfigActivity : BaseActivity
     {
         private Button btnServerUrl1, btnServerUrl2, btnServerUrl3, btnServerUrl4, btnServerUrl5, btnServerUrl6, btnServerYun, btnServerCustomize;

@@ -17,7 +17,7 @@ namespace OrderApp
     /// </summary>
     [Activity(Theme = "@style/AppTheme.StartingWindowTheme",
         ScreenOrientation = ScreenOrientation.Portrait,
-        ConfigurationChanges = (Android.Content.PM.ConfigChanges)(Android.Content.Res.ConfigChanges.KeyboardHidden | Android.Content.Res.ConfigChanges.Orientation),
+        ConfigurationChanges = (Android.Content.PM.ConfigChanges)(Android.Content.PM.ConfigChanges.KeyboardHidden | Android.Content.PM.ConfigChanges.Orientation),
         WindowSoftInputMode = SoftInput.AdjustResize | SoftInput.StateHidden)]
     public class MainActivity : AppCompatActivity, BottomNavigationView.IOnNavigationItemSelectedListener
     {
