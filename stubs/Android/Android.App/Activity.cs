@@ -54,8 +54,6 @@ namespace Android.App
 
         public bool IsFinishing { get; private set; }
 
-        public bool IsDestroyed => Destroyed;
-
         public virtual Window Window => window ?? (window = new Window(this));
 
         public IWindowManager WindowManager => Display.WindowManager;
@@ -68,8 +66,6 @@ namespace Android.App
         public LayoutInflater LayoutInflater => LayoutInflater.From(this);
 
         public FragmentManager FragmentManager => fragmentManager ?? (fragmentManager = new FragmentManager(this));
-
-        public Application Application => Host.Current.Application;
 
         public void SetTheme(int resid)
         {

@@ -83,9 +83,7 @@ namespace Android.App
 
         public View View { get; private set; }
 
-        public bool IsAdded => state != FragmentState.None;
-
-        public virtual bool IsVisible => IsAdded && View != null && View.Visibility == ViewStates.Visible;
+        public virtual bool IsVisible => state != FragmentState.None && View != null && View.Visibility == ViewStates.Visible;
 
         public virtual void OnCreate(Bundle savedInstanceState)
         {
@@ -225,8 +223,6 @@ namespace Android.App
             this.manager = manager;
             MainThread.Post(() => manager.Add(this));
         }
-
-        public void Dismiss() => DismissAllowingStateLoss();
 
         public void DismissAllowingStateLoss()
         {

@@ -15,8 +15,6 @@ namespace Android.Content
 
         public string ClassName { get; }
 
-        public string FlattenToString() => PackageName + "/" + ClassName;
-
-        public override string ToString() => "ComponentInfo{" + FlattenToString() + "}";
+        public override string ToString() => "ComponentInfo{" + PackageName + "/" + ClassName + "}";
     }
 }

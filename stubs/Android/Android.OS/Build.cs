@@ -7,16 +7,12 @@ namespace Android.OS
 
         public static string Model => "Host Tablet";
 
-        public static string Manufacturer => "AndroidHost";
-
         /// <summary>The device serial: this machine's id, as a device has its own.</summary>
         public static string Serial => System.Environment.MachineName;
 
         public static class VERSION
         {
             public static BuildVersionCodes SdkInt => BuildVersionCodes.M;
-
-            public static string Release => "6.0";
         }
     }
 

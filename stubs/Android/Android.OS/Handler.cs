@@ -13,18 +13,6 @@ namespace Android.OS
         public Handler(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
-
-        public bool Post(Action action)
-        {
-            AndroidHost.MainThread.Post(action);
-            return true;
-        }
-
-        public bool PostDelayed(Action action, long delayMillis)
-        {
-            AndroidHost.MainThread.Post(action, delayMillis);
-            return true;
-        }
     }
 
     public interface IBinder : IJavaObject

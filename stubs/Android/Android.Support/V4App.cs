@@ -191,8 +191,6 @@ namespace Android.Support.V4.App
 
         public LayoutInflater LayoutInflater => LayoutInflater.From(Activity);
 
-        public bool IsAdded => state != FragmentState.None;
-
         public virtual void OnCreate(Bundle savedInstanceState)
         {
         }

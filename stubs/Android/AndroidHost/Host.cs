@@ -172,6 +172,7 @@ namespace AndroidHost
                 CurrentActivity?.PerformResume();
             a.PerformStop();
             a.PerformDestroy();
+            windows.RemoveAll(w => w.ContentView?.Context == a);
         }
 
         // Broadcasts.
@@ -197,14 +198,20 @@ namespace AndroidHost
 
         // The user.
 
-        /// <summary>The Back key: the top dialog first, else the current activity.</summary>
+        /// <summary>The Back key: the top dialog (or focusable popup) first, else the current activity.</summary>
         public static void PressBack() => Act(() =>
         {
-            var top = Current.Visible.LastOrDefault();
-            if (top is Dialog d)
+            switch (Current.Visible.LastOrDefault())
             {
-                d.OnBackPressed();
-                return;
+                case Dialog d:
+                    d.OnBackPressed();
+                    return;
+                case PopupWindow p when p.Focusable:
+                    p.Dismiss();
+                    return;
+                case ListPopupWindow l when l.Modal:
+                    l.Dismiss();
+                    return;
             }
             var a = Current.CurrentActivity;
             if (a == null)
@@ -251,20 +258,21 @@ namespace AndroidHost
         /// <summary>Types text into an EditText (an empty id: the first EditText of the top window).</summary>
         public static void Type(string idName, string text) => Act(() =>
         {
-            var v = string.IsNullOrEmpty(idName) ? FirstEditText(Current.Visible.LastOrDefault()?.ContentView) : Need(idName);
+            var v = string.IsNullOrEmpty(idName) ? First<EditText>(Current.Visible.LastOrDefault()?.ContentView) : Need(idName);
             ((TextView)(v ?? throw new ArgumentException("No EditText in the top window"))).Text = text;
         });
 
-        static View FirstEditText(View v)
+        /// <summary>The first visible view of a type in a tree (for windows whose views have no id).</summary>
+        static T First<T>(View v) where T : View
         {
             if (v == null || v.Visibility != ViewStates.Visible)
                 return null;
-            if (v is EditText)
-                return v;
+            if (v is T t)
+                return t;
             if (v is ViewGroup g)
                 for (int i = 0; i < g.ChildCount; i++)
                 {
-                    var e = FirstEditText(g.GetChildAt(i));
+                    var e = First<T>(g.GetChildAt(i));
                     if (e != null)
                         return e;
                 }
@@ -274,10 +282,10 @@ namespace AndroidHost
         /// <summary>Selects a position of a Spinner (or another adapter view).</summary>
         public static void Select(string idName, int position) => Act(() => ((AdapterView)Need(idName)).SetSelection(position));
 
-        /// <summary>Taps the row at a position of a list or grid.</summary>
+        /// <summary>Taps the row at a position of a list or grid (an empty id: the first list of the top window, e.g. a dropdown).</summary>
         public static void ItemClick(string idName, int position) => Act(() =>
         {
-            var list = (AdapterView)Need(idName);
+            var list = string.IsNullOrEmpty(idName) ? First<AdapterView>(Current.Visible.LastOrDefault()?.ContentView) ?? throw new ArgumentException("No list in the top window") : (AdapterView)Need(idName);
             list.PerformItemClick(list.GetChildAt(position - list.FirstVisiblePosition), position, list.GetItemIdAtPosition(position));
         });
 

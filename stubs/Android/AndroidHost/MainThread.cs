@@ -74,13 +74,6 @@ namespace AndroidHost
             }
         }
 
-        /// <summary>Drops queued actions the predicate picks (Handler.RemoveCallbacks and the like).</summary>
-        public static void Remove(Func<Action, bool> which)
-        {
-            lock (gate)
-                queue.RemoveAll(m => which(m.Action));
-        }
-
         /// <summary>Counts work running elsewhere that will report back to the queue.</summary>
         public static void BeginBackground()
         {
@@ -92,7 +85,8 @@ namespace AndroidHost
         {
             lock (gate)
             {
-                background--;
+                // Work begun before Host.Stop cleared the count ends without counting below zero.
+                background = Math.Max(0, background - 1);
                 Monitor.PulseAll(gate);
             }
         }
