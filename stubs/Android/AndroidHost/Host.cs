@@ -279,6 +279,17 @@ namespace AndroidHost
             return null;
         }
 
+        /// <summary>Draws a stroke across a view (finger down, a few moves, up), e.g. a signature.</summary>
+        public static void Swipe(string idName) => Act(() =>
+        {
+            var v = Need(idName);
+            long t = MainThread.UptimeMillis;
+            v.DispatchTouchEvent(MotionEvent.Obtain(t, t, MotionEventActions.Down, 10, 10, 0));
+            for (int i = 1; i <= 4; i++)
+                v.DispatchTouchEvent(MotionEvent.Obtain(t, t + i * 10, MotionEventActions.Move, 10 + i * 20, 10 + i * 10, 0));
+            v.DispatchTouchEvent(MotionEvent.Obtain(t, t + 50, MotionEventActions.Up, 90, 50, 0));
+        });
+
         /// <summary>Selects a position of a Spinner (or another adapter view).</summary>
         public static void Select(string idName, int position) => Act(() => ((AdapterView)Need(idName)).SetSelection(position));
 
