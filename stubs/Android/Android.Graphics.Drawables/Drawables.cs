@@ -36,7 +36,7 @@ namespace Android.Graphics.Drawables
                 if (root.Name.LocalName != "animation-list")
                     return new ColorDrawable(Color.Transparent);
                 var ns = XNamespace.Get("http://schemas.android.com/apk/res/android");
-                var animation = new AnimationDrawable { OneShot = (string)root.Attribute(ns + "oneshot") == "true" };
+                var animation = new AnimationDrawable();
                 foreach (var item in root.Elements("item"))
                 {
                     var reference = ((string)item.Attribute(ns + "drawable") ?? "@drawable/").TrimStart('@').Split('/');
@@ -71,7 +71,6 @@ namespace Android.Graphics.Drawables
     {
         readonly System.Collections.Generic.List<(Drawable frame, int duration)> frames = new System.Collections.Generic.List<(Drawable, int)>();
 
-        public bool OneShot { get; set; }
         public bool IsRunning { get; private set; }
 
         public void AddFrame(Drawable frame, int duration) => frames.Add((frame, duration));

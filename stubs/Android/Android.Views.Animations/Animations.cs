@@ -34,9 +34,9 @@ namespace Android.Views.Animations
     {
         public long Duration { get; set; }
         public IInterpolator Interpolator { get; set; }
-        public bool HasStarted { get; private set; }
-
-        public void Start() => HasStarted = true;
+        public void Start()
+        {
+        }
     }
 
     public class TranslateAnimation : Animation

@@ -97,7 +97,6 @@ namespace Android.Views
                 InflateChildren(child, childView);
                 parent.AddView(childView, lp);
             }
-            view.FinishInflate();
         }
 
         View CreateView(XElement element, XmlAttributes attrs)

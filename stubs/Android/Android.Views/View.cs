@@ -98,18 +98,13 @@ namespace Android.Views
             set => clickable = value;
         }
 
-        public virtual bool LongClickable { get; set; }
         public virtual bool Focusable { get; set; }
         public virtual bool FocusableInTouchMode { get; set; }
-        public virtual bool IsFocused { get; private set; }
+        public bool RequestFocus() => true;
 
-        public bool RequestFocus()
+        public virtual void ClearFocus()
         {
-            IsFocused = true;
-            return true;
         }
-
-        public virtual void ClearFocus() => IsFocused = false;
 
         public virtual ViewGroup.LayoutParams LayoutParameters
         {
@@ -143,8 +138,6 @@ namespace Android.Views
         {
         }
 
-        public void Measure(int widthMeasureSpec, int heightMeasureSpec) => OnMeasure(widthMeasureSpec, heightMeasureSpec);
-
         public void GetWindowVisibleDisplayFrame(Rect outRect) => outRect.Set(0, 0, RootView.Width, RootView.Height);
 
         public int PaddingLeft { get; private set; }
@@ -163,10 +156,7 @@ namespace Android.Views
         public virtual TextAlignment TextAlignment { get; set; }
         public virtual OverScrollMode OverScrollMode { get; set; }
         public virtual bool VerticalScrollBarEnabled { get; set; }
-        public virtual bool HorizontalScrollBarEnabled { get; set; }
         public virtual float TranslationX { get; set; }
-        public virtual float TranslationY { get; set; }
-        public virtual float Alpha { get; set; } = 1;
         public virtual SystemUiFlags SystemUiVisibility { get; set; }
 
         public Drawable Background { get; set; }
@@ -189,17 +179,6 @@ namespace Android.Views
         public T FindViewById<T>(int id) where T : View => (T)FindViewById(id);
 
         internal virtual View FindViewTraversal(int id) => Id == id ? this : null;
-
-        public View FindViewWithTag(Java.Lang.Object tag) => FindViewWithTagTraversal(tag);
-
-        internal virtual View FindViewWithTagTraversal(Java.Lang.Object tag) => tag != null && tag.Equals(Tag) ? this : null;
-
-        /// <summary>Called once the inflater has added the element's children.</summary>
-        protected virtual void OnFinishInflate()
-        {
-        }
-
-        internal void FinishInflate() => OnFinishInflate();
 
         // Clicks and touches
 
@@ -230,11 +209,7 @@ namespace Android.Views
             onClick = l;
         }
 
-        public void SetOnLongClickListener(IOnLongClickListener l)
-        {
-            LongClickable = true;
-            onLongClick = l;
-        }
+        public void SetOnLongClickListener(IOnLongClickListener l) => onLongClick = l;
 
         public void SetOnTouchListener(IOnTouchListener l) => onTouch = l;
 
@@ -346,14 +321,11 @@ namespace Android.Views
             }
         }
 
-        /// <summary>Raised by Layout(); nothing else lays views out here.</summary>
-        public event EventHandler<LayoutChangeEventArgs> LayoutChange;
-
-        public void Layout(int l, int t, int r, int b)
+        /// <summary>Never raised: nothing lays views out here.</summary>
+        public event EventHandler<LayoutChangeEventArgs> LayoutChange
         {
-            int ow = Width, oh = Height;
-            SetMeasuredDimension(r - l, b - t);
-            LayoutChange?.Invoke(this, new LayoutChangeEventArgs(l, t, r, b, 0, 0, ow, oh));
+            add { }
+            remove { }
         }
 
         public class LongClickEventArgs : EventArgs
@@ -394,12 +366,6 @@ namespace Android.Views
 
         // Main thread, drawing and animation
 
-        public bool Post(Action action)
-        {
-            AndroidHost.MainThread.Post(action);
-            return true;
-        }
-
         public bool PostDelayed(Action action, long delayMillis)
         {
             AndroidHost.MainThread.Post(action, delayMillis);
@@ -421,8 +387,6 @@ namespace Android.Views
         protected virtual void OnDraw(Canvas canvas)
         {
         }
-
-        public virtual void Draw(Canvas canvas) => OnDraw(canvas);
 
         public Animations.Animation Animation { get; set; }
 

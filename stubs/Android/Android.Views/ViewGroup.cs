@@ -33,8 +33,6 @@ namespace Android.Views
 
         public View GetChildAt(int index) => index >= 0 && index < children.Count ? children[index] : null;
 
-        public int IndexOfChild(View child) => children.IndexOf(child);
-
         public virtual void AddView(View child) => AddView(child, -1);
 
         public virtual void AddView(View child, int index)
@@ -67,19 +65,11 @@ namespace Android.Views
                 children.Insert(index, child);
         }
 
-        protected bool AddViewInLayout(View child, int index, LayoutParams @params)
-        {
-            AddView(child, index, @params);
-            return true;
-        }
-
         public virtual void RemoveView(View view)
         {
             if (children.Remove(view))
                 view.parent = null;
         }
-
-        public virtual void RemoveViewAt(int index) => RemoveView(GetChildAt(index));
 
         public virtual void RemoveAllViews()
         {
@@ -97,20 +87,6 @@ namespace Android.Views
             foreach (var c in children.ToArray())
             {
                 var v = c.FindViewTraversal(id);
-                if (v != null)
-                    return v;
-            }
-            return null;
-        }
-
-        internal override View FindViewWithTagTraversal(Java.Lang.Object tag)
-        {
-            var self = base.FindViewWithTagTraversal(tag);
-            if (self != null)
-                return self;
-            foreach (var c in children.ToArray())
-            {
-                var v = c.FindViewWithTagTraversal(tag);
                 if (v != null)
                     return v;
             }

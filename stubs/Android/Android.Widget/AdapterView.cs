@@ -50,7 +50,6 @@ namespace Android.Widget
 
         public int Count => RowCount;
         public int FirstVisiblePosition => 0;
-        public int LastVisiblePosition => ChildCount - 1;
         public int SelectedItemPosition => selected;
         public long GetItemIdAtPosition(int position) => position >= 0 && position < RowCount ? RowId(position) : long.MinValue;
 
@@ -133,18 +132,6 @@ namespace Android.Widget
         IOnItemClickListener onItemClick;
         IOnItemSelectedListener onItemSelected;
 
-        public IOnItemClickListener OnItemClickListener
-        {
-            get => onItemClick;
-            set => onItemClick = value;
-        }
-
-        public IOnItemSelectedListener OnItemSelectedListener
-        {
-            get => onItemSelected;
-            set => onItemSelected = value;
-        }
-
         sealed class ItemClickImplementor : Java.Lang.Object, IOnItemClickListener
         {
             public EventHandler<ItemClickEventArgs> Handler;
@@ -154,9 +141,11 @@ namespace Android.Widget
         sealed class ItemSelectedImplementor : Java.Lang.Object, IOnItemSelectedListener
         {
             public EventHandler<ItemSelectedEventArgs> Selected;
-            public EventHandler<NothingSelectedEventArgs> Nothing;
             public void OnItemSelected(AdapterView parent, View view, int position, long id) => Selected?.Invoke(parent, new ItemSelectedEventArgs(parent, view, position, id));
-            public void OnNothingSelected(AdapterView parent) => Nothing?.Invoke(parent, new NothingSelectedEventArgs(parent));
+
+            public void OnNothingSelected(AdapterView parent)
+            {
+            }
         }
 
         public event EventHandler<ItemClickEventArgs> ItemClick
@@ -187,12 +176,6 @@ namespace Android.Widget
             remove => SelectedEvents().Selected -= value;
         }
 
-        public event EventHandler<NothingSelectedEventArgs> NothingSelected
-        {
-            add => SelectedEvents().Nothing += value;
-            remove => SelectedEvents().Nothing -= value;
-        }
-
         public class ItemClickEventArgs : EventArgs
         {
             public ItemClickEventArgs(AdapterView parent, View view, int position, long id)
@@ -214,12 +197,6 @@ namespace Android.Widget
             public ItemSelectedEventArgs(AdapterView parent, View view, int position, long id) : base(parent, view, position, id)
             {
             }
-        }
-
-        public class NothingSelectedEventArgs : EventArgs
-        {
-            public NothingSelectedEventArgs(AdapterView parent) => Parent = parent;
-            public AdapterView Parent { get; }
         }
     }
 
@@ -433,20 +410,6 @@ namespace Android.Widget
             expanded.Clear();
             AdapterChanged(old, adapter);
         }
-
-        public bool ExpandGroup(int groupPos)
-        {
-            RequestLayout();
-            return expanded.Add(groupPos);
-        }
-
-        public bool CollapseGroup(int groupPos)
-        {
-            RequestLayout();
-            return expanded.Remove(groupPos);
-        }
-
-        public bool IsGroupExpanded(int groupPosition) => expanded.Contains(groupPosition);
 
         internal override int RowCount
         {

@@ -63,7 +63,6 @@ namespace Android.Widget
         public View AnchorView { get; set; }
         public bool Modal { get; set; }
         public bool IsShowing { get; private set; }
-        public ListView ListView => list;
 
         View AndroidHost.IWindow.ContentView => list;
         string AndroidHost.IWindow.Title => null;

@@ -63,10 +63,11 @@ namespace Android.Widget
         public int CompoundDrawablePadding { get; set; }
         public int CompoundPaddingLeft => PaddingLeft;
         public int ExtendedPaddingTop => PaddingTop;
-        public Color CurrentTextColor { get; private set; } = Color.Black;
         public float TextSize { get; set; } = 14;
 
-        public void SetTextColor(Color color) => CurrentTextColor = color;
+        public void SetTextColor(Color color)
+        {
+        }
 
         public void SetTextSize(ComplexUnitType unit, float size) => TextSize = TypedValue.ApplyDimension(unit, size, Context?.Resources?.DisplayMetrics);
 
@@ -157,13 +158,10 @@ namespace Android.Widget
             Background = new ColorDrawable(Color.Transparent);
         }
 
-        public int SelectionStart { get; private set; }
-
         public void SetSelection(int index)
         {
             if (index < 0 || index > Text.Length)
                 throw new IndexOutOfRangeException("setSelection(" + index + ") out of bounds");
-            SelectionStart = index;
         }
     }
 
