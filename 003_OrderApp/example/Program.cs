@@ -5,7 +5,6 @@
 using System;
 using System.IO;
 using AndroidHost;
-using BusinessLayer;
 using BusinessLayer.Login;
 using OrderApp;
 
@@ -70,7 +69,7 @@ namespace OrderAppStart
                             Host.Select(words[1], int.Parse(words[2]));
                             break;
                         case "item":
-                            Host.ItemClick(words[1], int.Parse(words[2]));
+                            Host.ItemClick(words[1] == "-" ? "" : words[1], int.Parse(words[2]));
                             break;
                         case "dialog":
                             Host.DialogButton(line.Trim().Substring("dialog".Length).Trim());
@@ -82,7 +81,7 @@ namespace OrderAppStart
                             Console.WriteLine(string.Join(Environment.NewLine, Host.Current.Toasts));
                             continue;
                         default:
-                            Console.WriteLine("commands: screen, type <id|-> <text>, click <id>, select <id> <position>, item <id> <position>, dialog <button>, back, toasts, quit");
+                            Console.WriteLine("commands: screen, type <id|-> <text>, click <id>, select <id> <position>, item <id|-> <position>, dialog <button>, back, toasts, quit");
                             continue;
                     }
                 }
