@@ -216,8 +216,12 @@ namespace AndroidHost
             var a = Current.CurrentActivity;
             if (a == null)
                 return;
+            var top = Current.Visible.LastOrDefault();
             a.OnKeyDown(Keycode.Back, new KeyEvent(KeyEventActions.Down, Keycode.Back));
-            a.OnKeyUp(Keycode.Back, new KeyEvent(KeyEventActions.Up, Keycode.Back));
+            // The key-up goes to the focused window: a dialog the key-down opened, or the activity
+            // now on top, has not tracked the key-down and ignores it.
+            if (Current.CurrentActivity == a && Current.Visible.LastOrDefault() == top)
+                a.OnKeyUp(Keycode.Back, new KeyEvent(KeyEventActions.Up, Keycode.Back));
         });
 
         /// <summary>The visible view with that id name: in the top window first, then in the current activity.</summary>
