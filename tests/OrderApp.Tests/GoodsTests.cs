@@ -100,6 +100,7 @@ namespace OrderApp.Tests
             Assert.Equal(qty + 12, int.Parse(Text("txt_orderqty")));
             Assert.Equal(amount + 12 * 79, decimal.Parse(Text("txt_orderamount")));
             Assert.Equal(taskAmount, decimal.Parse(Text("txt_taskorderamount")));
+            Assert.Equal((decimal.Parse(Text("txt_orderamount")) / 10000).ToString("P1"), Text("txt_dabiaoPercent"));
             string total = Text("txt_orderqty");
             Host.Click("btn_Cancle");
             Assert.NotNull(Current<OrderMainActivity>());
