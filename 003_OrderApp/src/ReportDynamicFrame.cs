@@ -615,6 +615,7 @@ namespace OrderApp
                             }
                             // Only the value names are copied into StyleAttributeEnt, which is the
                             // form that GetDynamicTableData receives.
+                            styleFilterList.Clear();
                             foreach (var attribute in CommonBll.ListReportStyleCondition)
                             {
                                 StyleAttributeEnt attrib = new StyleAttributeEnt()

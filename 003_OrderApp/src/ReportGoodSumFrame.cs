@@ -648,6 +648,7 @@ namespace OrderApp
                            }
 
                            //货品属性
+                           styleFilterList.Clear();
                            foreach (StyleAttributeEntEx item in CommonBll.ListReportStyleCondition)
                            {
                                StyleAttributeEnt styleFilter = new StyleAttributeEnt();
