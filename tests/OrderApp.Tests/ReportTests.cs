@@ -195,11 +195,14 @@ namespace OrderApp.Tests
         {
             LogInWithOrders("md03", "666666");
             Menu(5);
+            Report("订货分析", "品类波段季节");
             Host.ItemClick("listdata", Row("listdata", "裤装"));
-            Assert.Equal("品类波段汇总-明细", Text("textViewTitle"));
+            Assert.Equal("品类波段季节-明细", Text("textViewTitle"));
             Assert.Equal(new[] { "第二波", "2", "1", "8", "1832.00" }, Rows("list_data").Single().Take(5));
             Host.ItemClick("list_data", 0);
-            Assert.Equal("品类波段汇总-明细-明细", Text("tvtitle_reportgoods"));
+            Assert.Equal("品类波段季节-明细-明细", Text("textViewTitle"));
+            Host.ItemClick("list_data", Row("list_data", "春"));
+            Assert.Equal("品类波段季节-明细-明细-明细", Text("tvtitle_reportgoods"));
             Assert.Equal(new[] { " 1004 ", " 1006 " }, RowTexts("gridview", "orderId"));
             Assert.Equal(new[] { "1", "2", "8" }, new[] { "txt_mainoferstyle_num", "txt_style_num", "txt_mainorder_qty" }.Select(Text));
             Host.Click("txtNoOrder");
