@@ -177,9 +177,8 @@ namespace OrderApp.Tests
             Host.ItemClick("org_leftlist", 0);
             Host.ItemClick("org_rightlist", 0);
             Assert.Equal("成都总代- 成都春熙路店- 成都太古里店+ 重庆总代+", Orgs("org_rightlist"));
-            Host.ItemClick("org_rightlist", 0);
-            TickOrg("org_rightlist", "成都总代");
-            Assert.Equal("成都总代+ 重庆总代+", Orgs("org_rightlist"));
+            TickOrg("org_rightlist", "成都春熙路店");
+            Assert.Equal("成都总代+ 成都春熙路店+ 成都太古里店+ 重庆总代+", Orgs("org_rightlist"));
             Assert.Equal("西南大区+", Orgs("org_leftlist"));
             TickOrg("org_rightlist", "重庆总代");
             Assert.Equal("西南大区-", Orgs("org_leftlist"));

@@ -398,6 +398,7 @@ namespace Android.Widget
         IExpandableListAdapter adapter;
         readonly HashSet<int> expanded = new HashSet<int>();
         readonly List<(int group, int child)> rows = new List<(int, int)>();
+        readonly HashSet<View> groupRows = new HashSet<View>();
 
         public ExpandableListView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
@@ -427,11 +428,19 @@ namespace Android.Widget
             }
         }
 
+        /// <summary>Group and child rows are recycled apart, as Android recycles rows by view type.</summary>
         internal override View GetRow(int position, View convertView)
         {
             var (g, c) = rows[position];
-            return c < 0 ? adapter.GetGroupView(g, expanded.Contains(g), convertView, this)
+            if (convertView != null && groupRows.Contains(convertView) != c < 0)
+                convertView = null;
+            var row = c < 0 ? adapter.GetGroupView(g, expanded.Contains(g), convertView, this)
                 : adapter.GetChildView(g, c, c == adapter.GetChildrenCount(g) - 1, convertView, this);
+            if (c < 0)
+                groupRows.Add(row);
+            else
+                groupRows.Remove(row);
+            return row;
         }
 
         internal override long RowId(int position)
