@@ -91,6 +91,31 @@ namespace OrderApp.Tests
 
         static string Extra(string key) => Host.Current.CurrentActivity.Intent.Extras.GetString(key);
 
+        /// <summary>Ticks a value of a style attribute on the report filter screen.</summary>
+        static void Tick(string attribute, string value)
+        {
+            var box = (ViewGroup)Host.FindView("lyattributecontent");
+            var section = Enumerable.Range(0, box.ChildCount).Select(i => (ViewGroup)box.GetChildAt(i)).First(g => ((TextView)g.GetChildAt(0)).Text == attribute);
+            var grid = (GridView)section.GetChildAt(1);
+            int position = Array.IndexOf(Texts(grid, "tvValue").ToArray(), value);
+            grid.PerformItemClick(grid.GetChildAt(position), position, position);
+            Host.RunUntilIdle(TimeSpan.FromSeconds(30));
+        }
+
+        /// <summary>The org rows of a list as "name+" (ticked) or "name-".</summary>
+        static string Orgs(string listId)
+        {
+            var list = (ViewGroup)Host.FindView(listId);
+            return string.Join(" ", Enumerable.Range(0, list.ChildCount).Select(i => list.GetChildAt(i))
+                .Select(r => Texts(r, "tvName").First() + (((CheckBox)ViewTree.Find(r, "chkSelect")).Checked ? "+" : "-")));
+        }
+
+        static void TickOrg(string listId, string name)
+        {
+            var list = (ViewGroup)Host.FindView(listId);
+            Tap(Enumerable.Range(0, list.ChildCount).Select(i => list.GetChildAt(i)).Where(r => Texts(r, "tvName").First() == name).Select(r => ViewTree.Find(r, "chkSelect")).First());
+        }
+
         [Fact]
         public void RankReportRanksTheStylesByOrderedQuantity()
         {
@@ -135,31 +160,6 @@ namespace OrderApp.Tests
             Report("网页报表", "订单明细");
             Assert.Equal(Server.ServerHost + "/spreports/CommReport.aspx?powerid=R06&fn=OrderDetail&ud=md03&sj=S2026A&qj=C005&sn=2026春夏订货会",
                 ((Android.Webkit.WebView)Host.FindView("Report_webview")).Url);
-        }
-
-        /// <summary>Ticks a value of a style attribute on the report filter screen.</summary>
-        static void Tick(string attribute, string value)
-        {
-            var box = (ViewGroup)Host.FindView("lyattributecontent");
-            var section = Enumerable.Range(0, box.ChildCount).Select(i => (ViewGroup)box.GetChildAt(i)).First(g => ((TextView)g.GetChildAt(0)).Text == attribute);
-            var grid = (GridView)section.GetChildAt(1);
-            int position = Array.IndexOf(Texts(grid, "tvValue").ToArray(), value);
-            grid.PerformItemClick(grid.GetChildAt(position), position, position);
-            Host.RunUntilIdle(TimeSpan.FromSeconds(30));
-        }
-
-        /// <summary>The org rows of a list as "name+" (ticked) or "name-".</summary>
-        static string Orgs(string listId)
-        {
-            var list = (ViewGroup)Host.FindView(listId);
-            return string.Join(" ", Enumerable.Range(0, list.ChildCount).Select(i => list.GetChildAt(i))
-                .Select(r => Texts(r, "tvName").First() + (((CheckBox)ViewTree.Find(r, "chkSelect")).Checked ? "+" : "-")));
-        }
-
-        static void TickOrg(string listId, string name)
-        {
-            var list = (ViewGroup)Host.FindView(listId);
-            Tap(Enumerable.Range(0, list.ChildCount).Select(i => list.GetChildAt(i)).Where(r => Texts(r, "tvName").First() == name).Select(r => ViewTree.Find(r, "chkSelect")).First());
         }
 
         [Fact]
