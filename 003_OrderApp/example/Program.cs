@@ -71,6 +71,12 @@ namespace OrderAppStart
                         case "item":
                             Host.ItemClick(words[1] == "-" ? "" : words[1], int.Parse(words[2]));
                             break;
+                        case "done":
+                            Host.Done(words[1]);
+                            break;
+                        case "tap":
+                            Host.Tap(line.Trim().Substring("tap".Length).Trim());
+                            break;
                         case "dialog":
                             Host.DialogButton(line.Trim().Substring("dialog".Length).Trim());
                             break;
@@ -81,7 +87,7 @@ namespace OrderAppStart
                             Console.WriteLine(string.Join(Environment.NewLine, Host.Current.Toasts));
                             continue;
                         default:
-                            Console.WriteLine("commands: screen, type <id|-> <text>, click <id>, select <id> <position>, item <id|-> <position>, dialog <button>, back, toasts, quit");
+                            Console.WriteLine("commands: screen, type <id|-> <text>, done <id>, click <id>, tap <text>, select <id> <position>, item <id|-> <position>, dialog <button>, back, toasts, quit");
                             continue;
                     }
                 }

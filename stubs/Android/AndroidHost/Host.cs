@@ -12,6 +12,7 @@ using Android.App;
 using Android.Content;
 using Android.Runtime;
 using Android.Views;
+using Android.Views.InputMethods;
 using Android.Widget;
 
 namespace AndroidHost
@@ -257,7 +258,14 @@ namespace AndroidHost
             return s.ToString();
         }
 
-        public static void Click(string idName) => Act(() => Need(idName).PerformClick());
+        /// <summary>A tap: the view is pressed while its click runs, as on a touch screen.</summary>
+        public static void Click(string idName) => Act(() =>
+        {
+            var v = Need(idName);
+            v.Pressed = true;
+            v.PerformClick();
+            v.Pressed = false;
+        });
 
         /// <summary>Types text into an EditText (an empty id: the first EditText of the top window).</summary>
         public static void Type(string idName, string text) => Act(() =>
@@ -308,20 +316,31 @@ namespace AndroidHost
         public static void DialogButton(string text) => Act(() =>
         {
             var top = Current.Visible.LastOrDefault() ?? throw new InvalidOperationException("No window is open");
-            var button = FindButton(top.ContentView, text) ?? throw new ArgumentException("No button " + text + " in the top window");
+            var button = FindText<Button>(top.ContentView, text) ?? throw new ArgumentException("No button " + text + " in the top window");
             button.PerformClick();
         });
 
-        static View FindButton(View v, string text)
+        /// <summary>Taps the visible view showing that text (one built in code has no id): in the top window first, then in the current activity.</summary>
+        public static void Tap(string text) => Act(() =>
+        {
+            var roots = Current.Visible.Reverse().Select(w => w.ContentView).Append(Current.CurrentActivity?.Window.DecorView);
+            var view = roots.Select(r => FindText<TextView>(r, text)).FirstOrDefault(v => v != null) ?? throw new ArgumentException("Nothing shows " + text);
+            view.PerformClick();
+        });
+
+        /// <summary>The soft keyboard's Done key on a text box.</summary>
+        public static void Done(string idName) => Act(() => ((TextView)Need(idName)).OnEditorAction(ImeAction.Done));
+
+        static T FindText<T>(View v, string text) where T : TextView
         {
             if (v == null || v.Visibility != ViewStates.Visible)
                 return null;
-            if (v is Button b && b.Text == text)
-                return v;
+            if (v is T t && t.Text == text)
+                return t;
             if (v is ViewGroup g)
                 for (int i = 0; i < g.ChildCount; i++)
                 {
-                    var found = FindButton(g.GetChildAt(i), text);
+                    var found = FindText<T>(g.GetChildAt(i), text);
                     if (found != null)
                         return found;
                 }
