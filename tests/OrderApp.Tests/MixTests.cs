@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading;
 using Android.Graphics.Drawables;
 using Android.Views;
-using Android.Views.InputMethods;
 using Android.Widget;
 using AndroidHost;
 using BusinessLayer;
@@ -64,7 +63,7 @@ namespace OrderApp.Tests
         protected static void Search(string text)
         {
             Host.Type("edit_search", text);
-            OnMain(() => ((TextView)Host.FindView("edit_search")).OnEditorAction(ImeAction.Done));
+            Host.Done("edit_search");
         }
 
         protected static string LastToast => Host.Current.Toasts.LastOrDefault();
