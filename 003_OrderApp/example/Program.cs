@@ -58,6 +58,8 @@ namespace OrderAppStart
                             Host.Stop();
                             return 0;
                         case "screen":
+                            // What timers and downloads posted to the main thread while waiting shows now.
+                            Host.RunUntilIdle(TimeSpan.FromSeconds(60));
                             break;
                         case "type":
                             Host.Type(words[1] == "-" ? "" : words[1], words.Length > 2 ? words[2] : "");
