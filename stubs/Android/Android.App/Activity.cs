@@ -14,7 +14,6 @@ namespace Android.App
     public enum Result
     {
         Canceled = 0,
-        FirstUser = 1,
         Ok = -1,
     }
 
@@ -42,14 +41,6 @@ namespace Android.App
         internal bool Resumed, Stopped, Destroyed;
         bool backTracking;
 
-        public Activity()
-        {
-        }
-
-        protected Activity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
         public Intent Intent { get; set; }
 
         public bool IsFinishing { get; private set; }
@@ -72,8 +63,6 @@ namespace Android.App
         }
 
         public virtual void SetContentView(int layoutResID) => Window.SetContentView(layoutResID);
-
-        public virtual void SetContentView(View view) => Window.SetContentView(view);
 
         public View FindViewById(int id) => Window.FindViewById(id);
 

@@ -12,10 +12,6 @@ namespace Android.App
 
     public class Application : Context
     {
-        public Application()
-        {
-        }
-
         public Application(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }

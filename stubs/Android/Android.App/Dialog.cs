@@ -4,7 +4,6 @@
 using System;
 using Android.Content;
 using Android.OS;
-using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using AndroidHost;
@@ -16,17 +15,9 @@ namespace Android.App
         Window window;
         bool created, cancelable = true;
 
-        public Dialog(Context context) : this(context, 0)
-        {
-        }
-
         public Dialog(Context context, int themeResId)
         {
             Context = context;
-        }
-
-        protected Dialog(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
         }
 
         public Context Context { get; }
@@ -125,10 +116,6 @@ namespace Android.App
         readonly Button[] buttons = new Button[3];
         readonly string[] captions = new string[3];
         readonly EventHandler<DialogClickEventArgs>[] handlers = new EventHandler<DialogClickEventArgs>[3];
-
-        protected AlertDialog(Context context) : this(context, 0)
-        {
-        }
 
         protected AlertDialog(Context context, int themeResId) : base(context, themeResId)
         {

@@ -1,9 +1,7 @@
 // Stand-in for the Android host: android.app.Fragment, DialogFragment and FragmentManager (the app
 // uses them for dialog fragments): a fragment follows its activity's lifecycle once added.
-using System;
 using System.Collections.Generic;
 using Android.OS;
-using Android.Runtime;
 using Android.Views;
 using AndroidHost;
 
@@ -20,18 +18,12 @@ namespace Android.App
 
     public enum FragmentTransit
     {
-        None = 0,
-        FragmentOpen = 4097,
         FragmentFade = 4099,
-        FragmentClose = 8194,
     }
 
     public enum DialogFragmentStyle
     {
-        Normal = 0,
         NoTitle = 1,
-        NoFrame = 2,
-        NoInput = 3,
     }
 
     public class FragmentManager : Java.Lang.Object
@@ -70,14 +62,6 @@ namespace Android.App
     public class Fragment : Java.Lang.Object
     {
         FragmentState state;
-
-        public Fragment()
-        {
-        }
-
-        protected Fragment(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
 
         public Activity Activity { get; internal set; }
 
@@ -169,14 +153,6 @@ namespace Android.App
     {
         FragmentManager manager;
         int theme;
-
-        public DialogFragment()
-        {
-        }
-
-        protected DialogFragment(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
 
         public Dialog Dialog { get; private set; }
 

@@ -32,8 +32,6 @@ namespace Android.Content.Res
 
         public string GetString(int id) => AndroidHost.ResourceTable.GetString(id);
 
-        public Drawable GetDrawable(int id) => Drawable.FromResourceId(id);
-
         /// <summary>A resource's number by name: the app's, or the system's ("android") from Android.Resource.</summary>
         public int GetIdentifier(string name, string defType, string defPackage)
         {

@@ -22,11 +22,6 @@ namespace Android.Content
             Action = action;
         }
 
-        public Intent(Context packageContext, Type type)
-        {
-            Component = type;
-        }
-
         public string Action { get; set; }
 
         /// <summary>The activity type the intent starts (Android's explicit component).</summary>
@@ -86,7 +81,6 @@ namespace Android.Content
     public enum ActivityFlags
     {
         NewTask = 0x10000000,
-        ClearTop = 0x04000000,
     }
 
     public class ActivityNotFoundException : Exception

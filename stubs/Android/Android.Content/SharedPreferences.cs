@@ -1,6 +1,5 @@
 // Stand-in for the Android host: android.content.SharedPreferences, kept as XML files in the app's
 // storage folder (shared_prefs/<name>.xml), as Android keeps them.
-using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -12,7 +11,6 @@ namespace Android.Content
     public enum FileCreationMode
     {
         Private = 0,
-        Append = 32768,
     }
 
     public interface ISharedPreferences : IJavaObject

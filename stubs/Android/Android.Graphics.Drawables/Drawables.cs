@@ -1,8 +1,6 @@
 // Stand-in for the Android host: android.graphics.drawable. Drawables from resource ids come from
 // the drawable's file: an XML <animation-list> gives an AnimationDrawable of its frames, a PNG/JPEG
 // a BitmapDrawable of its size; anything else a plain ColorDrawable. Nothing is drawn.
-using System.IO;
-using System.Linq;
 using System.Xml.Linq;
 
 namespace Android.Graphics.Drawables

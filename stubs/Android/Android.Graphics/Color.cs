@@ -10,18 +10,7 @@ namespace Android.Graphics
 
         public Color(int argb) => this.argb = argb;
 
-        public Color(int r, int g, int b) : this(255, r, g, b)
-        {
-        }
-
         Color(int a, int r, int g, int b) => argb = (a & 255) << 24 | (r & 255) << 16 | (g & 255) << 8 | (b & 255);
-
-        public byte A => (byte)(argb >> 24);
-        public byte R => (byte)(argb >> 16);
-        public byte G => (byte)(argb >> 8);
-        public byte B => (byte)argb;
-
-        public int ToArgb() => argb;
 
         public static Color Rgb(int red, int green, int blue) => new Color(255, red, green, blue);
 
@@ -39,8 +28,6 @@ namespace Android.Graphics
         public static Color Black => new Color(unchecked((int)0xff000000));
         public static Color White => new Color(-1);
         public static Color Transparent => new Color(0);
-
-        public static implicit operator int(Color c) => c.argb;
 
         public override string ToString() => "#" + argb.ToString("x8");
     }

@@ -4,10 +4,6 @@ namespace Android.Graphics
 {
     public class Canvas : Java.Lang.Object
     {
-        public Canvas()
-        {
-        }
-
         public Canvas(Bitmap bitmap)
         {
         }
@@ -19,10 +15,6 @@ namespace Android.Graphics
         }
 
         public void Translate(float dx, float dy)
-        {
-        }
-
-        public void Rotate(float degrees)
         {
         }
 
@@ -62,7 +54,6 @@ namespace Android.Graphics
             {
             }
 
-            public static Style Fill { get; } = new Style();
             public static Style Stroke { get; } = new Style();
         }
     }
@@ -133,11 +124,6 @@ namespace Android.Graphics
     /// <summary>Surface pixel formats (android.graphics.PixelFormat's constants).</summary>
     public enum Format
     {
-        Unknown = 0,
         Translucent = -3,
-        Transparent = -2,
-        Opaque = -1,
-        Rgba8888 = 1,
-        Rgb565 = 4,
     }
 }

@@ -6,8 +6,6 @@ namespace Android.Media
 {
     public enum MediaError
     {
-        Unknown = 1,
-        ServerDied = 100,
     }
 
     public class MediaPlayer : Java.Lang.Object

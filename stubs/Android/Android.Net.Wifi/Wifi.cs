@@ -2,7 +2,6 @@
 // loopback: IP 127.0.0.1, a fixed MAC. Networks added are kept in a list; there is nothing to scan.
 using System.Collections.Generic;
 using System.Linq;
-using Android.Net;
 
 namespace Android.Net.Wifi
 {
@@ -115,7 +114,6 @@ namespace Android.Net.Wifi
 
     public enum PairwiseCipherType
     {
-        None = 0,
         Tkip = 1,
     }
 

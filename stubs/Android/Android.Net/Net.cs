@@ -6,11 +6,9 @@ namespace Android.Net
 {
     public enum WifiState
     {
-        Disabling = 0,
         Disabled = 1,
         Enabling = 2,
         Enabled = 3,
-        Unknown = 4,
     }
 
     public class ConnectivityManager : Java.Lang.Object

@@ -3,7 +3,6 @@
 // Android's default serial executor does, and queues OnPostExecute on the main thread.
 using System;
 using System.Threading.Tasks;
-using Android.Runtime;
 using AndroidHost;
 
 namespace Android.OS
@@ -12,14 +11,6 @@ namespace Android.OS
     {
         static readonly object gate = new object();
         static Task serial = Task.CompletedTask;
-
-        protected AsyncTask()
-        {
-        }
-
-        protected AsyncTask(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
 
         protected abstract Java.Lang.Object DoInBackground(params Java.Lang.Object[] native_parms);
 

@@ -18,10 +18,6 @@ namespace Android.OS
 
     public enum BuildVersionCodes
     {
-        Lollipop = 21,
-        LollipopMr1 = 22,
         M = 23,
-        N = 24,
-        O = 26,
     }
 }

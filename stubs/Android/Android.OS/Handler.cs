@@ -6,10 +6,6 @@ namespace Android.OS
 {
     public class Handler : Java.Lang.Object
     {
-        public Handler()
-        {
-        }
-
         public Handler(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }

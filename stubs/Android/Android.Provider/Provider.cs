@@ -1,7 +1,7 @@
 // Stand-in for the Android host: android.provider. Only named by a using directive in the app.
 namespace Android.Provider
 {
-    public static class Settings
+    internal static class NamespaceMarker
     {
     }
 }

@@ -11,10 +11,5 @@ namespace Android.Runtime
             : base(jniPeerTypeName, managedPeerType)
         {
         }
-
-        public XAPeerMembers(string jniPeerTypeName, Type managedPeerType, bool isInterface)
-            : base(jniPeerTypeName, managedPeerType)
-        {
-        }
     }
 }

@@ -1,5 +1,4 @@
-// Stand-in for the Android host: Android.Runtime basics (handle ownership, the Java object interface,
-// JavaCast).
+// Stand-in for the Android host: Android.Runtime basics (handle ownership, the Java object interface).
 using System;
 
 namespace Android.Runtime
@@ -8,8 +7,6 @@ namespace Android.Runtime
     {
         DoNotTransfer = 0,
         TransferLocalRef = 1,
-        TransferGlobalRef = 2,
-        DoNotRegister = 16,
     }
 
     public interface IJavaObject : IDisposable
@@ -20,16 +17,5 @@ namespace Android.Runtime
     [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
     public sealed class GeneratedEnumAttribute : Attribute
     {
-    }
-
-    public static class Extensions
-    {
-        /// <summary>The instance as TResult, or TResult's wrapper (invoker) around the same handle.</summary>
-        public static TResult JavaCast<TResult>(this IJavaObject instance) where TResult : class, IJavaObject
-        {
-            if (instance == null || instance is TResult)
-                return (TResult)instance;
-            return Java.Lang.Object.GetObject<TResult>(instance.Handle, JniHandleOwnership.DoNotTransfer);
-        }
     }
 }

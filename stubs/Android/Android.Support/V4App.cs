@@ -18,14 +18,6 @@ namespace Android.Support.V4.App
     {
         FragmentManager supportFragmentManager;
 
-        public FragmentActivity()
-        {
-        }
-
-        protected FragmentActivity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
         public FragmentManager SupportFragmentManager => supportFragmentManager ?? (supportFragmentManager = new FragmentManager(this));
 
         internal override void DispatchFragments(FragmentState state)
@@ -121,12 +113,6 @@ namespace Android.Support.V4.App
             this.manager = manager;
         }
 
-        public FragmentTransaction Add(int containerViewId, Fragment fragment)
-        {
-            ops.Add(() => manager.Add(fragment, manager.FindContainer(containerViewId)));
-            return this;
-        }
-
         internal FragmentTransaction Add(ViewGroup container, Fragment fragment)
         {
             ops.Add(() => manager.Add(fragment, container));
@@ -172,14 +158,6 @@ namespace Android.Support.V4.App
     public class Fragment : Java.Lang.Object
     {
         FragmentState state;
-
-        public Fragment()
-        {
-        }
-
-        protected Fragment(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
 
         public FragmentActivity Activity { get; internal set; }
 

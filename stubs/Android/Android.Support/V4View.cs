@@ -4,7 +4,6 @@
 using System;
 using System.Collections.Generic;
 using Android.Content;
-using Android.Runtime;
 using Android.Util;
 using Android.Views;
 
@@ -20,10 +19,6 @@ namespace Android.Support.V4.View
         internal ViewPager Pager;
 
         protected PagerAdapter()
-        {
-        }
-
-        protected PagerAdapter(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
 
@@ -52,10 +47,6 @@ namespace Android.Support.V4.View
     {
         PagerAdapter adapter;
         readonly List<Java.Lang.Object> pages = new List<Java.Lang.Object>();
-
-        public ViewPager(Context context) : base(context)
-        {
-        }
 
         public ViewPager(Context context, IAttributeSet attrs) : base(context, attrs)
         {

@@ -1,6 +1,5 @@
 // Stand-in for the Android host: android.support.v7.app.AppCompatActivity and
 // android.support.design.widget.BottomNavigationView.
-using System;
 using Android.Content;
 using Android.Runtime;
 using Android.Util;
@@ -11,13 +10,6 @@ namespace Android.Support.V7.App
 {
     public class AppCompatActivity : Android.Support.V4.App.FragmentActivity
     {
-        public AppCompatActivity()
-        {
-        }
-
-        protected AppCompatActivity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
     }
 }
 

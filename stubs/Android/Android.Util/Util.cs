@@ -23,20 +23,13 @@ namespace Android.Util
     /// <summary>The attributes of a layout element (see LayoutInflater).</summary>
     public interface IAttributeSet : IJavaObject
     {
-        int AttributeCount { get; }
-        string GetAttributeName(int index);
-        string GetAttributeValue(int index);
         string GetAttributeValue(string namespaceUri, string name);
     }
 
     public enum ComplexUnitType
     {
-        Px = 0,
         Dip = 1,
         Sp = 2,
-        Pt = 3,
-        In = 4,
-        Mm = 5,
     }
 
     public class TypedValue : Java.Lang.Object

@@ -6,16 +6,12 @@ namespace Android.Views.Animations
 {
     public enum Dimension
     {
-        Absolute = 0,
         RelativeToSelf = 1,
-        RelativeToParent = 2,
     }
 
     public enum DelayOrder
     {
-        Normal = 0,
         Reverse = 1,
-        Random = 2,
     }
 
     public interface IInterpolator : IJavaObject

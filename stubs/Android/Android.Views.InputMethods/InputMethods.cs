@@ -2,7 +2,6 @@
 // no keyboard: showing and hiding it do nothing.
 using System;
 using Android.OS;
-using Android.Views;
 
 namespace Android.Views.InputMethods
 {
@@ -10,11 +9,8 @@ namespace Android.Views.InputMethods
     {
         ImeNull = 0,
         Unspecified = 0,
-        None = 1,
         Go = 2,
-        Search = 3,
         Send = 4,
-        Next = 5,
         Done = 6,
     }
 
@@ -22,14 +18,12 @@ namespace Android.Views.InputMethods
     public enum HideSoftInputFlags
     {
         None = 0,
-        ImplicitOnly = 1,
         NotAlways = 2,
     }
 
     [Flags]
     public enum ShowFlags
     {
-        Implicit = 1,
         Forced = 2,
     }
 

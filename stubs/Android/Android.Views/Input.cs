@@ -9,19 +9,13 @@ namespace Android.Views
 {
     public enum Keycode
     {
-        Unknown = 0,
-        Home = 3,
         Back = 4,
-        Enter = 66,
-        Del = 67,
-        Menu = 82,
     }
 
     public enum KeyEventActions
     {
         Down = 0,
         Up = 1,
-        Multiple = 2,
     }
 
     [Flags]
@@ -31,16 +25,13 @@ namespace Android.Views
         Up = 1,
         Move = 2,
         Cancel = 3,
-        Outside = 4,
         PointerDown = 5,
         PointerUp = 6,
         Mask = 255,
-        PointerIndexMask = 65280,
     }
 
     public enum MetaKeyStates
     {
-        None = 0,
     }
 
     public class KeyEvent : Java.Lang.Object
@@ -71,14 +62,9 @@ namespace Android.Views
         public static MotionEvent Obtain(long downTime, long eventTime, MotionEventActions action, float x, float y, MetaKeyStates metaState) =>
             new MotionEvent(downTime, eventTime, action, new[] { x }, new[] { y });
 
-        /// <summary>A multi-touch event: pointer i at (xs[i], ys[i]).</summary>
-        public static MotionEvent Obtain(long downTime, long eventTime, MotionEventActions action, float[] xs, float[] ys) =>
-            new MotionEvent(downTime, eventTime, action, xs, ys);
-
         public MotionEventActions Action { get; }
         public long DownTime { get; }
         public long EventTime { get; }
-        public int PointerCount => xs.Length;
         public float GetX() => xs[0];
         public float GetY() => ys[0];
         public float GetX(int pointerIndex) => xs[pointerIndex];

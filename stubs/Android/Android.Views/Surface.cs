@@ -1,10 +1,8 @@
 // Stand-in for the Android host: drawing surfaces, named by the LiteAV binding's signatures (it draws
 // video on them; nothing is drawn here).
 using System;
-using Android.Content;
 using Android.Graphics;
 using Android.Runtime;
-using Android.Util;
 
 namespace Android.Views
 {
@@ -35,14 +33,6 @@ namespace Android.Views
 
     public class SurfaceView : View
     {
-        public SurfaceView(Context context) : base(context)
-        {
-        }
-
-        public SurfaceView(Context context, IAttributeSet attrs) : base(context, attrs)
-        {
-        }
-
         protected SurfaceView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
@@ -50,14 +40,6 @@ namespace Android.Views
 
     public class TextureView : View
     {
-        public TextureView(Context context) : base(context)
-        {
-        }
-
-        public TextureView(Context context, IAttributeSet attrs) : base(context, attrs)
-        {
-        }
-
         protected TextureView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }

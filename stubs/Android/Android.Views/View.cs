@@ -1,5 +1,5 @@
 // Stand-in for the Android host: android.view.View, one node of the view tree. Ids, state, tag, the
-// click/long-click/touch listeners and the events over them; sizes come from the layout parameters
+// click/touch listeners and the events over them; sizes come from the layout parameters
 // (or the parent, then the screen) since nothing is measured or drawn.
 using System;
 using Android.Content;
@@ -21,7 +21,6 @@ namespace Android.Views
         ViewGroup.LayoutParams layoutParams;
         int measuredWidth = -1, measuredHeight = -1;
         IOnClickListener onClick;
-        IOnLongClickListener onLongClick;
         IOnTouchListener onTouch;
         ViewTreeObserver observer;
         Bitmap drawingCache;
@@ -187,19 +186,9 @@ namespace Android.Views
             void OnClick(View v);
         }
 
-        public interface IOnLongClickListener : IJavaObject
-        {
-            bool OnLongClick(View v);
-        }
-
         public interface IOnTouchListener : IJavaObject
         {
             bool OnTouch(View v, MotionEvent e);
-        }
-
-        public interface IOnLayoutChangeListener : IJavaObject
-        {
-            void OnLayoutChange(View v, int left, int top, int right, int bottom, int oldLeft, int oldTop, int oldRight, int oldBottom);
         }
 
         public void SetOnClickListener(IOnClickListener l)
@@ -208,8 +197,6 @@ namespace Android.Views
                 Clickable = true;
             onClick = l;
         }
-
-        public void SetOnLongClickListener(IOnLongClickListener l) => onLongClick = l;
 
         public void SetOnTouchListener(IOnTouchListener l) => onTouch = l;
 
@@ -221,8 +208,6 @@ namespace Android.Views
             onClick.OnClick(this);
             return true;
         }
-
-        public virtual bool PerformLongClick() => onLongClick != null && onLongClick.OnLongClick(this);
 
         public virtual bool DispatchTouchEvent(MotionEvent e)
         {
@@ -240,28 +225,10 @@ namespace Android.Views
             return true;
         }
 
-        public virtual bool DispatchKeyEvent(KeyEvent e) => e.Action == KeyEventActions.Down ? OnKeyDown(e.KeyCode, e) : OnKeyUp(e.KeyCode, e);
-
-        public virtual bool OnKeyDown(Keycode keyCode, KeyEvent e) => false;
-
-        public virtual bool OnKeyUp(Keycode keyCode, KeyEvent e) => false;
-
         sealed class ClickImplementor : Java.Lang.Object, IOnClickListener
         {
             public EventHandler Handler;
             public void OnClick(View v) => Handler?.Invoke(v, EventArgs.Empty);
-        }
-
-        sealed class LongClickImplementor : Java.Lang.Object, IOnLongClickListener
-        {
-            public EventHandler<LongClickEventArgs> Handler;
-
-            public bool OnLongClick(View v)
-            {
-                var e = new LongClickEventArgs(true);
-                Handler?.Invoke(v, e);
-                return e.Handled;
-            }
         }
 
         sealed class TouchImplementor : Java.Lang.Object, IOnTouchListener
@@ -291,21 +258,6 @@ namespace Android.Views
             }
         }
 
-        public event EventHandler<LongClickEventArgs> LongClick
-        {
-            add
-            {
-                if (!(onLongClick is LongClickImplementor i))
-                    SetOnLongClickListener(i = new LongClickImplementor());
-                i.Handler += value;
-            }
-            remove
-            {
-                if (onLongClick is LongClickImplementor i)
-                    i.Handler -= value;
-            }
-        }
-
         public event EventHandler<TouchEventArgs> Touch
         {
             add
@@ -328,12 +280,6 @@ namespace Android.Views
             remove { }
         }
 
-        public class LongClickEventArgs : EventArgs
-        {
-            public LongClickEventArgs(bool handled) => Handled = handled;
-            public bool Handled { get; set; }
-        }
-
         public class TouchEventArgs : EventArgs
         {
             public TouchEventArgs(bool handled, MotionEvent e)
@@ -348,20 +294,6 @@ namespace Android.Views
 
         public class LayoutChangeEventArgs : EventArgs
         {
-            public LayoutChangeEventArgs(int left, int top, int right, int bottom, int oldLeft, int oldTop, int oldRight, int oldBottom)
-            {
-                Left = left; Top = top; Right = right; Bottom = bottom;
-                OldLeft = oldLeft; OldTop = oldTop; OldRight = oldRight; OldBottom = oldBottom;
-            }
-
-            public int Left { get; }
-            public int Top { get; }
-            public int Right { get; }
-            public int Bottom { get; }
-            public int OldLeft { get; }
-            public int OldTop { get; }
-            public int OldRight { get; }
-            public int OldBottom { get; }
         }
 
         // Main thread, drawing and animation
@@ -377,10 +309,6 @@ namespace Android.Views
         }
 
         public void PostInvalidate()
-        {
-        }
-
-        public virtual void RequestLayout()
         {
         }
 
@@ -408,13 +336,6 @@ namespace Android.Views
         public void DestroyDrawingCache() => drawingCache = null;
 
         public static View Inflate(Context context, int resource, ViewGroup root) => LayoutInflater.From(context).Inflate(resource, root);
-
-        public static class MeasureSpec
-        {
-            public static int GetSize(int measureSpec) => measureSpec & 0x3fffffff;
-            public static MeasureSpecMode GetMode(int measureSpec) => (MeasureSpecMode)(measureSpec & unchecked((int)0xc0000000));
-            public static int MakeMeasureSpec(int size, MeasureSpecMode mode) => (size & 0x3fffffff) | (int)mode;
-        }
     }
 
     public interface IViewParent : IJavaObject

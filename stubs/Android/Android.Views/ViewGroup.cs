@@ -41,14 +41,6 @@ namespace Android.Views
             AddView(child, index, lp);
         }
 
-        public virtual void AddView(View child, int width, int height)
-        {
-            var lp = GenerateDefaultLayoutParams();
-            lp.Width = width;
-            lp.Height = height;
-            AddView(child, -1, lp);
-        }
-
         public virtual void AddView(View child, LayoutParams @params) => AddView(child, -1, @params);
 
         public virtual void AddView(View child, int index, LayoutParams @params)

@@ -1,6 +1,5 @@
 // Stand-in for the Android host: android.view.Window (an activity's or dialog's window, whose decor
 // view holds the content), the window manager and the display (a portrait tablet).
-using System;
 using Android.Content;
 using Android.Graphics;
 using Android.Util;
@@ -17,8 +16,6 @@ namespace Android.Views
         {
             this.context = context;
         }
-
-        public Context Context => context;
 
         public View DecorView => decor ?? (decor = new FrameLayout(context));
 

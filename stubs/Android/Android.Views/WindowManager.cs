@@ -13,7 +13,6 @@ namespace Android.Views
     [Flags]
     public enum SoftInput
     {
-        StateUnspecified = 0,
         StateHidden = 2,
         StateAlwaysHidden = 3,
         StateVisible = 4,
@@ -30,6 +29,5 @@ namespace Android.Views
 
         public WindowManagerFlags Flags { get; set; }
         public SoftInput SoftInputMode { get; set; }
-        public GravityFlags Gravity { get; set; }
     }
 }

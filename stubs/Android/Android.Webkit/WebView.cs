@@ -1,7 +1,6 @@
 // Stand-in for the Android host: android.webkit. A WebView keeps its settings and the URL it was
 // told to load (nothing is fetched or shown); after LoadUrl its clients hear, from the main
 // thread's queue, that the page started, reached 100% and finished.
-using System;
 using Android.Content;
 using Android.Graphics;
 using Android.Util;
@@ -13,10 +12,6 @@ namespace Android.Webkit
     {
         WebViewClient client;
         WebChromeClient chromeClient;
-
-        public WebView(Context context) : base(context)
-        {
-        }
 
         public WebView(Context context, IAttributeSet attrs) : base(context, attrs)
         {

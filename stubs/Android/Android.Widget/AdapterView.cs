@@ -14,19 +14,9 @@ using Android.Views;
 
 namespace Android.Widget
 {
-    public enum ScrollState
-    {
-        Idle = 0,
-        TouchScroll = 1,
-        Fling = 2,
-    }
-
     public enum StretchMode
     {
         NoStretch = 0,
-        SpacingWidth = 1,
-        StretchColumnWidth = 2,
-        SpacingWidthUniform = 3,
     }
 
     public abstract class AdapterView : ViewGroup
@@ -48,7 +38,6 @@ namespace Android.Widget
         internal abstract View GetRow(int position, View convertView);
         internal abstract long RowId(int position);
 
-        public int Count => RowCount;
         public int FirstVisiblePosition => 0;
         public int SelectedItemPosition => selected;
         public long GetItemIdAtPosition(int position) => position >= 0 && position < RowCount ? RowId(position) : long.MinValue;
@@ -65,7 +54,7 @@ namespace Android.Widget
             RequestLayout();
         }
 
-        public override void RequestLayout()
+        public void RequestLayout()
         {
             if (System.Threading.Interlocked.Exchange(ref layoutPending, 1) == 0)
                 AndroidHost.MainThread.Post(() =>
@@ -278,7 +267,6 @@ namespace Android.Widget
         public interface IOnScrollListener : IJavaObject
         {
             void OnScroll(AbsListView view, int firstVisibleItem, int visibleItemCount, int totalItemCount);
-            void OnScrollStateChanged(AbsListView view, ScrollState scrollState);
         }
 
         public void SetOnScrollListener(IOnScrollListener l) => onScroll = l;
@@ -290,10 +278,6 @@ namespace Android.Widget
         {
             public EventHandler<ScrollEventArgs> Handler;
             public void OnScroll(AbsListView view, int first, int visible, int total) => Handler?.Invoke(view, new ScrollEventArgs(view, first, visible, total));
-
-            public void OnScrollStateChanged(AbsListView view, ScrollState scrollState)
-            {
-            }
         }
 
         public event EventHandler<ScrollEventArgs> Scroll

@@ -1,7 +1,6 @@
 // Stand-in for the Android host: adapters (BaseAdapter(<T>), ArrayAdapter(<T>), the expandable
 // list adapter). NotifyDataSetChanged tells the adapter views showing them to lay their rows out
 // again.
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
@@ -13,7 +12,6 @@ namespace Android.Widget
     public interface IAdapter : IJavaObject
     {
         int Count { get; }
-        Java.Lang.Object GetItem(int position);
         long GetItemId(int position);
         View GetView(int position, View convertView, ViewGroup parent);
     }
@@ -46,8 +44,6 @@ namespace Android.Widget
         public abstract Java.Lang.Object GetItem(int position);
         public abstract long GetItemId(int position);
         public abstract View GetView(int position, View convertView, ViewGroup parent);
-        public virtual bool HasStableIds => false;
-        public virtual bool IsEmpty => Count == 0;
 
         /// <summary>The adapter views showing this adapter.</summary>
         internal readonly List<AdapterView> Observers = new List<AdapterView>();

@@ -1,5 +1,5 @@
 // Stand-in for the Android host: the layout groups (LinearLayout, RelativeLayout, FrameLayout and
-// the scroll views) with their own layout parameters. Nothing is measured: they hold children.
+// HorizontalScrollView) with their own layout parameters. Nothing is measured: they hold children.
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -57,10 +57,6 @@ namespace Android.Widget
 
     public class RelativeLayout : ViewGroup
     {
-        public RelativeLayout(Context context) : base(context)
-        {
-        }
-
         public RelativeLayout(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -129,23 +125,8 @@ namespace Android.Widget
         }
     }
 
-    public class ScrollView : FrameLayout
-    {
-        public ScrollView(Context context) : base(context)
-        {
-        }
-
-        public ScrollView(Context context, IAttributeSet attrs) : base(context, attrs)
-        {
-        }
-    }
-
     public class HorizontalScrollView : FrameLayout
     {
-        public HorizontalScrollView(Context context) : base(context)
-        {
-        }
-
         public HorizontalScrollView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }

@@ -13,10 +13,6 @@ namespace Android.Widget
     {
         int progress, max = 100, min;
 
-        public ProgressBar(Context context) : base(context)
-        {
-        }
-
         public ProgressBar(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }

@@ -36,10 +36,6 @@ namespace Android.Widget
             }
         }
 
-        protected TextView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
         public virtual string Text
         {
             get => text;
@@ -53,8 +49,6 @@ namespace Android.Widget
         }
 
         public void SetText(int resid) => Text = Context.GetString(resid);
-
-        public void SetText(string text) => Text = text;
 
         public string Hint { get; set; }
         public InputTypes InputType { get; set; }
@@ -87,13 +81,6 @@ namespace Android.Widget
 
         /// <summary>What the soft keyboard's action key (Done, Go, Send...) calls.</summary>
         public virtual void OnEditorAction(ImeAction actionCode) => onEditorAction?.OnEditorAction(this, actionCode, null);
-
-        /// <summary>The Enter key goes to the editor action listener (as IME_NULL with the key event).</summary>
-        public override bool OnKeyDown(Keycode keyCode, KeyEvent e) =>
-            keyCode == Keycode.Enter && onEditorAction != null && onEditorAction.OnEditorAction(this, ImeAction.ImeNull, e);
-
-        public override bool OnKeyUp(Keycode keyCode, KeyEvent e) =>
-            keyCode == Keycode.Enter && onEditorAction != null && onEditorAction.OnEditorAction(this, ImeAction.ImeNull, e);
 
         sealed class EditorActionImplementor : Java.Lang.Object, IOnEditorActionListener
         {
@@ -181,10 +168,6 @@ namespace Android.Widget
         bool isChecked;
         IOnCheckedChangeListener onCheckedChange;
 
-        protected CompoundButton(Context context) : base(context)
-        {
-        }
-
         protected CompoundButton(Context context, IAttributeSet attrs) : base(context, attrs)
         {
             isChecked = (attrs as XmlAttributes)?.Bool("checked") ?? false;
@@ -249,10 +232,6 @@ namespace Android.Widget
 
     public class CheckBox : CompoundButton
     {
-        public CheckBox(Context context) : base(context)
-        {
-        }
-
         public CheckBox(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }

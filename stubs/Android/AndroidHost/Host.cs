@@ -37,9 +37,6 @@ namespace AndroidHost
         /// <summary>The open windows the user sees: those of the current activity (or of no activity), the top one last.</summary>
         IEnumerable<IWindow> Visible => windows.Where(w => !(w.ContentView?.Context is Activity a) || a == CurrentActivity).ToList();
 
-        /// <summary>The back stack, the bottom activity first.</summary>
-        public IReadOnlyList<Activity> Activities => activities;
-
         public Activity CurrentActivity => activities.LastOrDefault();
 
         public Application Application { get; private set; }

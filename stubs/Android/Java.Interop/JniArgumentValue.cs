@@ -24,6 +24,5 @@ namespace Java.Interop
         public JniArgumentValue(float value) : this() { f = value; }
         public JniArgumentValue(double value) : this() { d = value; }
         public JniArgumentValue(IntPtr value) : this() { l = value; }
-        public JniArgumentValue(JniObjectReference value) : this() { l = value.Handle; }
     }
 }

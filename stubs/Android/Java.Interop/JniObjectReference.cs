@@ -9,7 +9,6 @@ namespace Java.Interop
         Invalid,
         Local,
         Global,
-        WeakGlobal,
     }
 
     public struct JniObjectReference
@@ -23,7 +22,5 @@ namespace Java.Interop
         public IntPtr Handle { get; }
 
         public JniObjectReferenceType Type { get; }
-
-        public bool IsValid => Handle != IntPtr.Zero;
     }
 }

@@ -12,10 +12,6 @@ namespace Java.Lang
         public Throwable(string message) : base(message)
         {
         }
-
-        public Throwable(string message, System.Exception cause) : base(message, cause)
-        {
-        }
     }
 
     public class Exception : Throwable
@@ -25,10 +21,6 @@ namespace Java.Lang
         }
 
         public Exception(string message) : base(message)
-        {
-        }
-
-        public Exception(string message, System.Exception cause) : base(message, cause)
         {
         }
     }

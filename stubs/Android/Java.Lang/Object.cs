@@ -105,16 +105,10 @@ namespace Java.Lang
         public static implicit operator Object(string value) => value == null ? null : new Java.Lang.String(value);
         public static implicit operator Object(bool value) => new Object(value);
         public static implicit operator Object(int value) => new Object(value);
-        public static implicit operator Object(long value) => new Object(value);
-        public static implicit operator Object(float value) => new Object(value);
-        public static implicit operator Object(double value) => new Object(value);
 
         public static explicit operator string(Object value) => value?.ToString();
         public static explicit operator bool(Object value) => Convert.ToBoolean(value.value);
-        public static explicit operator int(Object value) => Convert.ToInt32(value.value);
-        public static explicit operator long(Object value) => Convert.ToInt64(value.value);
         public static explicit operator float(Object value) => Convert.ToSingle(value.value);
-        public static explicit operator double(Object value) => Convert.ToDouble(value.value);
     }
 
     public sealed class String : Object, ICharSequence

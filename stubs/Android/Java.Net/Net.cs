@@ -1,5 +1,4 @@
 // Stand-in for the Android host: java.net network interfaces (the host machine's) and SocketException.
-using System.Collections.Generic;
 using System.Linq;
 using NI = System.Net.NetworkInformation;
 

@@ -3,31 +3,14 @@
 using System;
 using System.Collections.Generic;
 using System.Threading;
-using Android.Runtime;
 
 namespace Java.Util
 {
     public abstract class TimerTask : Java.Lang.Object, Java.Lang.IRunnable
     {
         internal long Next, Period;
-        internal volatile bool Cancelled;
-
-        protected TimerTask()
-        {
-        }
-
-        protected TimerTask(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
 
         public abstract void Run();
-
-        public virtual bool Cancel()
-        {
-            var was = !Cancelled;
-            Cancelled = true;
-            return was;
-        }
     }
 
     public class Timer : Java.Lang.Object
@@ -44,17 +27,13 @@ namespace Java.Util
                 live.Add(this);
         }
 
-        public void Schedule(TimerTask task, long delay) => Add(task, delay, 0);
-
-        public void Schedule(TimerTask task, long delay, long period) => Add(task, delay, period);
-
-        void Add(TimerTask task, long delay, long period)
+        public void Schedule(TimerTask task, long delay, long period)
         {
             lock (queue)
             {
                 if (cancelled)
                     throw new Java.Lang.IllegalStateException("Timer already cancelled.");
-                if (task.Cancelled || queue.Contains(task))
+                if (queue.Contains(task))
                     throw new Java.Lang.IllegalStateException("Task already scheduled or cancelled");
                 task.Next = clock.ElapsedMilliseconds + delay;
                 task.Period = period;
@@ -79,7 +58,6 @@ namespace Java.Util
                     {
                         if (cancelled)
                             return;
-                        queue.RemoveAll(t => t.Cancelled);
                         task = null;
                         foreach (var t in queue)
                             if (task == null || t.Next < task.Next)
@@ -121,11 +99,9 @@ namespace Java.Util
                 live.Remove(this);
         }
 
-        public int Purge()
-        {
-            lock (queue)
-                return queue.RemoveAll(t => t.Cancelled);
-        }
+        /// <summary>Drops the cancelled tasks from the queue: tasks are cancelled here only with their
+        /// timer, whose queue Cancel empties, so there are none.</summary>
+        public int Purge() => 0;
 
         /// <summary>Cancels every timer (Host.Stop).</summary>
         internal static void CancelAll()

@@ -1,7 +1,6 @@
 // Stand-in for the Android host: java.util Stack, Collections and enumerations as the app uses them.
 using System.Collections;
 using System.Collections.Generic;
-using System.Linq;
 using Android.Runtime;
 
 namespace Java.Util
