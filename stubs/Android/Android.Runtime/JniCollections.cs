@@ -13,8 +13,7 @@ namespace Android.Runtime
     {
         public static IList FromJniHandle(IntPtr handle, JniHandleOwnership transfer)
         {
-            var items = JavaSide.ValueOf(handle) as IList;
-            JNIEnv.Transfer(handle, transfer);
+            var items = JNIEnv.TakeValue(handle, transfer) as IList;
             return items == null ? null : new ArrayList(items);
         }
 
@@ -41,8 +40,7 @@ namespace Android.Runtime
     {
         public static IDictionary FromJniHandle(IntPtr handle, JniHandleOwnership transfer)
         {
-            var items = JavaSide.ValueOf(handle) as IDictionary;
-            JNIEnv.Transfer(handle, transfer);
+            var items = JNIEnv.TakeValue(handle, transfer) as IDictionary;
             return items == null ? null : new Hashtable(items);
         }
 

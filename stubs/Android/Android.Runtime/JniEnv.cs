@@ -20,9 +20,7 @@ namespace Android.Runtime
 
         public static string GetString(IntPtr value, JniHandleOwnership transfer)
         {
-            var text = JavaSide.ValueOf(value) as string;
-            Transfer(value, transfer);
-            return text;
+            return TakeValue(value, transfer) as string;
         }
 
         public static void DeleteLocalRef(IntPtr handle)
@@ -112,11 +110,9 @@ namespace Android.Runtime
         public static void CallVoidMethod(IntPtr handle, IntPtr methodId) => Call(handle, methodId, null);
         public static void CallVoidMethod(IntPtr handle, IntPtr methodId, JValue* args) => Call(handle, methodId, args);
         public static bool CallBooleanMethod(IntPtr handle, IntPtr methodId) => Call(handle, methodId, null).z;
-        public static bool CallBooleanMethod(IntPtr handle, IntPtr methodId, JValue* args) => Call(handle, methodId, args).z;
         public static int CallIntMethod(IntPtr handle, IntPtr methodId) => Call(handle, methodId, null).i;
         public static int CallIntMethod(IntPtr handle, IntPtr methodId, JValue* args) => Call(handle, methodId, args).i;
         public static long CallLongMethod(IntPtr handle, IntPtr methodId) => Call(handle, methodId, null).j;
-        public static long CallLongMethod(IntPtr handle, IntPtr methodId, JValue* args) => Call(handle, methodId, args).j;
         public static IntPtr CallObjectMethod(IntPtr handle, IntPtr methodId, JValue* args) => Call(handle, methodId, args).l;
 
         public static void CallNonvirtualVoidMethod(IntPtr handle, IntPtr klass, IntPtr methodId) => Call(handle, methodId, null);
@@ -133,9 +129,7 @@ namespace Android.Runtime
 
         public static Array GetArray(IntPtr handle, JniHandleOwnership transfer, Type elementType)
         {
-            var array = (Array)(JavaSide.ValueOf(handle) as Array)?.Clone();
-            Transfer(handle, transfer);
-            return array;
+            return (Array)(TakeValue(handle, transfer) as Array)?.Clone();
         }
 
         public static void CopyArray<T>(IntPtr source, T[] destination)
@@ -150,10 +144,13 @@ namespace Android.Runtime
                 Array.Copy(source, array, Math.Min(array.Length, source.Length));
         }
 
-        internal static void Transfer(IntPtr handle, JniHandleOwnership transfer)
+        /// <summary>The string, array or collection behind a handle; a transferred local reference is let go.</summary>
+        internal static object TakeValue(IntPtr handle, JniHandleOwnership transfer)
         {
+            var value = JavaSide.ValueOf(handle);
             if (transfer == JniHandleOwnership.TransferLocalRef)
                 JavaSide.Release(handle);
+            return value;
         }
     }
 }
