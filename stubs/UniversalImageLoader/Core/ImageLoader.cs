@@ -24,7 +24,6 @@ namespace Com.Nostra13.Universalimageloader.Core
 
         ImageLoaderConfiguration configuration;
         readonly BlockingCollection<Action> tasks = new BlockingCollection<Action>();
-        readonly ManualResetEventSlim resumed = new ManualResetEventSlim(true);
         readonly ConcurrentDictionary<string, Bitmap> memoryCache = new ConcurrentDictionary<string, Bitmap>();
         // The URI each view waits for (main thread only).
         readonly ConditionalWeakTable<ImageView, string> loadingUris = new ConditionalWeakTable<ImageView, string>();
@@ -64,16 +63,6 @@ namespace Com.Nostra13.Universalimageloader.Core
             Display(p0, p1, null, p2);
         }
 
-        internal void Pause()
-        {
-            resumed.Reset();
-        }
-
-        internal void Resume()
-        {
-            resumed.Set();
-        }
-
         void Display(string uri, ImageView view, DisplayImageOptions options, IImageLoadingListener listener)
         {
             if (configuration == null)
@@ -108,10 +97,7 @@ namespace Com.Nostra13.Universalimageloader.Core
         void Work()
         {
             foreach (var task in tasks.GetConsumingEnumerable())
-            {
-                resumed.Wait();
                 task();
-            }
         }
 
         // Worker thread.

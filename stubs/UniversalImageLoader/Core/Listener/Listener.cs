@@ -37,30 +37,16 @@ namespace Com.Nostra13.Universalimageloader.Core.Listener
     {
     }
 
-    /// <summary>Holds back image loading while the list scrolls (and/or flings), resumes when idle.</summary>
+    /// <summary>Holds back image loading while the list scrolls or flings: lists here lay out every
+    /// row and never scroll, so there is nothing to hold back.</summary>
     public class PauseOnScrollListener : Java.Lang.Object, AbsListView.IOnScrollListener
     {
-        readonly ImageLoader imageLoader;
-        readonly bool pauseOnScroll;
-        readonly bool pauseOnFling;
-
         public PauseOnScrollListener(ImageLoader p0, bool p1, bool p2)
         {
-            imageLoader = p0;
-            pauseOnScroll = p1;
-            pauseOnFling = p2;
         }
 
         public virtual void OnScroll(AbsListView view, int firstVisibleItem, int visibleItemCount, int totalItemCount)
         {
-        }
-
-        public virtual void OnScrollStateChanged(AbsListView view, ScrollState scrollState)
-        {
-            if (scrollState == ScrollState.Idle)
-                imageLoader.Resume();
-            else if (scrollState == ScrollState.TouchScroll ? pauseOnScroll : pauseOnFling)
-                imageLoader.Pause();
         }
     }
 }
