@@ -222,18 +222,11 @@ namespace AndroidHost
                 a.OnKeyUp(Keycode.Back, new KeyEvent(KeyEventActions.Up, Keycode.Back));
         });
 
+        /// <summary>Where the user looks for a view: the open windows, the top one first, then the current activity.</summary>
+        static IEnumerable<View> Screens => Current.Visible.Reverse().Select(w => w.ContentView).Append(Current.CurrentActivity?.Window.DecorView);
+
         /// <summary>The visible view with that id name: in the top window first, then in the current activity.</summary>
-        public static View FindView(string idName)
-        {
-            foreach (var w in Current.Visible.Reverse())
-            {
-                var v = ViewTree.Find(w.ContentView, idName);
-                if (v != null)
-                    return v;
-            }
-            var a = Current.CurrentActivity;
-            return a == null ? null : ViewTree.Find(a.Window.DecorView, idName);
-        }
+        public static View FindView(string idName) => Screens.Select(r => ViewTree.Find(r, idName)).FirstOrDefault(v => v != null);
 
         static View Need(string idName) => FindView(idName) ?? throw new ArgumentException("No view with id " + idName + " on the screen");
 
@@ -267,21 +260,21 @@ namespace AndroidHost
         /// <summary>Types text into an EditText (an empty id: the first EditText of the top window).</summary>
         public static void Type(string idName, string text) => Act(() =>
         {
-            var v = string.IsNullOrEmpty(idName) ? First<EditText>(Current.Visible.LastOrDefault()?.ContentView) : Need(idName);
+            var v = string.IsNullOrEmpty(idName) ? First<EditText>(Current.Visible.LastOrDefault()?.ContentView, e => true) : Need(idName);
             ((TextView)(v ?? throw new ArgumentException("No EditText in the top window"))).Text = text;
         });
 
-        /// <summary>The first visible view of a type in a tree (for windows whose views have no id).</summary>
-        static T First<T>(View v) where T : View
+        /// <summary>The first visible view of a type in a tree that matches (for views that have no id).</summary>
+        static T First<T>(View v, Func<T, bool> match) where T : View
         {
             if (v == null || v.Visibility != ViewStates.Visible)
                 return null;
-            if (v is T t)
+            if (v is T t && match(t))
                 return t;
             if (v is ViewGroup g)
                 for (int i = 0; i < g.ChildCount; i++)
                 {
-                    var e = First<T>(g.GetChildAt(i));
+                    var e = First(g.GetChildAt(i), match);
                     if (e != null)
                         return e;
                 }
@@ -305,7 +298,7 @@ namespace AndroidHost
         /// <summary>Taps the row at a position of a list or grid (an empty id: the first list of the top window, e.g. a dropdown).</summary>
         public static void ItemClick(string idName, int position) => Act(() =>
         {
-            var list = string.IsNullOrEmpty(idName) ? First<AdapterView>(Current.Visible.LastOrDefault()?.ContentView) ?? throw new ArgumentException("No list in the top window") : (AdapterView)Need(idName);
+            var list = string.IsNullOrEmpty(idName) ? First<AdapterView>(Current.Visible.LastOrDefault()?.ContentView, l => true) ?? throw new ArgumentException("No list in the top window") : (AdapterView)Need(idName);
             list.PerformItemClick(list.GetChildAt(position - list.FirstVisiblePosition), position, list.GetItemIdAtPosition(position));
         });
 
@@ -313,35 +306,18 @@ namespace AndroidHost
         public static void DialogButton(string text) => Act(() =>
         {
             var top = Current.Visible.LastOrDefault() ?? throw new InvalidOperationException("No window is open");
-            var button = FindText<Button>(top.ContentView, text) ?? throw new ArgumentException("No button " + text + " in the top window");
+            var button = First<Button>(top.ContentView, b => b.Text == text) ?? throw new ArgumentException("No button " + text + " in the top window");
             button.PerformClick();
         });
 
         /// <summary>Taps the visible view showing that text (one built in code has no id): in the top window first, then in the current activity.</summary>
         public static void Tap(string text) => Act(() =>
         {
-            var roots = Current.Visible.Reverse().Select(w => w.ContentView).Append(Current.CurrentActivity?.Window.DecorView);
-            var view = roots.Select(r => FindText<TextView>(r, text)).FirstOrDefault(v => v != null) ?? throw new ArgumentException("Nothing shows " + text);
+            var view = Screens.Select(r => First<TextView>(r, t => t.Text == text)).FirstOrDefault(v => v != null) ?? throw new ArgumentException("Nothing shows " + text);
             view.PerformClick();
         });
 
         /// <summary>The soft keyboard's Done key on a text box.</summary>
         public static void Done(string idName) => Act(() => ((TextView)Need(idName)).OnEditorAction(ImeAction.Done));
-
-        static T FindText<T>(View v, string text) where T : TextView
-        {
-            if (v == null || v.Visibility != ViewStates.Visible)
-                return null;
-            if (v is T t && t.Text == text)
-                return t;
-            if (v is ViewGroup g)
-                for (int i = 0; i < g.ChildCount; i++)
-                {
-                    var found = FindText<T>(g.GetChildAt(i), text);
-                    if (found != null)
-                        return found;
-                }
-            return null;
-        }
     }
 }
