@@ -25,13 +25,14 @@ namespace Android.Support.Design.Widget
 {
     public class BottomNavigationView : FrameLayout
     {
-        IOnNavigationItemSelectedListener listener;
-
         public BottomNavigationView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
 
-        public void SetOnNavigationItemSelectedListener(IOnNavigationItemSelectedListener listener) => this.listener = listener;
+        /// <summary>The view shows no menu items here, so no item is ever selected.</summary>
+        public void SetOnNavigationItemSelectedListener(IOnNavigationItemSelectedListener listener)
+        {
+        }
 
         public interface IOnNavigationItemSelectedListener : IJavaObject
         {

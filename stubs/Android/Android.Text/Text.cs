@@ -1,6 +1,5 @@
 // Stand-in for the Android host: android.text (input types, TextUtils, the text change event args).
 using System;
-using System.Collections.Generic;
 
 namespace Android.Text
 {
@@ -19,29 +18,9 @@ namespace Android.Text
 
     public class TextChangedEventArgs : EventArgs
     {
-        public TextChangedEventArgs(IEnumerable<char> text, int start, int before, int after)
-        {
-            Text = text;
-            Start = start;
-            BeforeCount = before;
-            AfterCount = after;
-        }
-
-        public IEnumerable<char> Text { get; }
-        public int Start { get; }
-        public int BeforeCount { get; }
-        public int AfterCount { get; }
     }
 
     public class AfterTextChangedEventArgs : EventArgs
-    {
-        public AfterTextChangedEventArgs(IEditable editable) => Editable = editable;
-
-        public IEditable Editable { get; }
-    }
-
-    /// <summary>The text being edited (ToString gives it).</summary>
-    public interface IEditable : Android.Runtime.IJavaObject
     {
     }
 }

@@ -50,9 +50,8 @@ namespace Android.Views
     {
         readonly float[] xs, ys;
 
-        MotionEvent(long downTime, long eventTime, MotionEventActions action, float[] xs, float[] ys)
+        MotionEvent(long eventTime, MotionEventActions action, float[] xs, float[] ys)
         {
-            DownTime = downTime;
             EventTime = eventTime;
             Action = action;
             this.xs = xs;
@@ -60,10 +59,9 @@ namespace Android.Views
         }
 
         public static MotionEvent Obtain(long downTime, long eventTime, MotionEventActions action, float x, float y, MetaKeyStates metaState) =>
-            new MotionEvent(downTime, eventTime, action, new[] { x }, new[] { y });
+            new MotionEvent(eventTime, action, new[] { x }, new[] { y });
 
         public MotionEventActions Action { get; }
-        public long DownTime { get; }
         public long EventTime { get; }
         public float GetX() => xs[0];
         public float GetY() => ys[0];

@@ -124,13 +124,13 @@ namespace Android.Widget
         sealed class ItemClickImplementor : Java.Lang.Object, IOnItemClickListener
         {
             public EventHandler<ItemClickEventArgs> Handler;
-            public void OnItemClick(AdapterView parent, View view, int position, long id) => Handler?.Invoke(parent, new ItemClickEventArgs(parent, view, position, id));
+            public void OnItemClick(AdapterView parent, View view, int position, long id) => Handler?.Invoke(parent, new ItemClickEventArgs(position));
         }
 
         sealed class ItemSelectedImplementor : Java.Lang.Object, IOnItemSelectedListener
         {
             public EventHandler<ItemSelectedEventArgs> Selected;
-            public void OnItemSelected(AdapterView parent, View view, int position, long id) => Selected?.Invoke(parent, new ItemSelectedEventArgs(parent, view, position, id));
+            public void OnItemSelected(AdapterView parent, View view, int position, long id) => Selected?.Invoke(parent, new ItemSelectedEventArgs(position));
 
             public void OnNothingSelected(AdapterView parent)
             {
@@ -167,23 +167,13 @@ namespace Android.Widget
 
         public class ItemClickEventArgs : EventArgs
         {
-            public ItemClickEventArgs(AdapterView parent, View view, int position, long id)
-            {
-                Parent = parent;
-                View = view;
-                Position = position;
-                Id = id;
-            }
-
-            public AdapterView Parent { get; }
-            public View View { get; }
+            public ItemClickEventArgs(int position) => Position = position;
             public int Position { get; }
-            public long Id { get; }
         }
 
         public class ItemSelectedEventArgs : ItemClickEventArgs
         {
-            public ItemSelectedEventArgs(AdapterView parent, View view, int position, long id) : base(parent, view, position, id)
+            public ItemSelectedEventArgs(int position) : base(position)
             {
             }
         }
@@ -277,7 +267,7 @@ namespace Android.Widget
         sealed class ScrollImplementor : Java.Lang.Object, IOnScrollListener
         {
             public EventHandler<ScrollEventArgs> Handler;
-            public void OnScroll(AbsListView view, int first, int visible, int total) => Handler?.Invoke(view, new ScrollEventArgs(view, first, visible, total));
+            public void OnScroll(AbsListView view, int first, int visible, int total) => Handler?.Invoke(view, new ScrollEventArgs());
         }
 
         public event EventHandler<ScrollEventArgs> Scroll
@@ -297,18 +287,6 @@ namespace Android.Widget
 
         public class ScrollEventArgs : EventArgs
         {
-            public ScrollEventArgs(AbsListView view, int firstVisibleItem, int visibleItemCount, int totalItemCount)
-            {
-                View = view;
-                FirstVisibleItem = firstVisibleItem;
-                VisibleItemCount = visibleItemCount;
-                TotalItemCount = totalItemCount;
-            }
-
-            public AbsListView View { get; }
-            public int FirstVisibleItem { get; }
-            public int VisibleItemCount { get; }
-            public int TotalItemCount { get; }
         }
     }
 

@@ -103,8 +103,8 @@ namespace Android.Widget
             public EventHandler<ProgressChangedEventArgs> Changed;
             public EventHandler<StartTrackingTouchEventArgs> Start;
             public EventHandler<StopTrackingTouchEventArgs> Stop;
-            public void OnProgressChanged(SeekBar s, int progress, bool fromUser) => Changed?.Invoke(s, new ProgressChangedEventArgs(s, progress, fromUser));
-            public void OnStartTrackingTouch(SeekBar s) => Start?.Invoke(s, new StartTrackingTouchEventArgs(s));
+            public void OnProgressChanged(SeekBar s, int progress, bool fromUser) => Changed?.Invoke(s, new ProgressChangedEventArgs(progress));
+            public void OnStartTrackingTouch(SeekBar s) => Start?.Invoke(s, new StartTrackingTouchEventArgs());
             public void OnStopTrackingTouch(SeekBar s) => Stop?.Invoke(s, new StopTrackingTouchEventArgs(s));
         }
 
@@ -135,22 +135,12 @@ namespace Android.Widget
 
         public class ProgressChangedEventArgs : EventArgs
         {
-            public ProgressChangedEventArgs(SeekBar seekBar, int progress, bool fromUser)
-            {
-                SeekBar = seekBar;
-                Progress = progress;
-                FromUser = fromUser;
-            }
-
-            public SeekBar SeekBar { get; }
+            public ProgressChangedEventArgs(int progress) => Progress = progress;
             public int Progress { get; }
-            public bool FromUser { get; }
         }
 
         public class StartTrackingTouchEventArgs : EventArgs
         {
-            public StartTrackingTouchEventArgs(SeekBar seekBar) => SeekBar = seekBar;
-            public SeekBar SeekBar { get; }
         }
 
         public class StopTrackingTouchEventArgs : EventArgs
@@ -201,7 +191,7 @@ namespace Android.Widget
         sealed class Implementor : Java.Lang.Object, IOnRatingBarChangeListener
         {
             public EventHandler<RatingBarChangeEventArgs> Handler;
-            public void OnRatingChanged(RatingBar r, float rating, bool fromUser) => Handler?.Invoke(r, new RatingBarChangeEventArgs(r, rating, fromUser));
+            public void OnRatingChanged(RatingBar r, float rating, bool fromUser) => Handler?.Invoke(r, new RatingBarChangeEventArgs(rating));
         }
 
         public event EventHandler<RatingBarChangeEventArgs> RatingBarChange
@@ -221,16 +211,8 @@ namespace Android.Widget
 
         public class RatingBarChangeEventArgs : EventArgs
         {
-            public RatingBarChangeEventArgs(RatingBar ratingBar, float rating, bool fromUser)
-            {
-                RatingBar = ratingBar;
-                Rating = rating;
-                FromUser = fromUser;
-            }
-
-            public RatingBar RatingBar { get; }
+            public RatingBarChangeEventArgs(float rating) => Rating = rating;
             public float Rating { get; }
-            public bool FromUser { get; }
         }
     }
 }

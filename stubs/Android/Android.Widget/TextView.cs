@@ -41,10 +41,9 @@ namespace Android.Widget
             get => text;
             set
             {
-                var old = text;
                 text = value ?? "";
-                TextChanged?.Invoke(this, new TextChangedEventArgs(text, 0, old.Length, text.Length));
-                AfterTextChanged?.Invoke(this, new AfterTextChangedEventArgs(new Editable(text)));
+                TextChanged?.Invoke(this, new TextChangedEventArgs());
+                AfterTextChanged?.Invoke(this, new AfterTextChangedEventArgs());
             }
         }
 
@@ -121,15 +120,6 @@ namespace Android.Widget
             public bool Handled { get; set; }
             public ImeAction ActionId { get; }
             public KeyEvent Event { get; }
-        }
-
-        sealed class Editable : Java.Lang.Object, IEditable
-        {
-            readonly string text;
-
-            public Editable(string text) => this.text = text;
-
-            public override string ToString() => text;
         }
     }
 

@@ -13,14 +13,12 @@ namespace Java.Interop
 
     public struct JniObjectReference
     {
+        /// <summary>Without a VM every kind of reference is the object's handle.</summary>
         public JniObjectReference(IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid)
         {
             Handle = handle;
-            Type = type;
         }
 
         public IntPtr Handle { get; }
-
-        public JniObjectReferenceType Type { get; }
     }
 }

@@ -14,7 +14,7 @@ namespace Java.Interop
             ManagedPeerType = managedPeerType;
             InstanceMethods = new JniInstanceMethods(this);
             StaticMethods = new JniStaticMethods(this);
-            InstanceFields = new JniInstanceFields(this);
+            InstanceFields = new JniInstanceFields();
             StaticFields = new JniStaticFields(this);
         }
 
@@ -37,11 +37,8 @@ namespace Java.Interop
     {
         public JniType(string classname)
         {
-            Name = classname;
             PeerReference = new JniObjectReference(JavaSide.FindClass(classname), JniObjectReferenceType.Global);
         }
-
-        public string Name { get; }
 
         public JniObjectReference PeerReference { get; }
     }
@@ -104,11 +101,8 @@ namespace Java.Interop
     /// <summary>Fields of one object, kept on the Java side; a field never written reads as its default.</summary>
     public sealed class JniInstanceFields
     {
-        readonly JniPeerMembers members;
-
-        internal JniInstanceFields(JniPeerMembers members)
+        internal JniInstanceFields()
         {
-            this.members = members;
         }
 
         JniArgumentValue Get(string encodedMember, IJavaPeerable self) => JavaSide.GetField(self.PeerReference.Handle, encodedMember);
