@@ -19,7 +19,6 @@ namespace Android.Content.PM
                 throw new NameNotFoundException(packageName);
             return new PackageInfo
             {
-                PackageName = packageName,
                 VersionCode = (int?)manifest.Attribute(XName.Get("versionCode", AndroidNs)) ?? 0,
                 VersionName = (string)manifest.Attribute(XName.Get("versionName", AndroidNs)),
             };
@@ -40,8 +39,6 @@ namespace Android.Content.PM
 
     public class PackageInfo : Java.Lang.Object
     {
-        public string PackageName { get; set; }
-
         public int VersionCode { get; set; }
 
         public string VersionName { get; set; }

@@ -8,7 +8,6 @@ namespace Android.Util
     public class DisplayMetrics : Java.Lang.Object
     {
         public float Density { get; set; }
-        public DisplayMetricsDensity DensityDpi { get; set; }
         public float ScaledDensity { get; set; }
         public int WidthPixels { get; set; }
         public int HeightPixels { get; set; }
@@ -17,7 +16,6 @@ namespace Android.Util
     public enum DisplayMetricsDensity
     {
         Medium = 160,
-        Xhigh = 320,
     }
 
     /// <summary>The attributes of a layout element (see LayoutInflater).</summary>

@@ -79,7 +79,6 @@ namespace Android.Views
             outMetrics.HeightPixels = HeightPixels;
             outMetrics.Density = Density;
             outMetrics.ScaledDensity = Density;
-            outMetrics.DensityDpi = DisplayMetricsDensity.Xhigh;
         }
 
         public void GetSize(Point outSize)
