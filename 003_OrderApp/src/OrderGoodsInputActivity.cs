@@ -855,7 +855,7 @@ namespace OrderApp
             {
                 curStyleInfo = bll.GetStyleInfoByStyleId(curStyleId);
                 txtGoodsInfo.Text = "";
-                lvStyleStock.Visibility = ViewStates.Gone;
+                hsvStyleStock.Visibility = ViewStates.Gone;
                 StringBuilder sb = new StringBuilder();
                 //描述
                 if (curStyleInfo.StyleInfo != null)

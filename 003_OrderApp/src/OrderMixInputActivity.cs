@@ -1879,7 +1879,7 @@ namespace OrderApp
         private List<OrderStyleDetail> CreateOrderStyleDetail()
         {
             // The style ids of saved rows are gathered here and used afterwards for the totals
-            // refresh and for spreading the follow flag to styles.
+            // refresh.
             dicStyleId.Clear();
             List<OrderStyleDetail> list = new List<OrderStyleDetail>();
             if (mixOrderDetail != null && mixOrderDetail.DetailList != null)

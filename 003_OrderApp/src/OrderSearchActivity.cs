@@ -293,8 +293,6 @@ namespace OrderApp
                 // copy of the query.
                 this.txtSearch.IptEditText.Text = "";
 
-                this.listSource.Clear();
-
                 List<StyleListEnt> ts = new List<StyleListEnt>();
                 // Same three tiers as InitailData, but keyed on the typed text instead of the
                 // extra passed in by the caller.
@@ -309,14 +307,14 @@ namespace OrderApp
                 }
 
                 // When nothing matches, the message is shown and the method returns before
-                // binding, so the grid keeps showing the earlier rows even though listSource has
-                // already been cleared. A later tap then indexes the cleared list.
+                // listSource is cleared, so the grid and the list keep the earlier rows.
                 if (0 == ts.Count)
                 {
                     ComDialogActivity.AutoDisappearMessageBoxShow(this, "没有满足该条件的商品！");
                     return;
                 }
 
+                this.listSource.Clear();
                 this.listSource.AddRange(ts);
 
                 this.BindData();

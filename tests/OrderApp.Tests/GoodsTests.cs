@@ -162,6 +162,12 @@ namespace OrderApp.Tests
             Search("txt_search", "100");
             Assert.NotNull(Current<OrderSearchActivity>());
             Assert.Equal(Enumerable.Range(1, 9).Select(i => $"ST00{i}"), RowTexts("goodlist", "zishu1"));
+            Search("siTxt", "zzz");
+            Assert.Equal("没有满足该条件的商品！", LastToast);
+            Thread.Sleep(1100);
+            Host.ItemClick("goodlist", 8);
+            Assert.StartsWith("款号：1009", Text("txtGoodsInfo"));
+            Host.Click("btnBack");
             Host.Click("btn_back");
 
             OpenStyle("ST001");

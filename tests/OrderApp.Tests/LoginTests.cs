@@ -69,6 +69,7 @@ namespace OrderApp.Tests
             Host.Click("btnsyscfg");
             Assert.True(Selected("btnServerUrl6"));
             Assert.Equal("本机订货会", Text("txtServerYun"));
+            Assert.False(Host.FindView("txtServerCustomize").Enabled);
         }
 
         // Job 4 (and a store user with one store goes straight on).

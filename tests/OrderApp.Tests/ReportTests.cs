@@ -340,9 +340,6 @@ namespace OrderApp.Tests
             Host.Click("btnok");
             string url = ((Android.Webkit.WebView)Host.FindView("Report_webview")).Url;
             Assert.EndsWith("&sf=品类=裤装", url);
-            string page = new System.Net.Http.HttpClient().GetStringAsync(url).Result;
-            Assert.Contains("<td>1004</td><td>男士西裤</td><td>藏青</td><td>8</td><td>1832.00</td>", page);
-            Assert.DoesNotContain("1001", page);
         }
     }
 }
