@@ -70,6 +70,9 @@ namespace OrderAppStart
                         case "select":
                             Host.Select(words[1], int.Parse(words[2]));
                             break;
+                        case "swipe":
+                            Host.Swipe(words[1]);
+                            break;
                         case "item":
                             Host.ItemClick(words[1] == "-" ? "" : words[1], int.Parse(words[2]));
                             break;
@@ -89,7 +92,7 @@ namespace OrderAppStart
                             Console.WriteLine(string.Join(Environment.NewLine, Host.Current.Toasts));
                             continue;
                         default:
-                            Console.WriteLine("commands: screen, type <id|-> <text>, done <id>, click <id>, tap <text>, select <id> <position>, item <id|-> <position>, dialog <button>, back, toasts, quit");
+                            Console.WriteLine("commands: screen, type <id|-> <text>, done <id>, click <id>, tap <text>, select <id> <position>, swipe <id>, item <id|-> <position>, dialog <button>, back, toasts, quit");
                             continue;
                     }
                 }

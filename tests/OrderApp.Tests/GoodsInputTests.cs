@@ -40,6 +40,7 @@ namespace OrderApp.Tests
             Assert.Equal(qty + 17, int.Parse(Text("txtOrderQty")));
             Assert.Equal((qty + 17) * 179m, decimal.Parse(Text("txtOrderAmount")));
             Assert.Equal(stock - 2, int.Parse(Stock(1, 1)));
+            Assert.True(Host.FindView("lvStyleStock").IsShown);
 
             Host.Click("btnRefresh");
             Assert.Equal(new[] { "北京王府井店", "2", "2", "4", "4", "2", "12" }, Row(0));
@@ -155,7 +156,7 @@ namespace OrderApp.Tests
             Assert.NotNull(Host.FindView("fLvod"));
             Host.Click("btnPlay");
             Assert.True(Host.FindView("btnPlay").Selected);
-            Assert.Equal(ViewStates.Visible, Host.FindView("loadingImageViewPlayer").Visibility);
+            Assert.Equal(ViewStates.Gone, Host.FindView("loadingImageViewPlayer").Visibility);
             Search("txtSearch", "1001");
             Assert.StartsWith("款号：1001", Text("txtGoodsInfo"));
             Assert.Null(Host.FindView("fLvod"));

@@ -107,17 +107,18 @@ namespace OrderApp.Tests
         [Fact]
         public void RecordedVideoPlaysWithItsGoods()
         {
-            LogIn("md02", "222222");
+            LogIn("md03", "666666"); // no message push: its dialog would take the touches while the video plays
             Menu("视频");
             Assert.Equal(new[] { "新品走秀", "搭配讲解" }, RowTexts("GoodlstView", "TextVideoName"));
             Thread.Sleep(1100);
             Host.ItemClick("GoodlstView", 0);
             var player = Current<LiveVideoPlayActivity>();
             Assert.True(player.CurrentPlayStatus());
-            Assert.True(Shown("loadingImageView"));
+            Assert.False(Shown("loadingImageView"));
             Assert.Equal(new[] { "ST001", "ST005", "ST010" }, RowTexts("gridViewGoods", "TextTitle"));
+            foreach (var goods in new[] { "ST001", "ST005", "ST010" })
+                Assert.True(Until(() => Shown("llyGoodsItem") && Text("txtCurStyleId") == goods, 5), goods);
 
-            Host.Click("btnShowGoods");
             Host.ItemClick("gridViewGoods", 1);
             Assert.Equal("ST005", Current<OrderGoodsInputActivity>().Intent.Extras.GetString("StyleId"));
             Assert.False(player.CurrentPlayStatus());
@@ -158,7 +159,8 @@ namespace OrderApp.Tests
             Host.Click("confirm_btn");
             Assert.Contains("评论不能为空！", Host.Current.Toasts);
             string mine = "收到" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            Say("btnShowInputMsg", mine);
+            Host.Type("message_chatinput", mine);
+            Host.Click("confirm_btn");
             Until(() => false, 3); // a chat poll or more
             Assert.Single(Chat("listViewChatMsg"), m => m.EndsWith(mine));
         }

@@ -119,14 +119,14 @@ namespace OrderApp.Tests
             Host.Click("cbSelectAllClient");
             Host.ItemClick("list1", 0);
             Host.Click("btnPopupFinish");
-            Assert.Equal("0 0 0 0 6000.0 0.0 % 0 10 0 21", Summary());
+            Assert.Equal("0 0 0 0 6000.0 0.0% 0 10 0 21", Summary());
             Order("1002", 3);
-            Assert.Equal("3 1197.0 597.0 597.0 6000.0 10.0 % 1 10 1 21", Summary());
+            Assert.Equal("3 1197.0 597.0 597.0 6000.0 10.0% 1 10 1 21", Summary());
             Host.Click("btnSelectClient");
             Host.ItemClick("listViewClient", 0);
             Host.ItemClick("listViewClient", 1);
             Host.Click("btnOk");
-            Assert.Equal("0 0 0 0 3000.0 0.0 % 0 10 0 21", Summary());
+            Assert.Equal("0 0 0 0 3000.0 0.0% 0 10 0 21", Summary());
         }
 
         [Fact]

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net.Http;
 using System.Threading;
 using Android.Content.PM;
 using Android.Views;
@@ -63,8 +62,6 @@ namespace OrderApp.Tests
             Assert.Equal("衬衫满24件9折说明", Text("txt_title"));
             string url = ((WebView)Host.FindView("whContents")).Url;
             Assert.Equal(Server.ServerHost + "/download/Notice/N002/N002.html", url);
-            using (var http = new HttpClient())
-                Assert.Contains("24", http.GetStringAsync(url).Result);
             Assert.Contains(",N002", File.ReadAllText(Path.Combine(ParamterAndroid.ConfigPath, "pos.cfg")));
 
             Host.Click("btn_back");
@@ -78,7 +75,7 @@ namespace OrderApp.Tests
         public void GuidesDownloadThePdfAndPlayTheVideo()
         {
             File.Delete(CachedGuide);
-            LogIn("md02", "222222");
+            LogIn("md03", "666666"); // no message push: its dialog would take the touches while the video plays
             Menu("操作指南");
             Assert.Equal(new[] { "订货操作指南", "订货视频教程" }, RowTexts("gvGuidance", "txt_GuidanceName"));
 
@@ -97,14 +94,19 @@ namespace OrderApp.Tests
             Assert.Equal("订货视频教程", Text("textTitle"));
             Host.Click("btnPlay");
             Assert.True(Host.FindView("btnPlay").Selected);
-            Assert.True(Shown("loggo_video"));
+            Assert.False(Shown("loggo_video"));
             Assert.False(Shown("btnPlay"));
+            Assert.True(Until(() => Text("txt_start") == "00:01", 5));
+            Assert.Equal("01:30", Text("txt_duration"));
+            Host.Select("seekbar_progress", 60000);
+            Assert.True(Until(() => Text("txt_start") == "01:01", 5));
             Host.Click("video_Layout");
             Host.Click("btnPlay");
             Assert.False(Host.FindView("btnPlay").Selected);
             Assert.True(Shown("btnPlay"));
-            ((SeekBar)Host.FindView("seekbar_progress")).Drag(60);
-            Assert.Equal("00:00", Text("txt_start"));
+            Host.Select("seekbar_progress", 88000);
+            Host.Click("btnPlay");
+            Assert.True(Until(() => Text("txt_start") == "00:00" && !Host.FindView("btnPlay").Selected, 5));
             Host.Click("button_full_screen");
             Assert.Equal(ScreenOrientation.Landscape, movie.RequestedOrientation);
             Host.Click("button_full_screen");

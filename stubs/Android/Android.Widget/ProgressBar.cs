@@ -73,7 +73,7 @@ namespace Android.Widget
 
     public class SeekBar : AbsSeekBar
     {
-        IOnSeekBarChangeListener listener;
+        internal IOnSeekBarChangeListener Listener;
 
         public SeekBar(Context context, IAttributeSet attrs) : base(context, attrs)
         {
@@ -86,17 +86,9 @@ namespace Android.Widget
             void OnStopTrackingTouch(SeekBar seekBar);
         }
 
-        public void SetOnSeekBarChangeListener(IOnSeekBarChangeListener l) => listener = l;
+        public void SetOnSeekBarChangeListener(IOnSeekBarChangeListener l) => Listener = l;
 
-        internal override void OnProgressRefresh(bool fromUser) => listener?.OnProgressChanged(this, Progress, fromUser);
-
-        /// <summary>A drag of the thumb by the user: start, move to progress, stop.</summary>
-        public void Drag(int progress)
-        {
-            listener?.OnStartTrackingTouch(this);
-            SetProgress(progress, true, false);
-            listener?.OnStopTrackingTouch(this);
-        }
+        internal override void OnProgressRefresh(bool fromUser) => Listener?.OnProgressChanged(this, Progress, fromUser);
 
         sealed class Implementor : Java.Lang.Object, IOnSeekBarChangeListener
         {
@@ -110,7 +102,7 @@ namespace Android.Widget
 
         Implementor Events()
         {
-            if (!(listener is Implementor i))
+            if (!(Listener is Implementor i))
                 SetOnSeekBarChangeListener(i = new Implementor());
             return i;
         }
@@ -167,18 +159,20 @@ namespace Android.Widget
             set => stepSize = value > 0 ? value : stepSize;
         }
 
-        /// <summary>Set from code: rounded to the step, kept within the stars; a change is reported.</summary>
         public float Rating
         {
             get => rating;
-            set
-            {
-                value = Math.Max(0, Math.Min(NumStars, (float)Math.Round(value / stepSize) * stepSize));
-                if (value == rating)
-                    return;
-                rating = value;
-                listener?.OnRatingChanged(this, rating, false);
-            }
+            set => SetRating(value, false);
+        }
+
+        /// <summary>Set from code or by the user: rounded to the step, kept within the stars; a change is reported.</summary>
+        internal void SetRating(float value, bool fromUser)
+        {
+            value = Math.Max(0, Math.Min(NumStars, (float)Math.Round(value / stepSize) * stepSize));
+            if (value == rating)
+                return;
+            rating = value;
+            listener?.OnRatingChanged(this, rating, fromUser);
         }
 
         public interface IOnRatingBarChangeListener : IJavaObject

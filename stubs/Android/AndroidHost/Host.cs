@@ -3,6 +3,7 @@
 // receivers, run its main thread, and take the user's touches and keys.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -21,6 +22,8 @@ namespace AndroidHost
     {
         static Host current;
         static readonly TimeSpan IdleTimeout = TimeSpan.FromSeconds(60);
+        /// <summary>The device's locale (the app's language): a Xamarin app runs in it as its current culture.</summary>
+        static readonly CultureInfo DeviceLocale = new CultureInfo("zh-CN");
         readonly List<IWindow> windows = new List<IWindow>();
         readonly List<Activity> activities = new List<Activity>();
         readonly List<(Context Context, BroadcastReceiver Receiver, IntentFilter Filter)> receivers = new List<(Context, BroadcastReceiver, IntentFilter)>();
@@ -60,9 +63,11 @@ namespace AndroidHost
         /// Starts the app on the calling thread, which becomes its main thread: the storage folder
         /// becomes HOME (with Documents, the app's Personal folder), the [Application] class is
         /// created and its OnCreate run, then the MainLauncher activity is started; runs until idle.
+        /// The device's locale is the culture of every thread of the app.
         /// </summary>
         public static Host Start(Type applicationType, string storageFolder)
         {
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = CultureInfo.CurrentCulture = CultureInfo.CurrentUICulture = DeviceLocale;
             Directory.CreateDirectory(Path.Combine(storageFolder, "Documents"));
             Environment.SetEnvironmentVariable("HOME", storageFolder);
             ResourceTable.AppAssembly = applicationType.Assembly;
@@ -225,10 +230,35 @@ namespace AndroidHost
         /// <summary>Where the user looks for a view: the open windows, the top one first, then the current activity.</summary>
         static IEnumerable<View> Screens => Current.Visible.Reverse().Select(w => w.ContentView).Append(Current.CurrentActivity?.Window.DecorView);
 
+        /// <summary>What a touch reaches: the open windows from the top one down to the first that takes
+        /// every touch (a dialog, a focusable popup, a modal list popup), else on to the current activity.</summary>
+        static IEnumerable<View> Touchable
+        {
+            get
+            {
+                foreach (var w in Current.Visible.Reverse())
+                {
+                    yield return w.ContentView;
+                    if (w is Dialog || w is PopupWindow p && p.Focusable || w is ListPopupWindow l && l.Modal)
+                        yield break;
+                }
+                yield return Current.CurrentActivity?.Window.DecorView;
+            }
+        }
+
         /// <summary>The visible view with that id name: in the top window first, then in the current activity.</summary>
         public static View FindView(string idName) => Screens.Select(r => ViewTree.Find(r, idName)).FirstOrDefault(v => v != null);
 
-        static View Need(string idName) => FindView(idName) ?? throw new ArgumentException("No view with id " + idName + " on the screen");
+        /// <summary>The view with that id name that a touch reaches; one under a dialog, hidden or disabled is refused.</summary>
+        static View Need(string idName)
+        {
+            var v = Touchable.Select(r => ViewTree.Find(r, idName)).FirstOrDefault(f => f != null);
+            if (v == null && FindView(idName) != null)
+                throw new InvalidOperationException("The view " + idName + " is under the top window, which takes the touch");
+            if (v != null && (!v.IsShown || !v.Enabled))
+                throw new InvalidOperationException("The view " + idName + " is " + (v.IsShown ? "disabled" : "not shown"));
+            return v ?? throw new ArgumentException("No view with id " + idName + " on the screen");
+        }
 
         /// <summary>The screen as text: the current activity's views, then each open window's.</summary>
         public static string PrintScreen()
@@ -292,8 +322,34 @@ namespace AndroidHost
             v.DispatchTouchEvent(MotionEvent.Obtain(t, t + 50, MotionEventActions.Up, 90, 50, 0));
         });
 
-        /// <summary>Selects a position of a Spinner (or another adapter view).</summary>
-        public static void Select(string idName, int position) => Act(() => ((AdapterView)Need(idName)).SetSelection(position));
+        /// <summary>A drag of a seek bar's thumb by the user: start, move to progress, stop.</summary>
+        static void Drag(SeekBar s, int progress)
+        {
+            s.Listener?.OnStartTrackingTouch(s);
+            s.SetProgress(progress, true, false);
+            s.Listener?.OnStopTrackingTouch(s);
+        }
+
+        /// <summary>Chooses a value as the user's touch does: a position of a Spinner (or another adapter
+        /// view), n stars of a RatingBar, progress n of a SeekBar, page n of a ViewPager.</summary>
+        public static void Select(string idName, int position) => Act(() =>
+        {
+            switch (Need(idName))
+            {
+                case RatingBar r:
+                    r.SetRating(position, true);
+                    break;
+                case SeekBar s:
+                    Drag(s, position);
+                    break;
+                case Android.Support.V4.View.ViewPager p:
+                    p.SetCurrentItem(position, true);
+                    break;
+                case var v:
+                    ((AdapterView)v).SetSelection(position);
+                    break;
+            }
+        });
 
         /// <summary>Taps the row at a position of a list or grid (an empty id: the first list of the top window, e.g. a dropdown).</summary>
         public static void ItemClick(string idName, int position) => Act(() =>
@@ -310,11 +366,29 @@ namespace AndroidHost
             button.PerformClick();
         });
 
-        /// <summary>Taps the visible view showing that text (one built in code has no id): in the top window first, then in the current activity.</summary>
+        /// <summary>Taps the visible view showing that text (one built in code has no id): in the top window
+        /// first, then below while a touch reaches it. As on Android the tap goes to the innermost view
+        /// that takes clicks, or in a list or grid whose row does not take it, to the row (an item click).</summary>
         public static void Tap(string text) => Act(() =>
         {
-            var view = Screens.Select(r => First<TextView>(r, t => t.Text == text)).FirstOrDefault(v => v != null) ?? throw new ArgumentException("Nothing shows " + text);
-            view.PerformClick();
+            Func<View, TextView> showing = r => First<TextView>(r, t => t.Text == text);
+            var view = Touchable.Select(showing).FirstOrDefault(v => v != null) ?? (Screens.Any(r => showing(r) != null)
+                ? throw new InvalidOperationException(text + " is under the top window, which takes the touch")
+                : throw new ArgumentException("Nothing shows " + text));
+            for (View v = view; v != null; v = v.Parent as View)
+            {
+                if (v.Clickable)
+                {
+                    v.PerformClick();
+                    return;
+                }
+                if (v.Parent is AdapterView list)
+                {
+                    int position = list.FirstVisiblePosition + Enumerable.Range(0, list.ChildCount).First(i => list.GetChildAt(i) == v);
+                    list.PerformItemClick(v, position, list.GetItemIdAtPosition(position));
+                    return;
+                }
+            }
         });
 
         /// <summary>The soft keyboard's Done key on a text box.</summary>

@@ -3,10 +3,15 @@
 // the value. Creating an instance hands out a fresh handle; a method runs the Java body a library
 // stand-in defined for it (JavaSide.Define), else it does the little the bound libraries rely on:
 // a static getInstance-style getter gives one instance of its class, an object getter gives what
-// its setter stored; any other call returns the default of its type.
+// its setter stored; any other call returns the default of its type. A Java call to a managed peer
+// (a listener the app implements) goes through the connector its binding registered, as Android's
+// runtime does.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Android.Runtime;
 
 namespace Java.Interop
 {
@@ -156,6 +161,24 @@ namespace Java.Interop
                         return ToArgument(v);
             }
             return default;
+        }
+
+        /// <summary>
+        /// Calls the Java method name(signature) on a managed peer: the method its interface declares
+        /// with [Register(name, signature, "GetXxxHandler:Type, Assembly")] is reached through the
+        /// delegate that handler gives, with (env, this) before the arguments.
+        /// </summary>
+        internal static void CallPeer(IntPtr handle, string name, string signature, params object[] args)
+        {
+            var peer = Java.Lang.Object.Find(handle);
+            var method = peer?.GetType().GetInterfaces().SelectMany(i => i.GetMethods())
+                .FirstOrDefault(m => m.GetCustomAttribute<RegisterAttribute>() is RegisterAttribute r && r.Name == name && r.Signature == signature);
+            if (method == null)
+                return;
+            var connector = method.GetCustomAttribute<RegisterAttribute>().Connector.Split(new[] { ':' }, 2);
+            var type = Type.GetType(connector[1], true);
+            var handler = (Delegate)type.GetMethod(connector[0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke(null, null);
+            handler.DynamicInvoke(new object[] { IntPtr.Zero, handle }.Concat(args).ToArray());
         }
 
         static bool IsReference(string type) => type.StartsWith("L") || type.StartsWith("[");
