@@ -249,15 +249,28 @@ namespace AndroidHost
         /// <summary>The visible view with that id name: in the top window first, then in the current activity.</summary>
         public static View FindView(string idName) => Screens.Select(r => ViewTree.Find(r, idName)).FirstOrDefault(v => v != null);
 
+        /// <summary>The first view find gives where a touch reaches; one under the top window is refused.</summary>
+        static T Reach<T>(Func<View, T> find, string name) where T : View
+        {
+            var v = Touchable.Select(find).FirstOrDefault(f => f != null);
+            if (v == null && Screens.Any(r => find(r) != null))
+                throw new InvalidOperationException(name + " is under the top window, which takes the touch");
+            return v;
+        }
+
+        /// <summary>A hidden or disabled view takes no touch.</summary>
+        static void Refuse(View v, string name)
+        {
+            if (!v.IsShown || !v.Enabled)
+                throw new InvalidOperationException(name + " is " + (v.IsShown ? "disabled" : "not shown"));
+        }
+
         /// <summary>The view with that id name that a touch reaches; one under a dialog, hidden or disabled is refused.</summary>
         static View Need(string idName)
         {
-            var v = Touchable.Select(r => ViewTree.Find(r, idName)).FirstOrDefault(f => f != null);
-            if (v == null && FindView(idName) != null)
-                throw new InvalidOperationException("The view " + idName + " is under the top window, which takes the touch");
-            if (v != null && (!v.IsShown || !v.Enabled))
-                throw new InvalidOperationException("The view " + idName + " is " + (v.IsShown ? "disabled" : "not shown"));
-            return v ?? throw new ArgumentException("No view with id " + idName + " on the screen");
+            var v = Reach(r => ViewTree.Find(r, idName), "The view " + idName) ?? throw new ArgumentException("No view with id " + idName + " on the screen");
+            Refuse(v, "The view " + idName);
+            return v;
         }
 
         /// <summary>The screen as text: the current activity's views, then each open window's.</summary>
@@ -371,14 +384,12 @@ namespace AndroidHost
         /// that takes clicks, or in a list or grid whose row does not take it, to the row (an item click).</summary>
         public static void Tap(string text) => Act(() =>
         {
-            Func<View, TextView> showing = r => First<TextView>(r, t => t.Text == text);
-            var view = Touchable.Select(showing).FirstOrDefault(v => v != null) ?? (Screens.Any(r => showing(r) != null)
-                ? throw new InvalidOperationException(text + " is under the top window, which takes the touch")
-                : throw new ArgumentException("Nothing shows " + text));
+            var view = Reach(r => First<TextView>(r, t => t.Text == text), text) ?? throw new ArgumentException("Nothing shows " + text);
             for (View v = view; v != null; v = v.Parent as View)
             {
                 if (v.Clickable)
                 {
+                    Refuse(v, text);
                     v.PerformClick();
                     return;
                 }
