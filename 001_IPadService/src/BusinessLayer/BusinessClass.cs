@@ -725,7 +725,7 @@ namespace BusinessLayer
             {
                 columns = 1;
             }
-            return Convert.ToInt32(Convert.ToInt32(ScreenWidthPixls - 2f * ScreenDensity * (columns + 1) / columns) * 0.675);
+            return Convert.ToInt32(Convert.ToInt32(ScreenWidthPixls - 2f * ScreenDensity * (columns + 1)) / columns * 0.675);
         }
 
         public static string ServerUrlName = string.Empty;
