@@ -30,10 +30,10 @@ namespace OrderApp.Tests
 
         static string[] OrderIds(IEnumerable<IPadService.StyleListEnt> list) => list.Select(s => s.OrderId).ToArray();
 
-        // The goods lists come compressed and are sorted by OrderId: as numbers only when all are numbers, and a
-        // decimal OrderId empties the list.
+        // The goods lists come compressed and are sorted by OrderId: as numbers only when all are whole numbers, so
+        // a decimal OrderId sorts them as strings.
         [Fact]
-        public void StyleListsSortByOrderIdAsNumbersOnlyWhenAllAreAndABadIdEmptiesThem()
+        public void StyleListsSortByOrderIdAsNumbersOnlyWhenAllAreWholeNumbers()
         {
             ParamterConst.ServerHost = server.ServerHost;
             ParamterConst.SubjectId = "S2026A";
@@ -49,8 +49,10 @@ namespace OrderApp.Tests
                 Assert.False(ParamterConst.OrderIdIsAllNumber);
                 Assert.Equal(all, OrderIds(new OrderClient().GetStyleListByFilter(null)));
                 File.WriteAllText(file, seed.Replace("\"1010\"", "\"1.5\""));
-                Assert.Empty(new OrderClient().GetStyleListAll());
-                Assert.Empty(new OrderClient().GetStyleListByFilter(null));
+                var byString = OrderIds(new OrderClient().GetStyleListAll());
+                Assert.Equal(new[] { "1.5", "1001" }, new[] { byString[0], byString[1] });
+                Assert.False(ParamterConst.OrderIdIsAllNumber);
+                Assert.Equal(byString, OrderIds(new OrderClient().GetStyleListByFilter(null)));
             }
             finally
             {

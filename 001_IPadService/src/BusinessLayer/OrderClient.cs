@@ -107,12 +107,10 @@ namespace BusinessLayer
                     byte[] strResult = CommonBll.UnGzipData(dicStyleList["solviraOrderCompress"]);
                     listResult = JsonConvert.DeserializeObject<List<StyleListEnt>>(UTF8Encoding.UTF8.GetString(strResult));
                     IEnumerable<StyleListEnt> temp = null;
-                    // If any OrderId is not a plain number (optional sign, digits, one optional
-                    // dot), sorting is by string: "10" comes before "9". Otherwise sorting is
-                    // numeric: 9 before 10. A decimal such as "1.5" passes the pattern but makes
-                    // Convert.ToInt32 throw, and an empty string does the same. Either way the
-                    // whole result becomes empty.
-                    if (listResult.FindIndex(ent => System.Text.RegularExpressions.Regex.IsMatch(ent.OrderId, "^[+-]?\\d*[.]?\\d*$") == false) >= 0)
+                    // If any OrderId is missing or is not a whole number that fits in an int,
+                    // sorting is by string: "10" comes before "9". Otherwise sorting is
+                    // numeric: 9 before 10.
+                    if (listResult.FindIndex(ent => ent.OrderId == null || System.Text.RegularExpressions.Regex.IsMatch(ent.OrderId, "^[+-]?\\d*[.]?\\d*$") == false || int.TryParse(ent.OrderId, out _) == false) >= 0)
                     {
                         temp = listResult.OrderBy(items => items.OrderId);
                     }
@@ -154,7 +152,7 @@ namespace BusinessLayer
                     byte[] strResult = CommonBll.UnGzipData(dicStyleList["solviraOrderCompress"]);
                     listResult = JsonConvert.DeserializeObject<List<StyleListEnt>>(UTF8Encoding.UTF8.GetString(strResult));
                     IEnumerable<StyleListEnt> temp = null;
-                    if (listResult.FindIndex(ent =>Regex.IsMatch(ent.OrderId, "^[+-]?\\d*[.]?\\d*$")==false)>=0)
+                    if (listResult.FindIndex(ent => ent.OrderId == null || Regex.IsMatch(ent.OrderId, "^[+-]?\\d*[.]?\\d*$") == false || int.TryParse(ent.OrderId, out _) == false) >= 0)
                     {
                         // Records which ordering was applied for other code that reads
                         // OrderIdIsAllNumber. The filtered variant does not update this flag.
