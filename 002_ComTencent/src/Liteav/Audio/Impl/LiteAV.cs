@@ -874,11 +874,11 @@ namespace Com.Tencent.Liteav.Audio.Impl
 
 		public static unsafe int CorePlayVolumeLevel {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.liteav.audio.impl']/class[@name='TXCJitter']/method[@name='getCorePlayVolumeLevel' and count(parameter)=0]"
-			[Register ("GetCorePlayVolumeLevel", "()I", "GetGetCorePlayVolumeLevelHandler")]
+			[Register ("getCorePlayVolumeLevel", "()I", "GetGetCorePlayVolumeLevelHandler")]
 			get {
 				// The static property calls a static Java method and has no managed override path,
 				// since static members cannot be intercepted.
-				return _members.StaticMethods.InvokeInt32Method ("GetCorePlayVolumeLevel.()I", null);
+				return _members.StaticMethods.InvokeInt32Method ("getCorePlayVolumeLevel.()I", null);
 			}
 		}
 
