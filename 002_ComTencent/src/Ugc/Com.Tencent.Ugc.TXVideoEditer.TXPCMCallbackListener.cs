@@ -1693,8 +1693,8 @@ namespace Com.Tencent.Ugc {
 				var l = ImplTextureCustomProcess;
 				return l == null ? null : l.OnTextureCustomProcessHandler;
 			}
-			// Setting this only fills the delegate on a managed implementor. That implementor is
-			// never passed to SetCustomVideoProcessListener here, so Java has not received it
+			// Setting this fills the delegate on a managed implementor. A newly created
+			// implementor is passed to SetCustomVideoProcessListener, so Java receives it
 			// through this property.
 			set {
 				var l = ImplTextureCustomProcess;
@@ -1703,6 +1703,7 @@ namespace Com.Tencent.Ugc {
 				if (l == null) {
 					l = new global::Com.Tencent.Ugc.TXVideoEditer.ITXVideoCustomProcessListenerImplementor (this);
 					ImplTextureCustomProcess = l;
+					SetCustomVideoProcessListener (l);
 				}
 				l.OnTextureCustomProcessHandler = value;
 			}
