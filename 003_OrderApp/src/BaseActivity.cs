@@ -6,6 +6,7 @@ using Android.Views;
 using OrderLibrary;
 using Com.Nostra13.Universalimageloader.Core;
 using Android.Content;
+using Android.Support.V4.Content;
 
 namespace OrderApp
 {
@@ -163,7 +164,7 @@ namespace OrderApp
                 IntentFilter filter = new IntentFilter();
                 // This matches the action string sent by TaskSchedule_MessageChanged.
                 filter.AddAction("MessageNewPush");
-                RegisterReceiver(messListen,filter);
+                LocalBroadcastManager.GetInstance(this).RegisterReceiver(messListen, filter);
                 messListen.ReceiveData += MessageReceiveDataListen;
             }
             catch (Exception ex)
@@ -179,7 +180,7 @@ namespace OrderApp
             try
             {
                 if (messListen != null)
-                    UnregisterReceiver(messListen);
+                    LocalBroadcastManager.GetInstance(this).UnregisterReceiver(messListen);
                 if (messListen != null)
                     messListen.ReceiveData -= MessageReceiveDataListen;
             }
@@ -240,7 +241,7 @@ namespace OrderApp
                 broadCastintent.PutExtra("MessageNewInfo", newMessage);
                 broadCastintent.PutExtra("MessageReLogion", needReLogionType);
                 broadCastintent.PutExtra("MessageReLogionInfo", relogionMessage);
-                SendBroadcast(broadCastintent);
+                LocalBroadcastManager.GetInstance(this).SendBroadcast(broadCastintent);
             }
         }
         #endregion

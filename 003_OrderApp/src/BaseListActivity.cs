@@ -2,6 +2,7 @@ using System;
 using Android.App;
 using Android.Content;
 using Android.OS;
+using Android.Support.V4.Content;
 using Android.Support.V7.App;
 using Android.Views;
 using Android.Widget;
@@ -166,7 +167,7 @@ namespace OrderApp
                 IntentFilter filter = new IntentFilter();
                 filter.AddAction("MessageNewPush");
                 // Receives the same MessageNewPush broadcasts as BaseActivity.
-                RegisterReceiver(messListen, filter);
+                LocalBroadcastManager.GetInstance(this).RegisterReceiver(messListen, filter);
                 messListen.ReceiveData += MessageReceiveDataListen;
             }
             catch (Exception ex)
@@ -182,7 +183,7 @@ namespace OrderApp
             try
             {
                 if (messListen != null)
-                    UnregisterReceiver(messListen);
+                    LocalBroadcastManager.GetInstance(this).UnregisterReceiver(messListen);
                 if (messListen != null)
                     messListen.ReceiveData -= MessageReceiveDataListen;
             }
@@ -238,7 +239,7 @@ namespace OrderApp
                 broadCastintent.PutExtra("MessageNewInfo", newMessage);
                 broadCastintent.PutExtra("MessageReLogion", needReLogionType);
                 broadCastintent.PutExtra("MessageReLogionInfo", relogionMessage);
-                SendBroadcast(broadCastintent);
+                LocalBroadcastManager.GetInstance(this).SendBroadcast(broadCastintent);
             }
         }
         #endregion
