@@ -280,16 +280,16 @@ namespace OrderApp
 
         protected override void OnDestroy()
         {
-            // Clearing here would throw if OnCreate failed before InitailData created the lists.
-            this.resultList1.Clear();
-            this.resultList2.Clear();
-            this.resultList3.Clear();
-            this.resultList4.Clear();
-            this.resultList5.Clear();
-            this.resultList6.Clear();
-            this.resultList7.Clear();
-            this.resultList8.Clear();
-            this.resultList9.Clear();
+            // The lists are null if OnCreate failed before InitailData created them.
+            this.resultList1?.Clear();
+            this.resultList2?.Clear();
+            this.resultList3?.Clear();
+            this.resultList4?.Clear();
+            this.resultList5?.Clear();
+            this.resultList6?.Clear();
+            this.resultList7?.Clear();
+            this.resultList8?.Clear();
+            this.resultList9?.Clear();
             base.OnDestroy();
         }
 
