@@ -151,7 +151,8 @@ namespace OrderApp
             try
             {
                 // Only public fields are read; properties are ignored. A bool field becomes false
-                // when its value is empty. Every other field receives the raw string.
+                // when its value is empty. Every other field receives the raw string when its key
+                // exists, and otherwise keeps its default.
                 FieldInfo[] fi = this.type.GetFields();
 
                 foreach (FieldInfo info in fi)
@@ -161,13 +162,13 @@ namespace OrderApp
                         string cValue = this.GetConfiguration(info.Name);
                         info.SetValue(this.t, (string.IsNullOrEmpty(cValue) ? false : bool.Parse(cValue)));
                     }
-                    else
+                    else if (xNode.SelectSingleNode("//add[@key='" + info.Name + "']") != null)
                     {
                         info.SetValue(this.t, this.GetConfiguration(info.Name));
                     }
                 }
 
-                // On first run this creates the file with the values just read: empty strings and
+                // On first run this creates the file with the values just read: field defaults and
                 // false.
                 if (!this.isExistFile)
                 {
