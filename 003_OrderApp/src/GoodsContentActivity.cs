@@ -334,6 +334,7 @@ namespace OrderApp
                     }
 
                     List<StyleListEnt> listSrc = this.bll.GetStyleListByFilter(ent);
+                    this.listOriginal.Clear();
                     foreach (StyleListEnt item in listSrc)
                     {
                         // Server styles missing from CommonBll.ListProducts are dropped. Matches
