@@ -13,7 +13,7 @@ using BusinessLayer;
 
 namespace OrderApp
 {
-    [Activity(Label = "GuidanceMovActivity", ScreenOrientation = ScreenOrientation.Portrait, ConfigurationChanges = ConfigChanges.KeyboardHidden | ConfigChanges.Orientation, WindowSoftInputMode = SoftInput.StateHidden | SoftInput.AdjustPan)]
+    [Activity(Label = "GuidanceMovActivity", ScreenOrientation = ScreenOrientation.Portrait, ConfigurationChanges = ConfigChanges.KeyboardHidden | ConfigChanges.Orientation | ConfigChanges.ScreenSize, WindowSoftInputMode = SoftInput.StateHidden | SoftInput.AdjustPan)]
     public class GuidanceMovActivity : BaseActivity, ITXVodPlayListener
     {
         #region 播放相关
@@ -178,11 +178,11 @@ namespace OrderApp
             int.TryParse(strMaxCache, out maxCacheItems);
 
             // Each time there is enough storage the saved count grows by one and is written back,
-            // so the limit rises by one per opening of this screen; e.g. a stored "3" becomes 4
-            // for this player and is saved as "4".
+            // so the limit rises by one per opening of this screen, up to the SDK maximum of 100;
+            // e.g. a stored "3" becomes 4 for this player and is saved as "4".
             if (ParamterAndroid.IsEnoughStorage())
             {
-                maxCacheItems++;
+                maxCacheItems = Math.Min(maxCacheItems + 1, 100);
                 ConfigureBll.Instance.GetParams<ConfigParam>().MaxCacheItems = maxCacheItems.ToString();
                 ConfigureBll.Instance.SaveConfig();
             }
