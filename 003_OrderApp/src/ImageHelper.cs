@@ -258,7 +258,7 @@ namespace OrderApp
             foreach (var item in filenames)
             {
                 FileInfo finfo=new FileInfo(item);
-                var filename = finfo.Name.Replace(finfo.Extension, "");
+                var filename = System.IO.Path.GetFileNameWithoutExtension(finfo.Name);
                 string[] strarry = filename.Split('_');
                 if (strarry.Length > 0)
                 {
@@ -295,7 +295,7 @@ namespace OrderApp
                 var filename = "logo.png";
 
                 String localPath = System.IO.Path.Combine(ParamterAndroid.PathCacheImage, filename);
-                using (FileStream fs = new FileStream(localPath, FileMode.OpenOrCreate))
+                using (FileStream fs = new FileStream(localPath, FileMode.Create))
                 {
                     await fs.WriteAsync(picData, 0, picData.Length);
                 }
@@ -326,7 +326,7 @@ namespace OrderApp
                 var picData = client.DownloadData(url);
 
                 String localPath = System.IO.Path.Combine(ParamterAndroid.PathCacheImage, filename);
-                using (FileStream fs = new FileStream(localPath, FileMode.OpenOrCreate))
+                using (FileStream fs = new FileStream(localPath, FileMode.Create))
                 {
                      fs.Write(picData, 0, picData.Length);
                 }
@@ -355,7 +355,7 @@ namespace OrderApp
                 var filename = "Login.png";
 
                 String localPath = System.IO.Path.Combine(ParamterAndroid.PathCacheImage, filename);
-                using (FileStream fs = new FileStream(localPath, FileMode.OpenOrCreate))
+                using (FileStream fs = new FileStream(localPath, FileMode.Create))
                 {
                     await fs.WriteAsync(picData, 0, picData.Length);
                 }
@@ -385,7 +385,7 @@ namespace OrderApp
                 WebClientExtend client = new WebClientExtend();
                 var picData = client.DownloadData(url);
                 String localPath = System.IO.Path.Combine(ParamterAndroid.PathCacheImage, filename);
-                using (FileStream fs = new FileStream(localPath, FileMode.OpenOrCreate))
+                using (FileStream fs = new FileStream(localPath, FileMode.Create))
                 {
                     fs.Write(picData, 0, picData.Length);
                 }
