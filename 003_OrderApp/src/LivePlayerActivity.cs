@@ -151,7 +151,7 @@ namespace OrderApp
                         SearchData();
                         return;
                     }
-                    if (args.Event.Action == KeyEventActions.Up && args.ActionId == ImeAction.ImeNull)
+                    if (args.Event != null && args.Event.Action == KeyEventActions.Up && args.ActionId == ImeAction.ImeNull)
                     {
                         SearchData();
                     }
@@ -361,23 +361,20 @@ namespace OrderApp
                         imagePlayViewBg.Visibility = ViewStates.Gone;
                     }
                     ShowLiveGoodsData();
+                    isFirstLoadGoods = false;
                     DismissProgressDialog();
                 };
                 asynTask.ExcuteErrorListen += delegate (AsynErrorInfo message)
                 {
+                    isFirstLoadGoods = false;
                     DismissProgressDialog();
                 };
                 asynTask.Execute();
             }
             catch (System.Exception ex)
             {
-                ComDialogActivity.AutoDisappearMessageBoxShow(this, ex.Message);
-            }
-            finally
-            {
-                // This runs when LoadLiveData returns, which lets the goods timer begin fetching
-                // from then on.
                 isFirstLoadGoods = false;
+                ComDialogActivity.AutoDisappearMessageBoxShow(this, ex.Message);
             }
         }
 
@@ -445,10 +442,13 @@ namespace OrderApp
                     {
                         CommonBll.ListMixs = bllQuery.GetMixList();
                         List<LiveGoodsEnt> listDatas = bllQuery.JkLiveGoodsGetList(curentLiveName, "0");
-                        listGoods.Clear();
-                        foreach (LiveGoodsEnt ent in listDatas)
+                        lock (listGoods)
                         {
-                            listGoods.Insert(0, ent);
+                            listGoods.Clear();
+                            foreach (LiveGoodsEnt ent in listDatas)
+                            {
+                                listGoods.Insert(0, ent);
+                            }
                         }
 
                     };
@@ -632,7 +632,7 @@ namespace OrderApp
 
         /// <summary>
         /// Runs on the timer thread. New items are placed at the front of listGoods and the cursor
-        /// moves to the new front item. The views are touched only on the UI thread.
+        /// moves to the new front item. The list and views are touched only on the UI thread.
         /// </summary>
         private void MyTimerTaskGoods_GetLiveGoodsList(List<LiveGoodsEnt> listData)
         {
@@ -640,18 +640,24 @@ namespace OrderApp
             {
                 isTimerGetGoods = true;
 
-                foreach (LiveGoodsEnt tempEnt in listData)
+                RunOnUiThread(delegate
                 {
-                    listGoods.Insert(0, tempEnt);
-                }
-                if (listGoods.Count > 0)
-                {
-                    currentShowIndex = listGoods[0].ShowIndex.ToString();
-                }
-                else
-                {
-                    currentShowIndex = "0";
-                }
+                    lock (listGoods)
+                    {
+                        foreach (LiveGoodsEnt tempEnt in listData)
+                        {
+                            listGoods.Insert(0, tempEnt);
+                        }
+                        if (listGoods.Count > 0)
+                        {
+                            currentShowIndex = listGoods[0].ShowIndex.ToString();
+                        }
+                        else
+                        {
+                            currentShowIndex = "0";
+                        }
+                    }
+                });
                 // The views are refreshed only when something new arrived.
                 if (listData.Count > 0)
                 {
@@ -768,8 +774,8 @@ namespace OrderApp
         }
 
         /// <summary>
-        /// The list is changed on the calling thread, but the adapter is notified and the view
-        /// scrolled on the UI thread, because this is also called from the timer thread.
+        /// The list is changed, the adapter notified and the view scrolled on the UI thread,
+        /// because this is also called from the timer thread.
         /// </summary>
         private void AddLiveNewsData(string msg, string user)
         {
@@ -778,9 +784,9 @@ namespace OrderApp
                 TextChatMsg entity = new TextChatMsg();
                 entity.UserName = user;
                 entity.UserMsg = msg;
-                mChatMsgList.Add(entity);
                 RunOnUiThread(new Action(delegate ()
                 {
+                    mChatMsgList.Add(entity);
                     mChatMsgAdapter.NotifyDataSetChanged();
                     // Scrolls to the newest line.
                     mChatListView.SetSelection(mChatMsgList.Count - 1);
@@ -1069,14 +1075,24 @@ namespace OrderApp
         }
 
         /// <summary>
-        /// Releases the player and view again. The null checks make this do nothing after CloseView
-        /// has already released them.
+        /// Stops the timers and releases the player and view again. The null checks make this do
+        /// nothing after CloseView has already released them.
         /// </summary>
         protected override void OnDestroy()
         {
             base.OnDestroy();
             try
             {
+                if (myTimerNews != null)
+                {
+                    myTimerNews.Cancel();
+                    myTimerNews = null;
+                }
+                if (myTimerGoods != null)
+                {
+                    myTimerGoods.Cancel();
+                    myTimerGoods = null;
+                }
                 if (mLivePlayer != null)
                 {
                     mLivePlayer.StopPlay(true);
