@@ -66,6 +66,7 @@ namespace OrderApp
         private int mCurrentRenderMode;
         private int mCurrentRenderRotation;
         private bool mVideoPlay;
+        private bool mPausedForOtherView;
         private string cacheLocalDir;
         private string playUrl;
         private LinearLayout llyGoodsView;
@@ -120,7 +121,7 @@ namespace OrderApp
                     {
                         // Only key-up is taken, so one hardware key press searches once rather
                         // than on both down and up.
-                        if (args.Event.Action == KeyEventActions.Up && args.ActionId == Android.Views.InputMethods.ImeAction.Unspecified)
+                        if (args.Event != null && args.Event.Action == KeyEventActions.Up && args.ActionId == Android.Views.InputMethods.ImeAction.Unspecified)
                         {
                             SearchData();
                         }
@@ -156,13 +157,13 @@ namespace OrderApp
                 // on failure.
                 var strCacheItems = ConfigureBll.Instance.GetParams<ConfigParam>().MaxCacheItems;
                 int.TryParse(strCacheItems, out maxCacheItems);
-                // Each time the screen opens with enough storage, the limit grows by one and is
-                // saved. A stored "3" becomes 4 here and "4" in the config. With too little
+                // Each time the screen opens with enough storage, the limit grows by one, up to the
+                // SDK maximum of 100, and is saved. A stored "3" becomes 4 here and "4" in the config. With too little
                 // storage, caching is turned off for this session only and the stored value is
                 // left as it was.
                 if (ParamterAndroid.IsEnoughStorage())
                 {
-                    maxCacheItems++;
+                    maxCacheItems = Math.Min(maxCacheItems + 1, 100);
                     ConfigureBll.Instance.GetParams<ConfigParam>().MaxCacheItems = maxCacheItems.ToString();
                     ConfigureBll.Instance.SaveConfig();
                 }
@@ -623,9 +624,10 @@ namespace OrderApp
                     return;
                 }
                 // 停止视频播放
-                if (mVideoPlay)
+                if (mVideoPlay && mVodPlayer.IsPlaying)
                 {
                     MBtnPlay_Click(mBtnPlay, null);
+                    mPausedForOtherView = true;
                 }
                 var bundle = new Bundle();
                 Intent intent = new Intent();
@@ -895,10 +897,11 @@ namespace OrderApp
                     case 1:
                         // This resumes playback that was paused before opening the order or search
                         // screen, whatever result the screen returned.
-                        if (mVideoPlay)
+                        if (mVideoPlay && mPausedForOtherView)
                         {
                             MBtnPlay_Click(mBtnPlay, null);
                         }
+                        mPausedForOtherView = false;
                         break;
 
                         // 审核
@@ -956,9 +959,10 @@ namespace OrderApp
                 else
                 {
                     // 停止视频播放
-                    if (mVideoPlay)
+                    if (mVideoPlay && mVodPlayer.IsPlaying)
                     {
                         MBtnPlay_Click(mBtnPlay, null);
+                        mPausedForOtherView = true;
                     }
                     // 跳转到查询界面
                     var bundle = new Bundle();

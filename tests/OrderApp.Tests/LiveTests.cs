@@ -124,6 +124,14 @@ namespace OrderApp.Tests
             Assert.False(player.CurrentPlayStatus());
             Host.PressBack();
             Assert.True(player.CurrentPlayStatus());
+            // A video the user paused stays paused behind the order screen.
+            Host.Click("fl_vodplayer");
+            Host.Click("btnPlay");
+            Assert.False(player.CurrentPlayStatus());
+            Host.ItemClick("gridViewGoods", 1);
+            Assert.False(player.CurrentPlayStatus());
+            Host.PressBack();
+            Assert.False(player.CurrentPlayStatus());
             Host.Click("btnCloseView");
             Assert.NotNull(Current<LiveVideoActivity>());
         }
