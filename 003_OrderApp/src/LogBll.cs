@@ -15,9 +15,8 @@ namespace OrderApp
             try
             {
                 string strFileName = string.Format("{0}/{1}", ParamterAndroid.LogPath, DateTime.Now.ToString("yyyy-MM-dd") + "系统日志.txt");
-                // This overload writes UTF-16, while the overloads below use the StreamWriter
-                // default encoding. Entries from both overloads land in the same daily file, so
-                // that file can end up holding mixed encodings.
+                // This overload and the one below write UTF-16, so entries from both land in the
+                // same daily file in one encoding.
                 using (StreamWriter fs = new StreamWriter(strFileName, true, Encoding.Unicode)) // true表示追加，false表示覆盖
                 {
                     fs.WriteLine(content);
@@ -43,7 +42,7 @@ namespace OrderApp
             try
             {
                 string strFileName = string.Format("{0}/{1}", ParamterAndroid.LogPath, DateTime.Now.ToString("yyyy-MM-dd") + "系统日志.txt");
-                using (StreamWriter fs = new StreamWriter(strFileName, true)) // true表示追加，false表示覆盖
+                using (StreamWriter fs = new StreamWriter(strFileName, true, Encoding.Unicode)) // true表示追加，false表示覆盖
                 {
                     fs.WriteLine(string.Format("\r\n发生时间：{0}", DateTime.Now.ToString()));
                     fs.WriteLine(content);
