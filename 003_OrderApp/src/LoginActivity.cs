@@ -589,8 +589,10 @@ namespace OrderApp
                     InitailSysParam();
                     InitailData(false);
                 }
-                else
+                else if (ShouldShowRequestPermissionRationale(Android.Manifest.Permission.WriteExternalStorage) || ShouldShowRequestPermissionRationale(Android.Manifest.Permission.ReadExternalStorage))
                     RequestPermissions(new string[] { Android.Manifest.Permission.ReadExternalStorage, Android.Manifest.Permission.WriteExternalStorage }, 0);
+                else
+                    ComDialogActivity.AutoDisappearMessageBoxShow(this, "未获得存储权限，请在系统设置中授权！");
 
             }
         }

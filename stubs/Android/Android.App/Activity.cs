@@ -162,6 +162,9 @@ namespace Android.App
             MainThread.Post(() => OnRequestPermissionsResult(requestCode, permissions, results));
         }
 
+        /// <summary>Every permission is granted, so none was ever refused.</summary>
+        public bool ShouldShowRequestPermissionRationale(string permission) => false;
+
         // Lifecycle steps as the host runs them.
         internal void PerformCreate()
         {
