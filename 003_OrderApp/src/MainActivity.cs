@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using Android.App;
 using Android.OS;
 using Android.Widget;
@@ -34,9 +35,11 @@ namespace OrderApp
             var navigation = FindViewById<BottomNavigationView>(Resource.Id.navigation);
             navigation.SetOnNavigationItemSelectedListener(this);
 
-            // Overwrites whatever host the settings screen saved, for every LoginClient call made
-            // from this screen.
-            ParamterConst.ServerHost = "http://192.168.3.220/2016";
+            // Supplies a default host for LoginClient calls only when the settings screen has saved none.
+            if (string.IsNullOrEmpty(ParamterConst.ServerHost))
+            {
+                ParamterConst.ServerHost = "http://192.168.3.220/2016";
+            }
         }
 
         public bool OnNavigationItemSelected(IMenuItem item)
@@ -45,13 +48,19 @@ namespace OrderApp
             {
                 case Resource.Id.navigation_subject:
                     textMessage.SetText(Resource.String.tabsubject);
-                    // The subject list is fetched synchronously on the UI thread. Only the first
+                    // The subject list is fetched on a background thread. Only the first
                     // subject's name is shown, and an empty list leaves the tab title in place.
-                    var c = new BusinessLayer.LoginClient().GetSubjectList();
-                    if (c.Count > 0)
+                    Task.Run(() =>
                     {
-                        textMessage.Text = c[0].SubjectName;
-                    }
+                        var c = new BusinessLayer.LoginClient().GetSubjectList();
+                        RunOnUiThread(() =>
+                        {
+                            if (c.Count > 0)
+                            {
+                                textMessage.Text = c[0].SubjectName;
+                            }
+                        });
+                    });
                     
                     return true;
                 case Resource.Id.navigation_exhibitor:
