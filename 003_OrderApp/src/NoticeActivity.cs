@@ -110,17 +110,18 @@ namespace OrderApp
 			try
 			{
 				AsynGetData asynGetData = new AsynGetData();
+				List<NoticeEnt> loadedList = new List<NoticeEnt>();
 				asynGetData.PreExcute += ShowProgressDialog;
 				asynGetData.GetData += () =>
 				{
-					this.listSource.Clear();
 					QueryClient client = new QueryClient();
-					this.listSource = client.GetNoticeList();
+					loadedList = client.GetNoticeList();
 				};
 				asynGetData.AynExcuteFinished += (result) =>
 				{
 					this.DismissProgressDialog();
 
+					this.listSource = loadedList;
 					this.dataAdt.DataSource = listSource;
 					this.dataAdt.NotifyDataSetChanged();
 				};
@@ -267,7 +268,7 @@ namespace OrderApp
 						Column3 = convertView.FindViewById(Resource.Id.txtCreateTime) as TextView,
 					};
 					convertView.Tag = viewCahe;
-					this.mapview.Add(position, convertView);
+					this.mapview[position] = convertView;
 				}
 				else
 				{
