@@ -333,7 +333,9 @@ namespace OrderApp
                     if (string.IsNullOrEmpty(styleid)) return;
                     Bundle bundle = new Bundle();
                     bundle.PutString("StyleId", styleid);
+                    bundle.PutString("ParentId", "OrderDisplayDetailActivity");
                     Intent intent = new Intent();
+                    intent.SetClass(this, typeof(OrderGoodsInputActivity));
                     intent.PutExtras(bundle);
                     this.StartActivityForResult(intent, 3);
                 }
