@@ -187,7 +187,7 @@ namespace OrderApp
                     {
                         this.SearchData();
                     }
-                    else if (args.Event.Action == KeyEventActions.Up && args.ActionId == ImeAction.ImeNull)
+                    else if (args.Event != null && args.Event.Action == KeyEventActions.Up && args.ActionId == ImeAction.ImeNull)
                     {
                         this.SearchData();
                     }
@@ -236,11 +236,10 @@ namespace OrderApp
                 this.txtMarkXianhuo.Tag = "xianhuo";
                 this.txtMarkXianhuo.Click += TxtMark_Click;
                 // A mark whose model code is missing stays in the layout but is hidden. Its label
-                // is the first two characters of the configured name, so a name shorter than two
-                // characters throws.
+                // is the first two characters of the configured name, or the whole of a shorter one.
                 if (ParamterConst.ListEntityModel.Find(itm => itm.Code == "MustOrder") != null)
                 {
-                    this.txtMarkBiding.Text = ParamterConst.ListEntityModel.Find(itm => itm.Code == "MustOrder").Name.Substring(0, 2);
+                    this.txtMarkBiding.Text = CommonBll.FlagLabel(ParamterConst.ListEntityModel.Find(itm => itm.Code == "MustOrder").Name);
                 }
                 else
                 {
@@ -248,7 +247,7 @@ namespace OrderApp
                 }
                 if (ParamterConst.ListEntityModel.Find(itm => itm.Code == "MainPush") != null)
                 {
-                    this.txtMarkMainpush.Text = ParamterConst.ListEntityModel.Find(itm => itm.Code == "MainPush").Name.Substring(0, 2);
+                    this.txtMarkMainpush.Text = CommonBll.FlagLabel(ParamterConst.ListEntityModel.Find(itm => itm.Code == "MainPush").Name);
                 }
                 else
                 {
@@ -256,7 +255,7 @@ namespace OrderApp
                 }
                 if (ParamterConst.ListEntityModel.Find(itm => itm.Code == "IsGuanggao") != null)
                 {
-                    this.txtMarkGuanggao.Text = ParamterConst.ListEntityModel.Find(itm => itm.Code == "IsGuanggao").Name.Substring(0, 2);
+                    this.txtMarkGuanggao.Text = CommonBll.FlagLabel(ParamterConst.ListEntityModel.Find(itm => itm.Code == "IsGuanggao").Name);
                 }
                 else
                 {
@@ -264,7 +263,7 @@ namespace OrderApp
                 }
                 if (ParamterConst.ListEntityModel.Find(itm => itm.Code == "IsChuxiao") != null)
                 {
-                    this.txtMarkChuxiao.Text = ParamterConst.ListEntityModel.Find(itm => itm.Code == "IsChuxiao").Name.Substring(0, 2);
+                    this.txtMarkChuxiao.Text = CommonBll.FlagLabel(ParamterConst.ListEntityModel.Find(itm => itm.Code == "IsChuxiao").Name);
                 }
                 else
                 {
@@ -272,7 +271,7 @@ namespace OrderApp
                 }
                 if (ParamterConst.ListEntityModel.Find(itm => itm.Code == "IsInStock") != null)
                 {
-                    this.txtMarkXianhuo.Text = ParamterConst.ListEntityModel.Find(itm => itm.Code == "IsInStock").Name.Substring(0, 2);
+                    this.txtMarkXianhuo.Text = CommonBll.FlagLabel(ParamterConst.ListEntityModel.Find(itm => itm.Code == "IsInStock").Name);
                 }
                 else
                 {
@@ -1005,8 +1004,8 @@ namespace OrderApp
                 this.txtOrderQty.Text = string.Format("{0}", OrderQty);
                 this.txtOrderStyleNum.Text = string.Format("{0}", OrderStyleNum);
                 this.txtStyleNum.Text = string.Format("{0}", StyleNum);
-                // The style-color labels get crossed values: txtOrderStyleColorNum shows the
-                // StyleColorCount sum and txtStyleColorNum shows the StdStyleColorNum sum.
+                // txtOrderStyleColorNum shows the StyleColorCount sum (colours ordered) and
+                // txtStyleColorNum the StdStyleColorNum sum (all colours).
                 this.txtOrderStyleColorNum.Text = string.Format("{0}", StyleColorNum);
                 this.txtStyleColorNum.Text = string.Format("{0}", OrderStyleColroNum);
             }
@@ -1228,8 +1227,9 @@ namespace OrderApp
                     var bundle = new Bundle();
                     bundle.PutString("StyleId", styleId);
                     Intent intent = new Intent();
+                    intent.SetClass(this, typeof(OrderGoodsInputActivity));
                     intent.PutExtras(bundle);
-                    // This intent names no target class.
+                    // The style id opens the single-style entry screen.
                     this.StartActivityForResult(intent, 3);
                 }
                 else if (dr.ReceiveType == ReceiveDataType.RefreshData)

@@ -153,6 +153,10 @@ namespace OrderApp.Tests
             Search("txt_search", "100");
             Assert.Equal("没有满足该条件的商品！", LastToast);
             Assert.NotNull(Current<OrderGoodsActivity>());
+            // The keyboard's Go key carries no key event and does not search.
+            Host.Type("txt_search/edit_search", "1003");
+            OnMain(() => ((TextView)Host.FindView("txt_search/edit_search")).OnEditorAction(ImeAction.Go));
+            Assert.NotNull(Current<OrderGoodsActivity>());
         }
 
         [Fact]

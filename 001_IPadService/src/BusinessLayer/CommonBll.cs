@@ -94,6 +94,15 @@ namespace BusinessLayer
 
         #endregion 全局变量
 
+        /// <summary>
+        /// A flag's badge caption: the first two characters of its configured name, or the whole
+        /// of a shorter name.
+        /// </summary>
+        public static string FlagLabel(string name)
+        {
+            return name.Length < 2 ? name : name.Substring(0, 2);
+        }
+
         #region QueryOrderEnt查询实体
 
         /// <summary>
