@@ -34,17 +34,16 @@ namespace OrderApp
 				txtMainPush = vImage.FindViewById<TextView>(Resource.Id.txtMainPush);
 				txtChuxiao = vImage.FindViewById<TextView>(Resource.Id.txtChuxiao);
 				txtGuanggao = vImage.FindViewById<TextView>(Resource.Id.txtGuanggao);
-				// Each badge shows the first two characters of its configured name; a name shorter
-				// than two characters throws, and the catch below leaves the remaining badges
-				// unset.
+				// Each badge shows the first two characters of its configured name; a shorter
+				// name is shown whole.
 				if (ParamterConst.ListEntityModel.Find(m => m.Code == "MustOrder") != null)
-					txtBingding.Text = ParamterConst.ListEntityModel.Find(m => m.Code == "MustOrder").Name.Substring(0, 2);
+					txtBingding.Text = CommonBll.FlagLabel(ParamterConst.ListEntityModel.Find(m => m.Code == "MustOrder").Name);
 				if (ParamterConst.ListEntityModel.Find(m => m.Code == "MainPush") != null)
-					txtMainPush.Text = ParamterConst.ListEntityModel.Find(m => m.Code == "MainPush").Name.Substring(0, 2);
+					txtMainPush.Text = CommonBll.FlagLabel(ParamterConst.ListEntityModel.Find(m => m.Code == "MainPush").Name);
 				if (ParamterConst.ListEntityModel.Find(m => m.Code == "IsGuanggao") != null)
-					txtGuanggao.Text = ParamterConst.ListEntityModel.Find(m => m.Code == "IsGuanggao").Name.Substring(0, 2);
+					txtGuanggao.Text = CommonBll.FlagLabel(ParamterConst.ListEntityModel.Find(m => m.Code == "IsGuanggao").Name);
 				if (ParamterConst.ListEntityModel.Find(m => m.Code == "IsChuxiao") != null)
-					txtChuxiao.Text = ParamterConst.ListEntityModel.Find(m => m.Code == "IsChuxiao").Name.Substring(0, 2);
+					txtChuxiao.Text = CommonBll.FlagLabel(ParamterConst.ListEntityModel.Find(m => m.Code == "IsChuxiao").Name);
 
 				txtCurrentColorName = vImage.FindViewById<TextView>(Resource.Id.txtCurrentColorName);
 
