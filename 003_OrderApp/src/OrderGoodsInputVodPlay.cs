@@ -111,12 +111,12 @@ namespace OrderApp
 			// setting starts the count again from 0 before the increment below.
 			int.TryParse(tMaxCacheItems, out maxCacheItems);
 
-			// Each time the view is created with enough storage the saved limit grows by one and
-			// is written back, so it rises with every visit; without enough storage caching is
+			// Each time the view is created with enough storage the saved limit grows by one, up
+			// to the SDK maximum of 100, and is written back; without enough storage caching is
 			// turned off for this view but the saved value is kept.
 			if (ParamterAndroid.IsEnoughStorage())
 			{
-				maxCacheItems++;
+				maxCacheItems = Math.Min(maxCacheItems + 1, 100);
 				ConfigureBll.Instance.GetParams<ConfigParam>().MaxCacheItems = maxCacheItems.ToString();
 				ConfigureBll.Instance.SaveConfig();
 			}
@@ -209,7 +209,7 @@ namespace OrderApp
 						if (canRunThreed)
 						{
 							// Activity can be null if the fragment was detached during the sleep.
-							this.Activity.RunOnUiThread(HiddenControlsStatus);
+							this.Activity?.RunOnUiThread(HiddenControlsStatus);
 						}
 					});
 				}
@@ -279,7 +279,7 @@ namespace OrderApp
 						Thread.Sleep(3000);
 						if (canRunThreed)
 						{
-							this.Activity.RunOnUiThread(HiddenControlsStatus);
+							this.Activity?.RunOnUiThread(HiddenControlsStatus);
 						}
 					});
 				}
