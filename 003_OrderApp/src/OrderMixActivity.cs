@@ -93,7 +93,7 @@ namespace OrderApp
                         //搜索
                         SearchData();
                     }
-                    else if (args.Event.Action == Android.Views.KeyEventActions.Up && args.ActionId == Android.Views.InputMethods.ImeAction.Unspecified)
+                    else if (args.Event != null && args.Event.Action == Android.Views.KeyEventActions.Up && args.ActionId == Android.Views.InputMethods.ImeAction.Unspecified)
                     {
                         //搜索
                         SearchData();
@@ -130,10 +130,9 @@ namespace OrderApp
                 txtMarkBiding.Click += new EventHandler(this.TxtMark_Click);
                 if (ParamterConst.ListEntityModel.Find(itm => itm.Code == "MustOrder") != null)
                 {
-                    // Takes the first two characters of the configured caption. A name shorter
-                    // than two characters would throw here, and the outer catch would then stop
-                    // the rest of OnCreate.
-                    txtMarkBiding.Text = ParamterConst.ListEntityModel.Find(itm => itm.Code == "MustOrder").Name.Substring(0, 2);
+                    // Takes the first two characters of the configured caption, or the whole of a
+                    // shorter one.
+                    txtMarkBiding.Text = CommonBll.FlagLabel(ParamterConst.ListEntityModel.Find(itm => itm.Code == "MustOrder").Name);
                 }
                 else
                 {
@@ -415,30 +414,32 @@ namespace OrderApp
         {
             try
             {
-                listMixType.Clear();
+                List<BaseEntity> newMixType = new List<BaseEntity>();
                 AsyncTaskGetData task = new AsyncTaskGetData();
                 task.PreExcute += ShowProgressDialog;
                 task.GetData += delegate
                 {
-                    // The group list is built on the task's worker, and listMixType was already
-                    // cleared on the calling thread. The "全部" entry is added first, so index 0 is
-                    // always "all". Each distinct MixType is then added once, in the order it
-                    // first appears.
+                    // The group list is built into a separate list on the task's worker and
+                    // copied into listMixType on the calling thread when the task finishes. The
+                    // "全部" entry is added first, so index 0 is always "all". Each distinct
+                    // MixType is then added once, in the order it first appears.
                     CommonBll.ListMixs = bll.GetMixList();
-                    listMixType.Add(new BaseEntity() { Code = "全部", Name = "全部", IsSelected = false });
+                    newMixType.Add(new BaseEntity() { Code = "全部", Name = "全部", IsSelected = false });
                     foreach (var itm in CommonBll.ListMixs)
                     {
                         // Duplicate MixType values collapse into one group, because matching is
                         // done by Name.
-                        int index = listMixType.FindIndex(e => e.Name == itm.MixType);
+                        int index = newMixType.FindIndex(e => e.Name == itm.MixType);
                         if (index < 0)
                         {
-                            listMixType.Add(new BaseEntity() { Code = itm.MixType, Name = itm.MixType, IsSelected = false });
+                            newMixType.Add(new BaseEntity() { Code = itm.MixType, Name = itm.MixType, IsSelected = false });
                         }
                     }
                 };
                 task.AynExcuteFinished += delegate
                 {
+                    listMixType.Clear();
+                    listMixType.AddRange(newMixType);
                     // After a reload, the previously chosen group is restored by Name. If it is
                     // gone, or none was chosen yet, the first entry ("全部") is selected instead.
                     // BindData depends on exactly one entry being selected.
@@ -916,9 +917,10 @@ namespace OrderApp
                     var bundle = new Android.OS.Bundle();
                     bundle.PutString("StyleId", StyleID);
                     var intent = new Intent();
+                    intent.SetClass(this, typeof(OrderGoodsInputActivity));
                     intent.PutExtras(bundle);
-                    // The intent names no target class, unlike the other StartActivityForResult
-                    // calls here. A result with request code 3 rebinds the list.
+                    // The style id opens the single-style entry screen. A result with request
+                    // code 3 rebinds the list.
                     this.StartActivityForResult(intent, 3);
                 }
                 else if (dr.ReceiveType == ReceiveDataType.RefreshData)
