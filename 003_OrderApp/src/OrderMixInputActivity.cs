@@ -1803,11 +1803,11 @@ namespace OrderApp
                         // A message about the price policy marks prices as changed, so cached
                         // style descriptions are cleared and totals are asked for with refreshed
                         // prices. Any other message means a warning and a reload of the grid.
-                        if (result.ResultString.Contains("应用价格策略"))
+                        if (!string.IsNullOrEmpty(result.ResultString) && result.ResultString.Contains("应用价格策略"))
                         {
                             enbaleStoreDiscount = true;
                         }
-                        else if (result.ResultString.Length > 0)   //存在预警时应刷新数据
+                        else if (!string.IsNullOrEmpty(result.ResultString))   //存在预警时应刷新数据
                         {
                             needReload = true;
                         }
