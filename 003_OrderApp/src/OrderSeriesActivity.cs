@@ -82,17 +82,18 @@ namespace OrderApp
             {
                 var loadBllDataTask = new AsynGetData();
                 loadBllDataTask.PreExcute += new AynPreExcuteHandler(ShowProgressDialog);
-                // This runs as the task's data step. It swaps listSource for a freshly fetched
-                // list rather than filling the old one.
+                // This runs as the task's data step. It fetches a fresh list and leaves the old
+                // one untouched.
+                List<OrderBillTotalSeries> fetched = null;
                 loadBllDataTask.GetData += () =>
                 {
-                    this.listSource.Clear();
-                    listSource = new QueryClient().GetMixClassList();
+                    fetched = new QueryClient().GetMixClassList();
                 };
                 loadBllDataTask.AynExcuteFinished += (result) =>
                 {
-                    // The adapter must be given the new list here, because GetData replaced the
-                    // reference it held.
+                    // listSource and the adapter are given the new list here, once GetData has
+                    // fetched it.
+                    this.listSource = fetched;
                     this.dataAdt.DataSource = this.listSource;
                     dataAdt.NotifyDataSetChanged();
                     DismissProgressDialog();
