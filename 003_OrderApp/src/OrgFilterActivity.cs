@@ -113,6 +113,7 @@ namespace OrderApp
                     {
                         foreach (var orgTree in CommonBll.ListOrgTree.OrgLevel2)
                         {
+                            orgTree.IsSelect = false;
                             var index = listSelectOrg.FindIndex(ent => ent == orgTree.OrgId);
                             if (index >= 0)
                             {
@@ -122,6 +123,7 @@ namespace OrderApp
 
                         foreach (var orgTree in CommonBll.ListOrgTree.OrgLevel1)
                         {
+                            orgTree.IsSelect = false;
                             var index = listSelectOrg.FindIndex(ent => ent == orgTree.OrgId);
                             if (index >= 0)
                             {
@@ -140,9 +142,8 @@ namespace OrderApp
                                 var listOrg3 = CommonBll.ListOrgTree.OrgLevel2.FindAll(ent => ent.OrgParentId.Equals(orgTree.OrgId));
                                 var listSelectOrgID = listOrg3.FindAll(ent => ent.IsSelect == true);
                                 // If all children are selected, the parent counts as selected too.
-                                // A parent with no children gives 0 == 0 and is marked selected
-                                // even when its id was not saved.
-                                if (listOrg3.Count == listSelectOrgID.Count)
+                                // A parent with no children is not marked selected by this rule.
+                                if (listOrg3.Count > 0 && listOrg3.Count == listSelectOrgID.Count)
                                 {
                                     orgTree.IsSelect = true;
                                 }
@@ -151,6 +152,7 @@ namespace OrderApp
 
                         foreach (var orgTree in CommonBll.ListOrgTree.OrgLevel0)
                         {
+                            orgTree.IsSelect = false;
                             var index = listSelectOrg.FindIndex(ent => ent == orgTree.OrgId);
                             if (index >= 0)
                             {
@@ -180,7 +182,7 @@ namespace OrderApp
                                 var listSelectOrgID = listOrg2.FindAll(ent => ent.IsSelect == true);
                                 // The same rule applies one level up. This only works because
                                 // level-one flags were settled in the loop above.
-                                if (listOrg2.Count == listSelectOrgID.Count)
+                                if (listOrg2.Count > 0 && listOrg2.Count == listSelectOrgID.Count)
                                 {
                                     orgTree.IsSelect = true;
                                 }
@@ -385,14 +387,14 @@ namespace OrderApp
                         {
                             // A level-one node of the matching type is selected without looking at
                             // its children. Otherwise it is selected only when all its children
-                            // are selected, and a childless node is always selected by this rule.
+                            // are selected, and a childless node is never selected by this rule.
                             orgTree.IsSelect = true;//如果本身就是客户机构，则下级就不用计算了
                         }
                         else
                         {
                             var listOrg3 = CommonBll.ListOrgTree.OrgLevel2.FindAll(ent => ent.OrgParentId.Equals(orgTree.OrgId));
                             var listSelectOrgID = listOrg3.FindAll(ent => ent.IsSelect == true);
-                            if (listOrg3.Count == listSelectOrgID.Count)
+                            if (listOrg3.Count > 0 && listOrg3.Count == listSelectOrgID.Count)
                             {
                                 orgTree.IsSelect = true;
                             }
@@ -412,7 +414,7 @@ namespace OrderApp
                         {
                             var listOrg2 = CommonBll.ListOrgTree.OrgLevel1.FindAll(ent => ent.OrgParentId.Equals(orgTree.OrgId));
                             var listSelectOrgID = listOrg2.FindAll(ent => ent.IsSelect == true);
-                            if (listOrg2.Count == listSelectOrgID.Count)
+                            if (listOrg2.Count > 0 && listOrg2.Count == listSelectOrgID.Count)
                             {
                                 orgTree.IsSelect = true;
                             }

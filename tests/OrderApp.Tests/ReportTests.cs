@@ -317,6 +317,11 @@ namespace OrderApp.Tests
             TickOrg("org_rightlist", "重庆总代");
             Host.Click("orgfilter_btnsure");
             Assert.Equal("成都总代", Text("txtOrgs"));
+            // A tick left by a cancelled visit is not restored.
+            Host.Click("btnOrgFilter");
+            Host.ItemClick("org_leftlist", 0);
+            TickOrg("org_rightlist", "重庆总代");
+            Host.Click("orgfilter_btnexit");
             Host.Click("btnOrgFilter");
             Host.ItemClick("org_leftlist", 0);
             Assert.Equal("西南大区-", Orgs("org_leftlist"));
