@@ -509,9 +509,11 @@ namespace OrderApp
                             goodsInputCahe.CurInputType = 3;
                             goodsInputCahe.CurRowIndex = position;
                             // A size whose key has no cell (its SizeId is absent from the first
-                            // row) throws KeyNotFoundException here, because this line sits
-                            // outside the ContainsKey check.
-                            cahe.dicTextView[key].Tag = goodsInputCahe;
+                            // row) gets no Tag, since it has no cell to hold one.
+                            if (cahe.dicTextView.ContainsKey(key))
+                            {
+                                cahe.dicTextView[key].Tag = goodsInputCahe;
+                            }
                         }
                         if(cahe.dicTextView.ContainsKey("TotalSum"))
                         {
