@@ -197,23 +197,23 @@ namespace OrderApp
                 cahe.RbStar.Visibility = ent.Score == 0 ? ViewStates.Gone : ViewStates.Visible;
 
                 // Flag labels use the first two characters of each configured entity name. A name
-                // shorter than two characters makes Substring throw. If the entity is absent, the
+                // shorter than two characters is used whole. If the entity is absent, the
                 // label keeps its layout or recycled text.
                 if((BusinessLayer.ParamterConst.ListEntityModel.Find(itm=>itm.Code=="MustOrder"))!=null)
                 {
-                    cahe.Imgbiding.Text = (BusinessLayer.ParamterConst.ListEntityModel.Find(itm => itm.Code == "MustOrder")).Name.Substring(0,2);
+                    cahe.Imgbiding.Text = BusinessLayer.CommonBll.FlagLabel((BusinessLayer.ParamterConst.ListEntityModel.Find(itm => itm.Code == "MustOrder")).Name);
                 }
                 if((BusinessLayer.ParamterConst.ListEntityModel.Find(itm=>itm.Code=="MainPush"))!=null)
                 {
-                    cahe.ImgPush.Text = (BusinessLayer.ParamterConst.ListEntityModel.Find(itm => itm.Code == "MainPush")).Name.Substring(0, 2);
+                    cahe.ImgPush.Text = BusinessLayer.CommonBll.FlagLabel((BusinessLayer.ParamterConst.ListEntityModel.Find(itm => itm.Code == "MainPush")).Name);
                 }
                 if((BusinessLayer.ParamterConst.ListEntityModel.Find(itm=>itm.Code=="IsGuanggao"))!=null)
                 {
-                    cahe.ImgGg.Text = (BusinessLayer.ParamterConst.ListEntityModel.Find(itm => itm.Code == "IsGuanggao")).Name.Substring(0, 2);
+                    cahe.ImgGg.Text = BusinessLayer.CommonBll.FlagLabel((BusinessLayer.ParamterConst.ListEntityModel.Find(itm => itm.Code == "IsGuanggao")).Name);
                 }
                 if((BusinessLayer.ParamterConst.ListEntityModel.Find(itm=>itm.Code=="IsChuxiao"))!=null)
                 {
-                    cahe.ImgCx.Text = (BusinessLayer.ParamterConst.ListEntityModel.Find(itm => itm.Code == "IsChuxiao")).Name.Substring(0, 2);
+                    cahe.ImgCx.Text = BusinessLayer.CommonBll.FlagLabel((BusinessLayer.ParamterConst.ListEntityModel.Find(itm => itm.Code == "IsChuxiao")).Name);
                 }
 
                 cahe.Imgbiding.Visibility = ent.MustOrder ? ViewStates.Visible : ViewStates.Gone;
@@ -234,6 +234,7 @@ namespace OrderApp
 
             return convertView;
         }
+
         /// <summary>
         /// 取得当前记录
         /// </summary>

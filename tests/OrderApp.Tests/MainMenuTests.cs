@@ -147,6 +147,12 @@ namespace OrderApp.Tests
                 Assert.IsType(screen, Host.Current.CurrentActivity);
                 Host.PressBack();
             }
+            // A one-character flag name is its badge whole.
+            Put(Server, "users", "Users", "UserCode", User("m MenDian 'C10A' MustOrder:'必',PhoneGoodsSearchMode:'2'"));
+            Host.Click("btnRefreshView");
+            Search("100");
+            Assert.Equal("必", RowTexts("goodlist", "flag_mustorder")[0]);
+            Host.PressBack();
             Put(Server, "users", "Users", "UserCode", User("m MenDian"));
             Host.Click("btnRefreshView");
             Assert.Equal("该用户没有门店权限，将退出至登陆界面，重新登陆！", Text("txtMsg"));
