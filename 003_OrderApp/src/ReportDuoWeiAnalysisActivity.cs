@@ -138,7 +138,7 @@ namespace OrderApp
                         SearchData();
 
                     }
-                    else if (args.Event.Action == KeyEventActions.Up && args.ActionId == Android.Views.InputMethods.ImeAction.ImeNull)
+                    else if (args.Event != null && args.Event.Action == KeyEventActions.Up && args.ActionId == Android.Views.InputMethods.ImeAction.ImeNull)
                     {
                         SearchData();
                     }
@@ -331,9 +331,9 @@ namespace OrderApp
                             CommonBll.ListStyleAttribute.Add(new BaseEntity() { Code = ent.AttributeId, Name = ent.AttributeName });
                         }
                     }
-                    // Cleared before the query. If the query throws, the error handler runs and
-                    // listSource is left empty.
-                    listSource.Clear();
+                    // Replaced with an empty list before the query. If the query throws, the error
+                    // handler runs and listSource is left empty.
+                    listSource = new List<OrderQueryEnt>();
                    
                     StyleConditionEnt conditions = new StyleConditionEnt();
                     // Converts the report filter conditions into the request shape. Only the
