@@ -371,9 +371,9 @@ namespace OrderApp
                             CommonBll.ListStyleAttribute.Add(new BaseEntity() { Code = ent.AttributeId, Name = ent.AttributeName });
                         }
                     }
-                    // listSource is cleared and then replaced by the query result. The list
-                    // adapter is only given the new list later, in AynExcuteFinished.
-                    listSource.Clear();
+                    // listSource is set to a new empty list and then replaced by the query result.
+                    // The list adapter is only given the new list later, in AynExcuteFinished.
+                    listSource = new List<OrderQueryEnt>();
                     StyleConditionEnt styleCondition = new StyleConditionEnt();
                     // Report filters are copied from the shared ListReportStyleCondition, keeping
                     // only value names for each attribute. OnDestroy empties that list.
