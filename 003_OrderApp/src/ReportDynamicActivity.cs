@@ -343,7 +343,7 @@ namespace OrderApp
                 if (headEnt.DataType == 2)
                 {
                     // 小数类型
-                    if (sorttype == "2")
+                    if (sorttype == "1")
                     {
                         //降序
                         dynamicTable.TableData.Sort((s1, s2) =>
@@ -374,7 +374,7 @@ namespace OrderApp
                 else if (headEnt.DataType == 1 || headEnt.DataType == 4)
                 {
                     // 数字类型
-                    if (sorttype == "2")
+                    if (sorttype == "1")
                     {
                         //降序
                         dynamicTable.TableData.Sort((s1, s2) =>
@@ -404,7 +404,7 @@ namespace OrderApp
                 }
                 else if (headEnt.DataType == 0)
                 {
-                    if (sorttype == "2")
+                    if (sorttype == "1")
                     {
                         dynamicTable.TableData.Sort((s1, s2) =>
                         {

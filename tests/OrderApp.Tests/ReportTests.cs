@@ -195,6 +195,13 @@ namespace OrderApp.Tests
             LogInWithOrders("md03", "666666");
             Menu(5);
             Report("订货分析", "品类波段季节");
+            // The first tap on a column sorts it descending, as its icon shows, the second ascending.
+            Host.ItemClick("listdata", Row("listdata", "外套"));
+            Host.Tap("订货金额");
+            Assert.Equal(new[] { "第三波", "第一波" }, Rows("list_data").Select(r => r[0]));
+            Host.Tap("订货金额");
+            Assert.Equal(new[] { "第一波", "第三波" }, Rows("list_data").Select(r => r[0]));
+            Host.PressBack();
             Host.ItemClick("listdata", Row("listdata", "裤装"));
             Assert.Equal("品类波段季节-明细", Text("textViewTitle"));
             Assert.Equal(new[] { "第二波", "2", "1", "8", "1832.00" }, Rows("list_data").Single().Take(5));
