@@ -96,10 +96,11 @@ namespace OrderApp
 
 				task.AynExcuteFinished += (object result) => {
                     // With no attributes from the server, the whole filter area is hidden and the
-                    // progress dialog is left to the caller flow.
+                    // progress dialog is dismissed.
                     if (listSource.Count == 0)
                     {
                         lycontent.Visibility = ViewStates.Gone;
+                        DismissProgressDialog();
                         return;
                     }
                    
