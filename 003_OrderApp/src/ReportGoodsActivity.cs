@@ -258,11 +258,10 @@ namespace OrderApp
                 txtMarkXianhuo.Click += new EventHandler(TxtMark_Click);
 
                 // Marks not configured in ListEntityModel are hidden, so they cannot be selected.
-                // A configured name must have at least two characters, because Substring(0, 2)
-                // throws otherwise, and the catch below then stops the rest of the setup.
+                // A configured name gives its first two characters, or the whole of a shorter one.
                 if (ParamterConst.ListEntityModel.Find(itm => itm.Code == "MustOrder") != null)
                 {
-                    txtMarkBiding.Text = ParamterConst.ListEntityModel.Find(itm => itm.Code == "MustOrder").Name.Substring(0, 2);
+                    txtMarkBiding.Text = CommonBll.FlagLabel(ParamterConst.ListEntityModel.Find(itm => itm.Code == "MustOrder").Name);
                 }
                 else
                 {
@@ -270,7 +269,7 @@ namespace OrderApp
                 }
                 if (ParamterConst.ListEntityModel.Find(itm => itm.Code == "MainPush") != null)
                 {
-                    txtMarkMainpush.Text = ParamterConst.ListEntityModel.Find(itm => itm.Code == "MainPush").Name.Substring(0, 2);
+                    txtMarkMainpush.Text = CommonBll.FlagLabel(ParamterConst.ListEntityModel.Find(itm => itm.Code == "MainPush").Name);
                 }
                 else
                 {
@@ -278,7 +277,7 @@ namespace OrderApp
                 }
                 if (ParamterConst.ListEntityModel.Find(itm => itm.Code == "IsGuanggao") != null)
                 {
-                    txtMarkGuanggao.Text = ParamterConst.ListEntityModel.Find(itm => itm.Code == "IsGuanggao").Name.Substring(0, 2);
+                    txtMarkGuanggao.Text = CommonBll.FlagLabel(ParamterConst.ListEntityModel.Find(itm => itm.Code == "IsGuanggao").Name);
                 }
                 else
                 {
@@ -286,7 +285,7 @@ namespace OrderApp
                 }
                 if (ParamterConst.ListEntityModel.Find(itm => itm.Code == "IsChuxiao") != null)
                 {
-                    txtMarkChuxiao.Text = ParamterConst.ListEntityModel.Find(itm => itm.Code == "IsChuxiao").Name.Substring(0, 2);
+                    txtMarkChuxiao.Text = CommonBll.FlagLabel(ParamterConst.ListEntityModel.Find(itm => itm.Code == "IsChuxiao").Name);
                 }
                 else
                 {
@@ -294,7 +293,7 @@ namespace OrderApp
                 }
                 if (ParamterConst.ListEntityModel.Find(itm => itm.Code == "IsInStock") != null)
                 {
-                    txtMarkXianhuo.Text = ParamterConst.ListEntityModel.Find(itm => itm.Code == "IsInStock").Name.Substring(0, 2);
+                    txtMarkXianhuo.Text = CommonBll.FlagLabel(ParamterConst.ListEntityModel.Find(itm => itm.Code == "IsInStock").Name);
                 }
                 else
                 {
@@ -645,11 +644,12 @@ namespace OrderApp
                     BindData();
                     DismissProgressDialog();
                 };
-                // On error only the progress dialog closes. BindData is not called, so the grid
-                // and totals stay empty.
+                // On error the progress dialog closes and the error's message is shown. BindData is
+                // not called, so the grid and totals stay empty.
                 taskLoadData.ExcuteErrorListen += delegate(AsynErrorInfo message)
                 {
                     DismissProgressDialog();
+                    ComDialogActivity.AutoDisappearMessageBoxShow(this, message.ErrorException.Message);
                 };
                 taskLoadData.Execute();
             }
