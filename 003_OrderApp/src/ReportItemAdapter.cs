@@ -19,8 +19,8 @@ namespace OrderApp
         {
             get
             {
-                // Readers get an empty list when nothing has been set, but Count and the indexer
-                // read the field directly and throw until a list is assigned.
+                // Readers get an empty list when nothing has been set, but the indexer
+                // reads the field directly and throws until a list is assigned.
                 return listSource ?? new List<BaseEntity>();
             }
 
@@ -36,7 +36,7 @@ namespace OrderApp
 
         public override BaseEntity this[int position] => listSource[position];
 
-        public override int Count => listSource.Count;
+        public override int Count => listSource?.Count ?? 0;
 
         public override long GetItemId(int position)
         {
