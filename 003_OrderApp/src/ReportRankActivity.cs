@@ -81,7 +81,7 @@ namespace OrderApp
                      {
                          SearchData();
                      }
-                     else if (args.Event.Action == KeyEventActions.Up && args.ActionId == ImeAction.ImeNull)
+                     else if (args.Event != null && args.Event.Action == KeyEventActions.Up && args.ActionId == ImeAction.ImeNull)
                      {
                          SearchData();
                      }
