@@ -243,10 +243,11 @@ namespace OrderApp
                     ShowViewData();
                     DismissProgressDialog();
                 };
-                // On failure the old table stays on screen and no message is shown.
+                // On failure the old table stays on screen and the error's message is shown.
                 atg.ExcuteErrorListen += delegate(AsynErrorInfo message)
                 {
                     DismissProgressDialog();
+                    ComDialogActivity.AutoDisappearMessageBoxShow(Activity, message.ErrorException.Message);
                 };
                 atg.Execute();
             }
