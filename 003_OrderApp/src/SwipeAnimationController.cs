@@ -24,6 +24,7 @@ namespace OrderApp
         private float mScreenwidth;
         private Animation animation;
         private LayoutAnimationController controller;
+        private VelocityTracker mVelocityTracker;
 
         public SwipeAnimationController(Context context)
         {
@@ -78,18 +79,24 @@ namespace OrderApp
             {
                 return true;
             }
-            // A new tracker is obtained on every event, so only the current event's movement is
-            // recorded in it.
-            VelocityTracker velocityTracker = VelocityTracker.Obtain();
-            int pointerId = -1;
+            // One tracker is kept for the whole gesture, so every event's movement is recorded
+            // in it.
+            if (mVelocityTracker == null)
+            {
+                mVelocityTracker = VelocityTracker.Obtain();
+            }
+            VelocityTracker velocityTracker = mVelocityTracker;
+            int pointerId = motionEvent.GetPointerId(0);
             switch (motionEvent.Action)
             {
                 case MotionEventActions.Down:
                     mInitX = motionEvent.RawX;
                     mInitY = motionEvent.RawY;
+                    velocityTracker.Clear();
                     velocityTracker.AddMovement(motionEvent);
                     break;
                 case MotionEventActions.Move:
+                    velocityTracker.AddMovement(motionEvent);
                     float mDx = motionEvent.RawX - mInitX;
                     float mDy = motionEvent.RawY - mInitY;
                     // The gesture counts as horizontal only once the x distance passes the touch
@@ -144,6 +151,7 @@ namespace OrderApp
                     mInitY = 0;
                     velocityTracker.Clear();
                     velocityTracker.Recycle();
+                    mVelocityTracker = null;
                     break;
             }
             return true;

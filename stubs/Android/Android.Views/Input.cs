@@ -67,6 +67,7 @@ namespace Android.Views
         public float GetY() => ys[0];
         public float GetX(int pointerIndex) => xs[pointerIndex];
         public float GetY(int pointerIndex) => ys[pointerIndex];
+        public int GetPointerId(int pointerIndex) => pointerIndex;
         public float RawX => xs[0];
         public float RawY => ys[0];
     }
