@@ -252,7 +252,7 @@ namespace OrderApp
             }
             else if (Type == WifiCipherType.WIFICIPHER_WEP)
             {
-                config.PreSharedKey = "\"" + Password + "\"";
+                config.WepKeys[0] = "\"" + Password + "\"";
                 config.HiddenSSID = true;
                 config.AllowedAuthAlgorithms.Set((int)AuthAlgorithmType.Shared);
                 config.AllowedGroupCiphers.Set((int)GroupCipherType.Ccmp);
