@@ -80,11 +80,11 @@ namespace OrderLibrary
 
                     ImageView imgView = new ImageView(this.Context);
 
-                    // 50 px thumbnails. Every one gets the same margin, so they stack at the same
-                    // spot rather than forming a row.
+                    // 50 px thumbnails. Each one is shifted 52 px right of the one before, so they
+                    // form a row.
                     RelativeLayout.LayoutParams layoutParams = new LayoutParams(50, 50);
 
-                    layoutParams.SetMargins(width, 0, 0, 10);
+                    layoutParams.SetMargins(width + i * 52, 0, 0, 10);
 
                     this.AddView(imgView, layoutParams);
 
