@@ -252,7 +252,7 @@ namespace OrderApp
                     }
                     else
                     {
-                        if (args.Event.Action == KeyEventActions.Up && args.ActionId == Android.Views.InputMethods.ImeAction.Unspecified)
+                        if (args.Event != null && args.Event.Action == KeyEventActions.Up && args.ActionId == Android.Views.InputMethods.ImeAction.Unspecified)
                         {
                             SearchData();
                         }
@@ -1611,12 +1611,12 @@ namespace OrderApp
                         // The server reports a pricing rule through its message text. In that case
                         // stock/info is reloaded and amounts are fetched with the "RefreshPrice_"
                         // key.
-                        if (rm.ResultString.Contains("应用价格策略"))
+                        if (!string.IsNullOrEmpty(rm.ResultString) && rm.ResultString.Contains("应用价格策略"))
                         {
                             enbaleStoreDiscount = true;
                             ReloadStyleKeyInfoData();
                         }
-                        else if (rm.ResultString.Length > 0 && !isclear)//如果是清零不需要刷新
+                        else if (!string.IsNullOrEmpty(rm.ResultString) && !isclear)//如果是清零不需要刷新
                         {
                             ReloadColorSizeData();
                         }
