@@ -123,7 +123,7 @@ namespace OrderApp
                     {
                         SearchData();
                     }
-                    else if (args.Event.Action == KeyEventActions.Up && args.ActionId == ImeAction.Unspecified)
+                    else if (args.Event != null && args.Event.Action == KeyEventActions.Up && args.ActionId == ImeAction.Unspecified)
                     {
                         SearchData();
                     }
