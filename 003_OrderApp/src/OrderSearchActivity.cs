@@ -58,7 +58,7 @@ namespace OrderApp
                         //查询款式
                         this.SearchData();
                     }
-                    else if (args.Event.Action == KeyEventActions.Up && args.ActionId == Android.Views.InputMethods.ImeAction.Unspecified)
+                    else if (args.Event != null && args.Event.Action == KeyEventActions.Up && args.ActionId == Android.Views.InputMethods.ImeAction.Unspecified)
                     {
                         //查询款式
                         this.SearchData();
