@@ -1652,11 +1652,11 @@ namespace OrderApp
                         // The server reports an applied pricing policy through its message text.
                         // That triggers a price refresh, while any other non-empty message makes
                         // the grid reload from the server after the save.
-                        if (result.ResultString.Contains("应用价格策略"))
+                        if (!string.IsNullOrEmpty(result.ResultString) && result.ResultString.Contains("应用价格策略"))
                         {
                             enbaleStoreDiscount = true;
                         }
-                        else if (result.ResultString.Length > 0)
+                        else if (!string.IsNullOrEmpty(result.ResultString))
                         {
                             needQuery = true;
                         }
