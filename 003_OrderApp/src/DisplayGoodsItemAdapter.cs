@@ -94,20 +94,20 @@ namespace OrderApp
 				}
 
 				holder.ImgFlag.Visibility = ViewStates.Gone;
-				// Badge captions come from the first two characters of the configured names;
-				// Substring throws if a matching name is shorter than two characters.
+				// Badge captions come from the first two characters of the configured names, or
+				// the whole of a shorter one.
 				if (ParamterConst.ListEntityModel.Find (itm => itm.Code == "MustOrder") != null) {
-					holder.Imgbiding.Text = ParamterConst.ListEntityModel.Find (itm => itm.Code == "MustOrder").Name.Substring (0, 2);
+					holder.Imgbiding.Text = CommonBll.FlagLabel(ParamterConst.ListEntityModel.Find (itm => itm.Code == "MustOrder").Name);
 				}
 
 				if (ParamterConst.ListEntityModel.Find (itm => itm.Code == "MainPush") != null) {
-					holder.ImgPush.Text = ParamterConst.ListEntityModel.Find (itm => itm.Code == "MainPush").Name.Substring (0, 2);
+					holder.ImgPush.Text = CommonBll.FlagLabel(ParamterConst.ListEntityModel.Find (itm => itm.Code == "MainPush").Name);
 				}
 				if (ParamterConst.ListEntityModel.Find (itm => itm.Code == "IsGuanggao") != null) {
-					holder.ImgGg.Text = ParamterConst.ListEntityModel.Find (itm => itm.Code == "IsGuanggao").Name.Substring (0, 2);
+					holder.ImgGg.Text = CommonBll.FlagLabel(ParamterConst.ListEntityModel.Find (itm => itm.Code == "IsGuanggao").Name);
 				}
 				if (ParamterConst.ListEntityModel.Find (itm => itm.Code == "IsChuxiao") != null) {
-					holder.ImgCx.Text = ParamterConst.ListEntityModel.Find (itm => itm.Code == "IsChuxiao").Name.Substring (0, 2);
+					holder.ImgCx.Text = CommonBll.FlagLabel(ParamterConst.ListEntityModel.Find (itm => itm.Code == "IsChuxiao").Name);
 				}
 				holder.Imgbiding.Visibility = devData.MustOrder ? ViewStates.Visible : ViewStates.Gone;
 				holder.ImgPush.Visibility = devData.MainPush ? ViewStates.Visible : ViewStates.Gone;
