@@ -461,8 +461,8 @@ namespace OrderApp
         }
 
         /// <summary>
-        /// Called from both the UI thread and the timer thread. The list is appended directly, and
-        /// only the adapter refresh and the scroll are posted to the UI thread.
+        /// Called from both the UI thread and the timer thread. The list is appended, the adapter
+        /// refreshed and the view scrolled on the UI thread.
         /// </summary>
         private void AddLiveNewsData(string msg, string user)
         {
@@ -471,10 +471,10 @@ namespace OrderApp
                 TextChatMsg ent = new TextChatMsg();
                 ent.UserName = user;
                 ent.UserMsg = msg;
-                mChatMsgList.Add(ent);
 
                 RunOnUiThread(() =>
                 {
+                    mChatMsgList.Add(ent);
                     //刷新Adapter，目的将最新传入的数据显示到ListView列表中
                     mChatMsgAdapter.NotifyDataSetChanged();
                     //让ListView始终显示最新一条记录
