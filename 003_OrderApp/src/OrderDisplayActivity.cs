@@ -370,6 +370,7 @@ namespace OrderApp
                     bunlder.PutString("StyleId", styleId);
 
                     Intent intent = new Intent();
+                    intent.SetClass(this, typeof(OrderGoodsInputActivity));
                     intent.PutExtras(bunlder);
                     StartActivityForResult(intent, (int)ComReqeustCode.GlobalSearch);
                 }
