@@ -1349,7 +1349,7 @@ namespace OrderApp
                 // Combination input and batch (mix) input are exclusive: when combination input is
                 // on, batch input is never tried. If no combination or mix is found for the style,
                 // the single-style entry screen is used.
-                bool useIu = false;
+                bool isInputOther = false;
                 if (ParamterConst.UseGoodsCombinationInput)
                 {
                     var combinationId = new QueryClient().GetCombinationGoodsListsByStyleId(styleId);
@@ -1358,7 +1358,7 @@ namespace OrderApp
                         bundle.PutString("CombinationId", combinationId);
                         bundle.PutString("ParentId", nameof(OrderGoodsActivity));
                         intent.SetClass(this, typeof(OrderCombinationInputActivity));
-                        useIu = true;
+                        isInputOther = true;
                     }
                 }
                 else if (ParamterConst.UseGoodsBatchInput)
@@ -1369,11 +1369,11 @@ namespace OrderApp
                         bundle.PutString("MixId", dapei.MixId);
                         bundle.PutString("ParentId", nameof(OrderGoodsActivity));
                         intent.SetClass(this, typeof(OrderMixInputActivity));
-                        useIu = true;
+                        isInputOther = true;
                     }
                 }
 
-                if (!useIu)
+                if (!isInputOther)
                 {
                     //用于返回查询确定返回后刷新
                     bundle.PutString("StyleId", styleId);

@@ -800,7 +800,7 @@ namespace OrderApp
                     }
                     Bundle bundle = new Bundle();
                     Intent intent = new Intent();
-                    bool needShow = false;
+                    bool isInputOther = false;
                     // The combination check takes priority over batch input. If neither finds an
                     // entry, the plain goods input screen opens.
                     if (ParamterConst.UseGoodsCombinationInput)
@@ -811,7 +811,7 @@ namespace OrderApp
                             bundle.PutString("CombinationId", combinationId);
                             bundle.PutString("ParentId", this.GetType().Name);
                             intent.SetClass(this, typeof(OrderCombinationInputActivity));
-                            needShow = true;
+                            isInputOther = true;
                         }
                     }
                     else if (ParamterConst.UseGoodsBatchInput)
@@ -822,10 +822,10 @@ namespace OrderApp
                             bundle.PutString("MixId", dapei.MixId);
                             bundle.PutString("ParentId", this.GetType().Name);
                             intent.SetClass(this, typeof(OrderMixInputActivity));
-                            needShow = true;
+                            isInputOther = true;
                         }
                     }
-                    if (!needShow)
+                    if (!isInputOther)
                     {
                         bundle.PutString("StyleId", listSingleStyleColor[0].StyleId);
                         bundle.PutString("ParentId", this.GetType().Name);

@@ -535,7 +535,7 @@ namespace OrderApp
                 }
                 Bundle styleBundle = new Bundle();
                 Intent intent = new Intent();
-                bool isStart = false;
+                bool isInputOther = false;
                 // Combination input takes precedence over batch input. Batch input is checked only
                 // when combination input is off. If neither returns a group id, the single-item
                 // entry is opened.
@@ -547,7 +547,7 @@ namespace OrderApp
                         styleBundle.PutString("CombinationId", combinationId);
                         styleBundle.PutString("ParentId", "ReportRankActivity");
                         intent.SetClass(this, typeof(OrderCombinationInputActivity));
-                        isStart = true;
+                        isInputOther = true;
                     }
                 }
                 else if (ParamterConst.UseGoodsBatchInput)
@@ -558,11 +558,11 @@ namespace OrderApp
                         styleBundle.PutString("MixId", fittingEnt.MixId);
                         styleBundle.PutString("ParentId", "ReportRankActivity");
                         intent.SetClass(this, typeof(OrderMixInputActivity));
-                        isStart = true;
+                        isInputOther = true;
                     }
                 }
 
-                if (!isStart)
+                if (!isInputOther)
                 {
                     styleBundle.PutString("StyleId", styleSource[0].StyleId);
                     styleBundle.PutString("ParentId", "ReportRankActivity");

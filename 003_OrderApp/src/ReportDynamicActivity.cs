@@ -456,9 +456,9 @@ namespace OrderApp
                     var styleId = dynamicTable.TableData[e.Position]["StyleId"];
                     if (!string.IsNullOrEmpty(styleId))
                     {
-                        var isOk = false;
+                        var isInputOther = false;
                         // Combination input wins over batch input when both flags are on. If
-                        // neither lookup returns an id, isOk stays false and the plain goods
+                        // neither lookup returns an id, isInputOther stays false and the plain goods
                         // screen opens below.
                         if (ParamterConst.UseGoodsCombinationInput)
                         {
@@ -470,7 +470,7 @@ namespace OrderApp
                                 bundle.PutString("CombinationId", combinationId);
                                 bundle.PutString("ParentId", "ReportDynamicFrame");
                                 intent.SetClass(this, typeof(OrderCombinationInputActivity));
-                                isOk = true;
+                                isInputOther = true;
                             }
 
                         }
@@ -482,10 +482,10 @@ namespace OrderApp
                                 bundle.PutString("MixId", dapeiEnt.MixId);
                                 bundle.PutString("ParentId", "ReportDynamicFrame");
                                 intent.SetClass(this, typeof(OrderMixInputActivity));
-                                isOk = true;
+                                isInputOther = true;
                             }
                         }
-                        if (!isOk)
+                        if (!isInputOther)
                         {
                             bundle.PutString("StyleId", styleId);
                             bundle.PutString("ParentId", "ReportDynamicFrame");

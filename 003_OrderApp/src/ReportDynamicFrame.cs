@@ -444,7 +444,7 @@ namespace OrderApp
                     // A row with an empty style id does nothing when tapped.
                     if (!string.IsNullOrEmpty(styleId))
                     {
-                        var isSelClass = false;
+                        var isInputOther = false;
                         // Combination input takes precedence. Batch input is only checked when
                         // combination input is off. If neither finds a match, the single-style
                         // entry screen opens.
@@ -456,7 +456,7 @@ namespace OrderApp
                                 bundle.PutString("CombinationId", combStr);
                                 bundle.PutString("ParentId", "ReportDynamicFrame");
                                 intent.SetClass(this.Activity, typeof(OrderCombinationInputActivity));
-                                isSelClass = true;
+                                isInputOther = true;
                             }
                         }
                         else if (ParamterConst.UseGoodsBatchInput)
@@ -468,10 +468,10 @@ namespace OrderApp
                                 bundle.PutString("MixId", dapei.MixId);
                                 bundle.PutString("ParentId", "ReportDynamicFrame");
                                 intent.SetClass(this.Activity, typeof(OrderMixInputActivity));
-                                isSelClass = true;
+                                isInputOther = true;
                             }
                         }
-                        if (!isSelClass)
+                        if (!isInputOther)
                         {
                             bundle.PutString("StyleId", styleId);
                             bundle.PutString("ParentId", "ReportDynamicFrame");

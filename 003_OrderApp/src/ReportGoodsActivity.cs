@@ -1179,7 +1179,7 @@ namespace OrderApp
                 currposition = e.Position;
                 Bundle bundle = new Bundle();
                 Intent intent = new Intent();
-                bool isImode = false;
+                bool isInputOther = false;
                 // Combination input is checked first, and batch input only when combination input
                 // is off. If the chosen style has no combination or mix, the single-style entry
                 // screen is used.
@@ -1191,7 +1191,7 @@ namespace OrderApp
                         bundle.PutString("CombinationId", combinationId);
                         bundle.PutString("ParentId", "ReportGoodsActivity");
                         intent.SetClass(this, typeof(OrderCombinationInputActivity));
-                        isImode = true;
+                        isInputOther = true;
                     }
                 }
                 else if (ParamterConst.UseGoodsBatchInput)
@@ -1202,10 +1202,10 @@ namespace OrderApp
                         bundle.PutString("MixId", dapeiEnt.MixId);
                         bundle.PutString("ParentId", "ReportGoodsActivity");
                         intent.SetClass(this, typeof(OrderMixInputActivity));
-                        isImode = true;
+                        isInputOther = true;
                     }
                 }
-                if (!isImode)
+                if (!isInputOther)
                 {
                     bundle.PutString("StyleId", listSource[currposition].StyleId);
                     bundle.PutString("ParentId", "ReportGoodsActivity");

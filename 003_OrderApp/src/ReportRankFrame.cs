@@ -435,8 +435,8 @@ namespace OrderApp
                 {
                     // e.Position is used directly as an index into TableData. This relies on the
                     // list having no header views, so that positions match data rows one to one.
-                    string clialogTxt = dynamicTable.TableData[e.Position]["StyleId"];
-                    if (!string.IsNullOrEmpty(clialogTxt))
+                    string styleId = dynamicTable.TableData[e.Position]["StyleId"];
+                    if (!string.IsNullOrEmpty(styleId))
                     {
                         Bundle bundle = new Bundle();
                         Intent intent = new Intent();
@@ -446,7 +446,7 @@ namespace OrderApp
                         // falls straight through to single-style input.
                         if (ParamterConst.UseGoodsCombinationInput)
                         {
-                            string combinationId = new BusinessLayer.QueryClient().GetCombinationGoodsListsByStyleId(clialogTxt);
+                            string combinationId = new BusinessLayer.QueryClient().GetCombinationGoodsListsByStyleId(styleId);
                             if (!string.IsNullOrEmpty(combinationId))
                             {
                                 bundle.PutString("CombinationId", combinationId);
@@ -458,7 +458,7 @@ namespace OrderApp
                         else if (ParamterConst.UseGoodsBatchInput)
                         {
                             //跳转到搭配款号输入界面
-                            DapeiEnt dapei = new QueryClient().GetDapeiListsByStyleId(clialogTxt);
+                            DapeiEnt dapei = new QueryClient().GetDapeiListsByStyleId(styleId);
                             if (dapei != null && !string.IsNullOrEmpty(dapei.MixId))
                             {
                                 bundle.PutString("MixId", dapei.MixId);
@@ -473,7 +473,7 @@ namespace OrderApp
                         if (!flag)
                         {
                             //跳转到单个款号录入界面
-                            bundle.PutString("StyleId", clialogTxt);
+                            bundle.PutString("StyleId", styleId);
                             bundle.PutString("ParentId", "ReportRankActivity");
                             intent.SetClass(Activity, typeof(OrderGoodsInputActivity));
                         }
