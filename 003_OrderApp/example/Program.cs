@@ -24,7 +24,7 @@ namespace OrderAppStart
         {
             Directory.CreateDirectory(Path.Combine(storageFolder, "Documents"));
             Environment.SetEnvironmentVariable("HOME", storageFolder);
-            ConfigureBll.InitializedInitialized(new ConfigParam());
+            ConfigureBll.Initialize(new ConfigParam());
             ConfigParam param = ConfigureBll.Instance.GetParams<ConfigParam>();
             param.ServerUrlId = param.ServerUrlName = CustomServerCaption;
             param.ServerHost = param.CustomizeServerUrl = serverHost;

@@ -39,7 +39,7 @@ namespace OrderApp
         /// Binds the parameter object and fills its fields from the file. Initialized becomes true
         /// only if reading finishes without throwing. Exceptions are logged, not rethrown.
         /// </summary>
-        public static void InitializedInitialized<T>(T t)
+        public static void Initialize<T>(T t)
             where T : ConfigParam
         {
             try
@@ -56,7 +56,7 @@ namespace OrderApp
         }
 
         /// <summary>
-        /// Returns the object passed to InitializedInitialized, cast to T. T must match that
+        /// Returns the object passed to Initialize, cast to T. T must match that
         /// object's type or the cast throws.
         /// </summary>
         public T GetParams<T>()

@@ -134,7 +134,7 @@ namespace OrderApp
             try
             {
                 // The configuration must be initialised before any GetParams call below.
-                ConfigureBll.InitializedInitialized<ConfigParam>(new ConfigParam());
+                ConfigureBll.Initialize<ConfigParam>(new ConfigParam());
                 ParamterConst.LastLoginUserId = ConfigureBll.Instance.GetParams<ConfigParam>().LastLoginUser;
                 tvuser.Text = ParamterConst.LastLoginUserId;
                 // This puts the cursor after the remembered user id. It assumes LastLoginUser is

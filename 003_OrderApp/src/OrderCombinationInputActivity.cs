@@ -790,20 +790,18 @@ namespace OrderApp
         {
             try
             {
-                string curComId = curCombinationId;
-
-                DapeiEnt lumEnt = bll.GetCombinationGoodsOrderData(curComId);
-                if (lumEnt != null)
+                DapeiEnt orderData = bll.GetCombinationGoodsOrderData(curCombinationId);
+                if (orderData != null)
                 {
                     // Fields are copied into the existing entity rather than replacing it, so
                     // MixId and the other fields stay as they were.
-                    curEnt.StyleNum = lumEnt.StyleNum;
-                    curEnt.OrderStyleNum = lumEnt.OrderStyleNum;
-                    curEnt.OrderQty = lumEnt.OrderQty;
-                    curEnt.OrderAmount = lumEnt.OrderAmount;
-                    curEnt.SellAmount = lumEnt.SellAmount;
-                    curEnt.Tag = lumEnt.Tag;
-                    curEnt.Score = lumEnt.Score;
+                    curEnt.StyleNum = orderData.StyleNum;
+                    curEnt.OrderStyleNum = orderData.OrderStyleNum;
+                    curEnt.OrderQty = orderData.OrderQty;
+                    curEnt.OrderAmount = orderData.OrderAmount;
+                    curEnt.SellAmount = orderData.SellAmount;
+                    curEnt.Tag = orderData.Tag;
+                    curEnt.Score = orderData.Score;
 
                     btnAttention.Selected = (curEnt.Tag == 1 ? true : false);
                 }
