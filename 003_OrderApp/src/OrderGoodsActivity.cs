@@ -855,8 +855,8 @@ namespace OrderApp
                 int OrderQty = 0;
                 int OrderStyleNum = 0;
                 int StyleNum = 0;
-                int StyleColorNum = 0;
-                int OrderStyleColroNum = 0;
+                int OrderStyleColorNum = 0;
+                int StdStyleColorNum = 0;
                 decimal SellAmount = 0;
                 decimal OrderAmount = 0;
                 decimal TaskOrderAmount = 0;
@@ -865,8 +865,8 @@ namespace OrderApp
 
                 foreach (var ent in CommonBll.ListProducts)
                 {
-                    StyleColorNum += ent.StyleColorCount;
-                    OrderStyleColroNum += ent.StdStyleColorNum;
+                    OrderStyleColorNum += ent.StyleColorCount;
+                    StdStyleColorNum += ent.StdStyleColorNum;
                     if (ent.OrderQty > 0)
                     {
                         OrderQty += ent.OrderQty;
@@ -1006,8 +1006,8 @@ namespace OrderApp
                 this.txtStyleNum.Text = string.Format("{0}", StyleNum);
                 // txtOrderStyleColorNum shows the StyleColorCount sum (colours ordered) and
                 // txtStyleColorNum the StdStyleColorNum sum (all colours).
-                this.txtOrderStyleColorNum.Text = string.Format("{0}", StyleColorNum);
-                this.txtStyleColorNum.Text = string.Format("{0}", OrderStyleColroNum);
+                this.txtOrderStyleColorNum.Text = string.Format("{0}", OrderStyleColorNum);
+                this.txtStyleColorNum.Text = string.Format("{0}", StdStyleColorNum);
             }
             catch (Exception ex)
             {
