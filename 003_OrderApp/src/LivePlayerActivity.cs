@@ -980,8 +980,7 @@ namespace OrderApp
 
         protected string GetNetStatusString(Bundle status)
         {
-            string str = "";
-            return str;
+            return "";
         }
 
         /// <summary>

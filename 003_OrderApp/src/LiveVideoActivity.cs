@@ -42,7 +42,7 @@ namespace OrderApp
                 {
                     RefreshData();
                 };
-                GoodlstView = (GridView)FindViewById<GridView>(Resource.Id.GoodlstView);
+                GoodlstView = FindViewById<GridView>(Resource.Id.GoodlstView);
                 ((GridView)this.GoodlstView).SetNumColumns(ParamterConst.ProductItemNumColumns);
                 ((GridView)this.GoodlstView).SetHorizontalSpacing(ParamterConst.ProductItemHorizontalSpacing);
                 ((GridView)this.GoodlstView).SetVerticalSpacing(ParamterConst.ProductItemSetVerticalSpacing);
@@ -134,12 +134,12 @@ namespace OrderApp
                 switch (requestCode)
                 {
                     case 1:
-                        if ((int)resultCode == -1)
+                        if (resultCode == Result.Ok)
                         {
                         }
                         break;
                     case 2:
-                        if ((int)resultCode == -1)
+                        if (resultCode == Result.Ok)
                         {
                         }
                         break;

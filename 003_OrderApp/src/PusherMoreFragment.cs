@@ -145,7 +145,7 @@ namespace OrderApp
         }
         public override View OnCreateView(LayoutInflater inflater, Android.Views.ViewGroup container, Android.OS.Bundle savedInstanceState)
         {
-            return (Android.Views.View)inflater.Inflate(Resource.Layout.dialog_video_param, container, false);
+            return inflater.Inflate(Resource.Layout.dialog_video_param, container, false);
         }
 
         public override void OnViewCreated(View view, Bundle savedInstanceState)

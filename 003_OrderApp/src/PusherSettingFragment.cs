@@ -87,7 +87,7 @@ namespace OrderApp
         }
         public override View OnCreateView(LayoutInflater inflater, Android.Views.ViewGroup container, Android.OS.Bundle savedInstanceState)
         {
-            return (Android.Views.View)inflater.Inflate(Resource.Layout.fragment_pusher_setting, container, false);
+            return inflater.Inflate(Resource.Layout.fragment_pusher_setting, container, false);
         }
 
         public override void OnViewCreated(View view, Bundle savedInstanceState)

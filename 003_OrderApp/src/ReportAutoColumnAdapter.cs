@@ -46,7 +46,7 @@ namespace OrderApp
 			{
 				holder = new ViewCahe ();
 				convertView = ((Activity)context).LayoutInflater.Inflate(Resource.Layout.productstock_item, null);
-				LinearLayout llContent = (LinearLayout)convertView.FindViewById<LinearLayout> (Resource.Id.LinearLayoutContent);
+				LinearLayout llContent = convertView.FindViewById<LinearLayout> (Resource.Id.LinearLayoutContent);
 				//添加数据的列数
 				if (datasource.Count > 0) {
 					int itemWidth = 90;

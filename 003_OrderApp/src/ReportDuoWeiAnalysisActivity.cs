@@ -604,10 +604,9 @@ namespace OrderApp
             {
                 if (requestCode == 1)
                 {
-                    // A result code of -1 is Result.Ok. The filter screen returns the selected org
-                    // ids and the display name. Either key may be missing, and a missing key keeps
-                    // the current value.
-                    if ((int)resultCode == -1)
+                    // The filter screen returns the selected org ids and the display name. Either
+                    // key may be missing, and a missing key keeps the current value.
+                    if (resultCode == Result.Ok)
                     {
                         Bundle budle = data.Extras;
                         if (budle.ContainsKey("ListSelectOrg"))
@@ -622,7 +621,7 @@ namespace OrderApp
                         this.BindData();
                     }
                 }
-                else if (requestCode == 2 && (int)resultCode == (int)Result.Ok)
+                else if (requestCode == 2 && resultCode == Result.Ok)
                 {
                     //进入单品编辑后返回刷新数据
                     this.BindData();

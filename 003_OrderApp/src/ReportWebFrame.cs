@@ -42,7 +42,7 @@ namespace OrderApp
             View convertView = inflater.Inflate(Resource.Layout.ReportWebFrameLayout, container, false);
             try
             {
-                Button btnFilter = (Button)convertView.FindViewById<Button>(Resource.Id.Report_BtnReportFilter);
+                Button btnFilter = convertView.FindViewById<Button>(Resource.Id.Report_BtnReportFilter);
                 btnFilter.Click += (sender, e) => { FilterData(); };
                 webview = (WebView)convertView.FindViewById(Resource.Id.Report_webview);
                 pgbar = (ProgressBar)convertView.FindViewById(Resource.Id.Report_pgbar);

@@ -128,7 +128,7 @@ namespace OrderApp
                             // re-animates when it is already off screen.
                             if (mViewGroup.TranslationX == 0)
                             {
-                                valueAnimator.SetIntValues((int)0, (int)mScreenwidth);
+                                valueAnimator.SetIntValues(0, (int)mScreenwidth);
                                 valueAnimator.Start();
 
                             }
@@ -141,7 +141,7 @@ namespace OrderApp
                             mViewGroup.TranslationX = mScreenwidth;
                             mViewGroup.LayoutAnimation = controller;
                             mViewGroup.StartLayoutAnimation();
-                            mViewGroup.TranslationX = (int)0;
+                            mViewGroup.TranslationX = 0;
 
                         }
                         isMoving = false;
