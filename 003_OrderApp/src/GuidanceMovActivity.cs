@@ -572,7 +572,7 @@ namespace OrderApp
             {
                 this.StartLoadingAnimation();
             }
-            else if (paramInt == -2305)
+            else if (paramInt == TXLiveConstants.PLAY_ERR_HLS_KEY)
             {
                 this.StopPlayVod();
             }
@@ -580,7 +580,7 @@ namespace OrderApp
             // Negative codes are errors; their message is shown after any handling above.
             if (paramInt < 0)
             {
-                ComDialogActivity.AutoDisappearMessageBoxShow(this, paramBundle.GetString("EVT_MSG"));
+                ComDialogActivity.AutoDisappearMessageBoxShow(this, paramBundle.GetString(TXLiveConstants.EVT_MSG));
             }
         }
 

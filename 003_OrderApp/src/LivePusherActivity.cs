@@ -134,7 +134,7 @@ namespace OrderApp
                 mTextMsgInputDialog.TextSend += MTextMsgInputDialog_TextSend;
 
                 mCurrentRenderMode = TXLiveConstants.RENDER_MODE_ADJUST_RESOLUTION;
-                mCurrentRenderRotation = 0;
+                mCurrentRenderRotation = TXLiveConstants.RENDER_ROTATION_PORTRAIT;
 
                 // The pusher is created here, and InitListener hands it to the phone listener
                 // below, so it must exist before that call.
@@ -1198,49 +1198,49 @@ namespace OrderApp
                 bool enableAdjustmentResolution = false;
                 switch (type)
                 {
-                    case 1:
+                    case TXLiveConstants.VIDEO_QUALITY_STANDARD_DEFINITION:
                         if (mLivePusher != null)
                         {
                             mLivePusher.SetVideoQuality(TXLiveConstants.VIDEO_QUALITY_STANDARD_DEFINITION, enableAdjustmentBitrate, enableAdjustmentResolution);
                             mCurrentVideoResolution = TXLiveConstants.VIDEO_RESOLUTION_TYPE_360_640;
                         }
                         break;
-                    case 2:
+                    case TXLiveConstants.VIDEO_QUALITY_HIGH_DEFINITION:
                         if (mLivePusher != null)
                         {
                             mLivePusher.SetVideoQuality(TXLiveConstants.VIDEO_QUALITY_HIGH_DEFINITION, enableAdjustmentBitrate, enableAdjustmentResolution);
                             mCurrentVideoResolution = TXLiveConstants.VIDEO_RESOLUTION_TYPE_540_960;
                         }
                         break;
-                    case 3:
+                    case TXLiveConstants.VIDEO_QUALITY_SUPER_DEFINITION:
                         if (mLivePusher != null)
                         {
                             mLivePusher.SetVideoQuality(TXLiveConstants.VIDEO_QUALITY_SUPER_DEFINITION, enableAdjustmentBitrate, enableAdjustmentResolution);
                             mCurrentVideoResolution = TXLiveConstants.VIDEO_RESOLUTION_TYPE_720_1280;
                         }
                         break;
-                    case 7:
+                    case TXLiveConstants.VIDEO_QUALITY_ULTRA_DEFINITION:
                         if (mLivePusher != null)
                         {
                             mLivePusher.SetVideoQuality(TXLiveConstants.VIDEO_QUALITY_ULTRA_DEFINITION, enableAdjustmentBitrate, enableAdjustmentResolution);
                             mCurrentVideoResolution = TXLiveConstants.VIDEO_RESOLUTION_TYPE_1080_1920;
                         }
                         break;
-                    case 4:
+                    case TXLiveConstants.VIDEO_QUALITY_LINKMIC_MAIN_PUBLISHER:
                         if (mLivePusher != null)
                         {
                             mLivePusher.SetVideoQuality(TXLiveConstants.VIDEO_QUALITY_LINKMIC_MAIN_PUBLISHER, enableAdjustmentBitrate, enableAdjustmentResolution);
                             mCurrentVideoResolution = TXLiveConstants.VIDEO_RESOLUTION_TYPE_540_960;
                         }
                         break;
-                    case 5:
+                    case TXLiveConstants.VIDEO_QUALITY_LINKMIC_SUB_PUBLISHER:
                         if (mLivePusher != null)
                         {
                             mLivePusher.SetVideoQuality(TXLiveConstants.VIDEO_QUALITY_LINKMIC_SUB_PUBLISHER, enableAdjustmentBitrate, enableAdjustmentResolution);
                             mCurrentVideoResolution = TXLiveConstants.VIDEO_RESOLUTION_TYPE_320_480;
                         }
                         break;
-                    case 6:
+                    case TXLiveConstants.VIDEO_QUALITY_REALTIEM_VIDEOCHAT:
                         if (mLivePusher != null)
                         {
                             mLivePusher.SetVideoQuality(TXLiveConstants.VIDEO_QUALITY_REALTIEM_VIDEOCHAT, enableAdjustmentBitrate, enableAdjustmentResolution);

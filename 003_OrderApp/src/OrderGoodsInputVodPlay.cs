@@ -543,7 +543,7 @@ namespace OrderApp
 		/// </summary>
 		public void VodPlayEvent(TXVodPlayer paramTXVodPlayer, int paramInt, Bundle paramBundle)
 		{
-			if (paramInt == 2013 || paramInt == 2014)
+			if (paramInt == TXLiveConstants.PLAY_EVT_VOD_PLAY_PREPARED || paramInt == TXLiveConstants.PLAY_EVT_VOD_LOADING_END)
 			{
 				// 点播准备完成或加载结束, 关闭加载条
 				this.StopLoadingAnimation();
@@ -551,19 +551,19 @@ namespace OrderApp
 
 			switch (paramInt)
 			{
-				case -2301:
+				case TXLiveConstants.PLAY_ERR_NET_DISCONNECT:
 					{
 						// 结束播放
 						this.StopPlayVod();
 					}
 					break;
-				case 2004://播放中
+				case TXLiveConstants.PLAY_EVT_PLAY_BEGIN://播放中
 					{
 						// 播放开始, 关闭加载条
 						this.StopLoadingAnimation();
 					}
 					break;
-				case 2005:
+				case TXLiveConstants.PLAY_EVT_PLAY_PROGRESS:
 					{
 						// While the user drags the seek bar, progress events are ignored so the
 						// thumb is not pulled back under the finger.
@@ -595,38 +595,38 @@ namespace OrderApp
 						}
 					}
 					break;
-				case -2303:
-				case 2006:
+				case TXLiveConstants.PLAY_ERR_FILE_NOT_FOUND:
+				case TXLiveConstants.PLAY_EVT_PLAY_END:
 					{
 						// 播放已结束
 						this.StopPlayVod();
 						break;
 					}
-				case 2007:
+				case TXLiveConstants.PLAY_EVT_PLAY_LOADING:
 					{
 						// 视频播放loading
 						this.StartLoadingAnimation();
 						break;
 					}
-				case 2003:
+				case TXLiveConstants.PLAY_EVT_RCV_FIRST_I_FRAME:
 					{
 						// 网络接收到首个视频数据包(IDR)
 						this.StopLoadingAnimation();
 					}
 					break;
-				case 2009:
+				case TXLiveConstants.PLAY_EVT_CHANGE_RESOLUTION:
 					break;
-				case -2305:
+				case TXLiveConstants.PLAY_ERR_HLS_KEY:
 					{
 						this.StopPlayVod();
 						break;
 					}
-				case 2103:
+				case TXLiveConstants.PLAY_WARNING_RECONNECT:
 					{
 						this.StartLoadingAnimation();
 						break;
 					}
-				case 2011:
+				case TXLiveConstants.PLAY_EVT_CHANGE_ROTATION:
 					break;
 			}
 

@@ -3,6 +3,7 @@ using Android.Content;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
+using Com.Tencent.Rtmp;
 using System;
 
 namespace OrderApp
@@ -34,7 +35,8 @@ namespace OrderApp
         /// 画质选项，与 LivePusherActivity.SetPushScene 的类型一一对应
         /// </summary>
         private static string[] QUALITY_NAMES = { "标清", "高清", "超清", "蓝光", "连麦大主播", "连麦小主播", "实时音视频" };
-        private static int[] QUALITY_TYPES = { 1, 2, 3, 7, 4, 5, 6 };
+        private static int[] QUALITY_TYPES = { TXLiveConstants.VIDEO_QUALITY_STANDARD_DEFINITION, TXLiveConstants.VIDEO_QUALITY_HIGH_DEFINITION, TXLiveConstants.VIDEO_QUALITY_SUPER_DEFINITION, TXLiveConstants.VIDEO_QUALITY_ULTRA_DEFINITION,
+            TXLiveConstants.VIDEO_QUALITY_LINKMIC_MAIN_PUBLISHER, TXLiveConstants.VIDEO_QUALITY_LINKMIC_SUB_PUBLISHER, TXLiveConstants.VIDEO_QUALITY_REALTIEM_VIDEOCHAT };
         private static string[] REVERB_NAMES = { "关闭混响", "KTV", "小房间", "大会堂", "低沉", "洪亮", "金属声", "磁性" };
         private static string[] VOICE_CHANGER_NAMES = { "关闭变声", "熊孩子", "萝莉", "大叔", "重金属", "感冒", "外国人", "困兽", "死肥仔", "强电流", "重机械", "空灵" };
 
