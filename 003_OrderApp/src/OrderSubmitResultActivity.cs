@@ -248,7 +248,7 @@ namespace OrderApp
                 IPadService.HeadModel headEnt = dynamicTable.TableHead.Find(ent => ent.DataField.Equals(sortObj));
                 // Only column types 0, 1, 2 and 4 are sorted; any other DataType leaves the rows
                 // in their current order, but the list is still refreshed below.
-                if (headEnt.DataType == 2)
+                if (headEnt.DataType == (int)IPadService.DynamicDataType.Money)
                 {
                     if (sorttype == "2")
                     {
@@ -274,7 +274,7 @@ namespace OrderApp
                         });
                     }
                 }
-                else if (headEnt.DataType == 1 || headEnt.DataType == 4)
+                else if (headEnt.DataType == (int)IPadService.DynamicDataType.Number || headEnt.DataType == (int)IPadService.DynamicDataType.Star)
                 {
                     if (sorttype == "2")
                     {
@@ -299,7 +299,7 @@ namespace OrderApp
                         });
                     }
                 }
-                else if (headEnt.DataType == 0)
+                else if (headEnt.DataType == (int)IPadService.DynamicDataType.String)
                 {
                     if (sorttype == "2")
                     {

@@ -63,7 +63,7 @@ namespace OrderApp
 							LinearLayout.LayoutParams layoutParams = new LinearLayout.LayoutParams (itemWidth, itemHeight);
 							// DataType 3 is an image cell and 2 is right-aligned text; any other
 							// value is plain text.
-							if (col.DataType== 3) {
+							if (col.DataType== (int)DynamicDataType.Image) {
 								View dataView = ((Activity)context).LayoutInflater.Inflate (Resource.Layout.productstock_imgcol, null);
 								ImageView imgColData = dataView.FindViewById<ImageView> (Resource.Id.ImageView01);
 								// The handler is attached once per inflated view, so rebinding
@@ -75,7 +75,7 @@ namespace OrderApp
 							} else {
 								View dataView = ((Activity)context).LayoutInflater.Inflate (Resource.Layout.productstock_textcol, null);
 								TextView txtColData = dataView.FindViewById<TextView> (Resource.Id.TextViewData);
-								if (col.DataType == 2) {
+								if (col.DataType == (int)DynamicDataType.Money) {
 									txtColData.TextAlignment = TextAlignment.TextEnd;
 								}
 								llContent.AddView (dataView, layoutParams);

@@ -340,7 +340,7 @@ namespace OrderApp
                 // and the catch shows the message. It can only happen if sortObj names a column
                 // missing from the current TableHead.
                 var headEnt = dynamicTable.TableHead.Find(ent => ent.DataField.Equals(sortObj));
-                if (headEnt.DataType == 2)
+                if (headEnt.DataType == (int)DynamicDataType.Money)
                 {
                     // 小数类型
                     if (sorttype == "1")
@@ -371,7 +371,7 @@ namespace OrderApp
                         });
                     }
                 }
-                else if (headEnt.DataType == 1 || headEnt.DataType == 4)
+                else if (headEnt.DataType == (int)DynamicDataType.Number || headEnt.DataType == (int)DynamicDataType.Star)
                 {
                     // 数字类型
                     if (sorttype == "1")
@@ -402,7 +402,7 @@ namespace OrderApp
                         });
                     }
                 }
-                else if (headEnt.DataType == 0)
+                else if (headEnt.DataType == (int)DynamicDataType.String)
                 {
                     if (sorttype == "1")
                     {

@@ -342,7 +342,7 @@ namespace OrderApp
             try
             {
                 var headEnt = dynamicTable.TableHead.Find(ent => ent.DataField.Equals(sortObj));
-                if (headEnt.DataType == 2)
+                if (headEnt.DataType == (int)DynamicDataType.Money)
                 {
                     if (sorttype == "2")
                     {
@@ -368,7 +368,7 @@ namespace OrderApp
                         });
                     }
                 }
-                else if (headEnt.DataType == 1 || headEnt.DataType == 4)
+                else if (headEnt.DataType == (int)DynamicDataType.Number || headEnt.DataType == (int)DynamicDataType.Star)
                 {
                     if (sorttype == "2")
                     {
@@ -394,7 +394,7 @@ namespace OrderApp
                         });
                     }
                 }
-                else if (headEnt.DataType == 0)
+                else if (headEnt.DataType == (int)DynamicDataType.String)
                 {
                     if (sorttype == "2")
                     {

@@ -40,7 +40,7 @@ namespace IPadServer
                 int type = p.Length > 2 ? int.Parse(p[2]) : 0;
                 model.TableHead.Add(new HeadModel
                 {
-                    DataField = p[0], Caption = p[1], DataType = type, Height = 32, Width = type == 3 ? 60 : p[0] == "StyleName" || p[0] == "Reason" ? 110 : 80,
+                    DataField = p[0], Caption = p[1], DataType = type, Height = 32, Width = type == (int)DynamicDataType.Image ? 60 : p[0] == "StyleName" || p[0] == "Reason" ? 110 : 80,
                     Sortable = p[0] != "ReportQuery" && p[0] != "ReportStyle", CaculateTotalColumn = sumFields.Contains(p[0])
                 });
             }
@@ -48,7 +48,7 @@ namespace IPadServer
             foreach (string field in sumFields)
             {
                 decimal sum = rows.Sum(r => r.ContainsKey(field) && r[field] != "" ? decimal.Parse(r[field], Inv) : 0);
-                model.TableFooter[field] = model.TableHead.Find(h => h.DataField == field)?.DataType == 2 ? Text(sum) : ((int)sum).ToString(Inv);
+                model.TableFooter[field] = model.TableHead.Find(h => h.DataField == field)?.DataType == (int)DynamicDataType.Money ? Text(sum) : ((int)sum).ToString(Inv);
             }
             return model;
         }
