@@ -53,7 +53,7 @@ namespace OrderApp
 				// layout's own size is kept, and it is set once per inflated view, so later
 				// ColumnNum or WidthWeight changes reach only newly inflated tiles.
 				if (ParamterConst.ProductItemWidthForNotBigMode > 0) {
-					LinearLayout.LayoutParams layoutParams = new LinearLayout.LayoutParams (-1, ParamterConst.GetProductItemWidthForNotBigMode (ColumnNum, WidthWeight));
+					LinearLayout.LayoutParams layoutParams = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent, ParamterConst.GetProductItemWidthForNotBigMode (ColumnNum, WidthWeight));
 					RelativeLayout llContent = convertView.FindViewById<RelativeLayout> (Resource.Id.RelativeLayoutContent);
 					llContent.LayoutParameters = layoutParams;
 				}

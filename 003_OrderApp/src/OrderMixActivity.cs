@@ -155,7 +155,7 @@ namespace OrderApp
                 {
                     // A width of 0 with height match_parent hides the group list when
                     // ShowDapeiListType is off. Group filtering then stays on "全部".
-                    listViewMixType.LayoutParameters = new LinearLayout.LayoutParams(0, -1);
+                    listViewMixType.LayoutParameters = new LinearLayout.LayoutParams(0, ViewGroup.LayoutParams.MatchParent);
                 }
                 listViewMixType.ItemClick += ListViewMixType_ItemClick;
 

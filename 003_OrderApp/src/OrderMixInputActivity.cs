@@ -630,7 +630,7 @@ namespace OrderApp
                     // without a check, so the data must hold those keys or building the header
                     // throws.
                     int unitWidth = Convert.ToInt32(mixOrderDetail.HeadWith["StyleId"] * ParamterConst.PixlsMultiple);
-                    LinearLayout.LayoutParams paramsTop = new LinearLayout.LayoutParams(unitWidth, -1);
+                    LinearLayout.LayoutParams paramsTop = new LinearLayout.LayoutParams(unitWidth, ViewGroup.LayoutParams.MatchParent);
 
                     llyRightTop.AddView(viewRightTopStyle, paramsTop);
                     llyRightBottomSum.AddView(viewRightBottomStyleSum, paramsTop);
@@ -643,7 +643,7 @@ namespace OrderApp
                     TextView txtRightBottomColorSum = viewRightBottomColorSum.FindViewById<TextView>(Resource.Id.txtStyleId);
 
                     unitWidth = Convert.ToInt32(mixOrderDetail.HeadWith["ColorName"] * ParamterConst.PixlsMultiple);
-                    paramsTop = new LinearLayout.LayoutParams(unitWidth, -1);
+                    paramsTop = new LinearLayout.LayoutParams(unitWidth, ViewGroup.LayoutParams.MatchParent);
 
                     //增加表头
                     llyRightTop.AddView(viewRightTopColor, paramsTop);
@@ -659,7 +659,7 @@ namespace OrderApp
                         TextView txtRightBottomLestNoSum = viewRightBottomLestNoSum.FindViewById<TextView>(Resource.Id.txtStyleId);
 
                         unitWidth = Convert.ToInt32(mixOrderDetail.HeadWith["LestNum"] * ParamterConst.PixlsMultiple);
-                        paramsTop = new LinearLayout.LayoutParams(unitWidth, -1);
+                        paramsTop = new LinearLayout.LayoutParams(unitWidth, ViewGroup.LayoutParams.MatchParent);
                         //增加表头
                         llyRightTop.AddView(viewRightTopLestNo, paramsTop);
                         llyRightBottomSum.AddView(viewRightBottomLestNoSum, paramsTop);
@@ -675,7 +675,7 @@ namespace OrderApp
                         TextView txtRightBottomStockQtySum = viewRightBottomStockQtySum.FindViewById<TextView>(Resource.Id.txtStyleId);
 
                         unitWidth = Convert.ToInt32(mixOrderDetail.HeadWith["StockQty"] * ParamterConst.PixlsMultiple);
-                        paramsTop = new LinearLayout.LayoutParams(unitWidth, -1);
+                        paramsTop = new LinearLayout.LayoutParams(unitWidth, ViewGroup.LayoutParams.MatchParent);
                         //增加表头
                         llyRightTop.AddView(viewRightTopStockQty, paramsTop);
                         llyRightBottomSum.AddView(viewRightBottomStockQtySum, paramsTop);
@@ -690,7 +690,7 @@ namespace OrderApp
                         TextView txtRightBottomUnderQtySum = viewRightBottomUnderQtySum.FindViewById<TextView>(Resource.Id.txtStyleId);
 
                         unitWidth = Convert.ToInt32(mixOrderDetail.HeadWith["UnderQty"] * ParamterConst.PixlsMultiple);
-                        paramsTop = new LinearLayout.LayoutParams(unitWidth, -1);
+                        paramsTop = new LinearLayout.LayoutParams(unitWidth, ViewGroup.LayoutParams.MatchParent);
                         //增加表头
                         llyRightTop.AddView(viewRightTopUnderQty, paramsTop);
                         llyRightBottomSum.AddView(viewRightBottomUnderQtySum,paramsTop);
@@ -704,7 +704,7 @@ namespace OrderApp
                     TextView txtRightBottomClientSum = viewRightBottomClientSum.FindViewById<TextView>(Resource.Id.txtStyleId);
 
                     unitWidth = Convert.ToInt32(mixOrderDetail.HeadWith["Client"] * ParamterConst.PixlsMultiple);
-                    paramsTop = new LinearLayout.LayoutParams(unitWidth, -1);
+                    paramsTop = new LinearLayout.LayoutParams(unitWidth, ViewGroup.LayoutParams.MatchParent);
 
                     //增加表头
                     llyRightTop.AddView(viewRightTopClient, paramsTop);
@@ -720,7 +720,7 @@ namespace OrderApp
                         TextView txtRightBottomLongIdSum = viewRightBottomLongIdSum.FindViewById<TextView>(Resource.Id.txtStyleId);
 
                         unitWidth = Convert.ToInt32(mixOrderDetail.HeadWith["Long"] * ParamterConst.PixlsMultiple);
-                        paramsTop = new LinearLayout.LayoutParams(unitWidth, -1);
+                        paramsTop = new LinearLayout.LayoutParams(unitWidth, ViewGroup.LayoutParams.MatchParent);
                         //增加表头
                         llyRightTop.AddView(viewRightTopLongId, paramsTop);
                         llyRightBottomSum.AddView(viewRightBottomLongIdSum, paramsTop);
@@ -733,13 +733,13 @@ namespace OrderApp
                     TextView txtRightBottomShouShuSum = viewRightBottomShouShuSum.FindViewById<TextView>(Resource.Id.txtStyleId);
 
                     unitWidth = Convert.ToInt32(mixOrderDetail.HeadWith["ShouShu"] * ParamterConst.PixlsMultiple);
-                    paramsTop = new LinearLayout.LayoutParams(unitWidth, -1);
+                    paramsTop = new LinearLayout.LayoutParams(unitWidth, ViewGroup.LayoutParams.MatchParent);
                     //增加表头
                     llyRightTop.AddView(viewRightTopShouShu, paramsTop);
                     llyRightBottomSum.AddView(viewRightBottomShouShuSum, paramsTop);
 
                     unitWidth = Convert.ToInt32(mixOrderDetail.HeadWith["SizeBox"] * ParamterConst.PixlsMultiple);
-                    paramsTop = new LinearLayout.LayoutParams(unitWidth, -1);
+                    paramsTop = new LinearLayout.LayoutParams(unitWidth, ViewGroup.LayoutParams.MatchParent);
                     foreach (KeyValuePair<int, string> item in mixOrderDetail.SizeBoxHeadDictionary)
                     {
                         View viewRightTopSizeBox = this.LayoutInflater.Inflate(Resource.Layout.OrderGoodsInputListItem, null);
@@ -756,7 +756,7 @@ namespace OrderApp
                     }
 
                     unitWidth = Convert.ToInt32(mixOrderDetail.HeadWith["Size"] * ParamterConst.PixlsMultiple);
-                    paramsTop = new LinearLayout.LayoutParams(unitWidth, -1);
+                    paramsTop = new LinearLayout.LayoutParams(unitWidth, ViewGroup.LayoutParams.MatchParent);
                     foreach (KeyValuePair<int, string> item in mixOrderDetail.SizeHeadDictionary)
                     {
                         View viewRightTopSize = this.LayoutInflater.Inflate(Resource.Layout.OrderGoodsInputListItem, null);
@@ -774,7 +774,7 @@ namespace OrderApp
                     {
                         unitWidth = Convert.ToInt32(mixOrderDetail.HeadWith["Sum"] * ParamterConst.PixlsMultiple);
                     }
-                    paramsTop = new LinearLayout.LayoutParams(unitWidth, -1);
+                    paramsTop = new LinearLayout.LayoutParams(unitWidth, ViewGroup.LayoutParams.MatchParent);
                     View viewRightSumTitle = this.LayoutInflater.Inflate(Resource.Layout.OrderGoodsInputListItem, null);
                     TextView txtRightSumTitle = viewRightSumTitle.FindViewById<TextView>(Resource.Id.txtStyleId);
                     txtRightSumTitle.Text = "合计";

@@ -224,7 +224,7 @@ namespace OrderApp
 
                     // The width is match parent (-1), and the height comes from
                     // ParamterConst.GetSeriesItemHeight(2).
-                    Android.Widget.LinearLayout.LayoutParams relparams = new LinearLayout.LayoutParams(-1, ParamterConst.GetSeriesItemHeight(2));
+                    Android.Widget.LinearLayout.LayoutParams relparams = new LinearLayout.LayoutParams(ViewGroup.LayoutParams.MatchParent, ParamterConst.GetSeriesItemHeight(2));
                     Android.Widget.RelativeLayout rllayout = convertView.FindViewById<RelativeLayout>(Resource.Id.sertesrelativeLayout);
                     rllayout.LayoutParameters = relparams;
 

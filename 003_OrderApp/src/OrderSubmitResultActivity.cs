@@ -111,7 +111,7 @@ namespace OrderApp
                 {
                     headHeight = Convert.ToInt32(dynamicTable.TableHead[0].Height * ParamterConst.ScreenDensity);
                 }
-                llyTableTop.LayoutParameters = new LinearLayout.LayoutParams(-2, headHeight);
+                llyTableTop.LayoutParameters = new LinearLayout.LayoutParams(ViewGroup.LayoutParams.WrapContent, headHeight);
                 int cellwidth = 90;
                 foreach (IPadService.HeadModel model in dynamicTable.TableHead)
                 {
@@ -130,7 +130,7 @@ namespace OrderApp
                     // are shared by the header cell and the footer cell so both rows line up
                     // column by column.
                     cellwidth = Convert.ToInt32(model.Width * ParamterConst.ScreenDensity);
-                    LinearLayout.LayoutParams lp = new LinearLayout.LayoutParams(cellwidth, -1);
+                    LinearLayout.LayoutParams lp = new LinearLayout.LayoutParams(cellwidth, ViewGroup.LayoutParams.MatchParent);
                     View view = LayoutInflater.Inflate(Resource.Layout.DynamicTableCell, null);
                     TextView txtView = view.FindViewById<TextView>(Resource.Id.txtData);
                     // The caption holds a literal backslash-n sequence, which is turned into a
@@ -169,7 +169,7 @@ namespace OrderApp
                 this.sorttype = "0";
                 this.dicSortItem.Clear();
                 this.llySort.RemoveAllViews();
-                LinearLayout.LayoutParams param = new LinearLayout.LayoutParams(-2, -1);
+                LinearLayout.LayoutParams param = new LinearLayout.LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.MatchParent);
                 param.LeftMargin = 10;
                 param.RightMargin = 10;
                 foreach (BaseEntity model in this.listSort)

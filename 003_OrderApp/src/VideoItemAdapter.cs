@@ -48,7 +48,7 @@ namespace OrderApp
 				convertView = ((Activity)context).LayoutInflater.Inflate(Resource.Layout.livevideo_item, null);
 				// -1 is match-parent width; the height is set once at inflation, so set ColumnNum
 				// before the list first draws.
-				LinearLayout.LayoutParams layoutParams = new LinearLayout.LayoutParams (-1, ParamterConst.GetVideoItemHeight(ColumnNum));
+				LinearLayout.LayoutParams layoutParams = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent, ParamterConst.GetVideoItemHeight(ColumnNum));
 				RelativeLayout llContent = convertView.FindViewById<RelativeLayout> (Resource.Id.RelativeLayoutContent);
 				llContent.LayoutParameters = layoutParams;
 				holder = new ViewCahe ()
