@@ -873,7 +873,7 @@ namespace OrderApp
         /// </summary>
         private bool CheckPublishPermission()
         {
-            if ((int)Android.OS.Build.VERSION.SdkInt >= 23)
+            if (Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.M)
             {
                 List<string> permissions = new List<string>();
 

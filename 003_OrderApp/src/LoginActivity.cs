@@ -106,7 +106,7 @@ namespace OrderApp
         {           
             // Runtime permission requests exist only from API 23 onward. Older versions get
             // permissions at install time and go straight to loading.
-            if ((int)Build.VERSION.SdkInt >= 23)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.M)
             {
                 // Only write-storage and change-wifi are checked. Having both is enough to skip
                 // the request.

@@ -294,15 +294,15 @@ namespace OrderApp
             {
                 // Below API 23 the MAC comes from WifiInfo, on API 23 from the sysfs file, and
                 // from API 24 on from the network interfaces.
-                if ((int)Build.VERSION.SdkInt < 23)
+                if (Build.VERSION.SdkInt < BuildVersionCodes.M)
                 {
                     macAddress = this.mWifiInfo.MacAddress;
                 }
-                else if ((int)Build.VERSION.SdkInt >= 23 && (int)Build.VERSION.SdkInt < 24)
+                else if (Build.VERSION.SdkInt >= BuildVersionCodes.M && Build.VERSION.SdkInt < BuildVersionCodes.N)
                 {
                     macAddress = this.getMacFromFile();
                 }
-                else if ((int)Build.VERSION.SdkInt >= 24)
+                else if (Build.VERSION.SdkInt >= BuildVersionCodes.N)
                 {
                     macAddress = this.getMacFromHardware();
                 }

@@ -23,10 +23,9 @@ namespace OrderLibrary
         public static bool IsFastClick()
         {
             long currentClickTime = System.DateTime.Now.Ticks;//记录当前点击的时间
-            // One tick is 100 ns, so 10000000 ticks is one second. A click inside that window is
-            // rejected and does not move lastClickTime, so steady clicking is throttled from the
-            // last accepted click.
-            if ((currentClickTime - lastClickTime) < 10000000)//一秒内算一次点击
+            // A click inside one second of the last accepted one is rejected and does not move
+            // lastClickTime, so steady clicking is throttled from the last accepted click.
+            if ((currentClickTime - lastClickTime) < TimeSpan.TicksPerSecond)//一秒内算一次点击
             {
                 return true;
             }

@@ -19,5 +19,6 @@ namespace Android.OS
     public enum BuildVersionCodes
     {
         M = 23,
+        N = 24,
     }
 }
