@@ -8,7 +8,7 @@ using Xunit;
 namespace OrderApp.Tests
 {
     /// <summary>
-    /// A job test: starts the app from its MainLauncher through AndroidHost against the server
+    /// An app test: starts the app from its MainLauncher through AndroidHost against the server
     /// replacement, and stops it afterwards.
     /// </summary>
     [Collection("app")]

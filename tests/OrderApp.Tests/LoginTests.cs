@@ -24,7 +24,7 @@ namespace OrderApp.Tests
 
         static bool Selected(string idName) => Host.FindView(idName).Selected;
 
-        // Job 1: the start shows the saved user and subject and the saved server's subjects.
+        // The start shows the saved user and subject and the saved server's subjects.
         [Fact]
         public void StartListsTheServersSubjects()
         {
@@ -37,7 +37,7 @@ namespace OrderApp.Tests
             Assert.Equal(0, ((Spinner)Host.FindView("sprsubject")).SelectedItemPosition);
         }
 
-        // Job 2: a custom address is saved and the login screen reloads the subjects from it.
+        // A custom address is saved and the login screen reloads the subjects from it.
         [Fact]
         public void SettingsSaveACustomServerAndTheSubjectsComeFromIt()
         {
@@ -54,7 +54,7 @@ namespace OrderApp.Tests
             Assert.Equal("自定义服务器", Saved("ServerUrlId"));
         }
 
-        // Job 3: the service password finds the server; the saved lookup button comes up selected.
+        // The service password finds the server; the saved lookup button comes up selected.
         [Fact]
         public void AServicePasswordFindsTheServer()
         {
@@ -72,7 +72,7 @@ namespace OrderApp.Tests
             Assert.False(Host.FindView("txtServerCustomize").Enabled);
         }
 
-        // Job 4 (and a store user with one store goes straight on).
+        // Logging in opens the main menu: a store user with one store goes straight on.
         [Fact]
         public void LogInOpensTheMainMenu()
         {
@@ -85,7 +85,7 @@ namespace OrderApp.Tests
             Assert.Equal("S2026A", Saved("LoginSubjectId"));
         }
 
-        // Job 5: the chosen store becomes the main menu's client.
+        // The chosen store becomes the main menu's client.
         [Fact]
         public void AStoreUserWithSeveralStoresPicksOne()
         {

@@ -9,7 +9,7 @@ using Xunit;
 namespace OrderApp.Tests
 {
     /// <summary>
-    /// The main menu (job 6) and message push (job 8). Users j10* (password 1010) and their stores
+    /// The main menu and message push. Users j10* (password 1010) and their stores
     /// C10A..C10F are added to the fixture's data copy only; the submit tests lock C10C..C10F.
     /// </summary>
     public class MainMenuTests : AppTest

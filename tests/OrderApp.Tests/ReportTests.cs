@@ -13,7 +13,7 @@ using Xunit;
 namespace OrderApp.Tests
 {
     /// <summary>
-    /// Jobs 15-18 (rank, report centre, report filter, drill-down). Orders go to the stores of
+    /// The rank, report centre, report filter and drill-down screens. Orders go to the stores of
     /// region R03 (C005 of md03, C006/C007 of the manager zb02), which no other test uses.
     /// </summary>
     public class ReportTests : AppTest

@@ -9,7 +9,7 @@ using static OrderApp.Tests.MainMenuTests;
 namespace OrderApp.Tests
 {
     /// <summary>
-    /// Submitting the order (job 7), each path on a store of its own (see MainMenuTests.AddUsers):
+    /// Submitting the order, each path on a store of its own (see MainMenuTests.AddUsers):
     /// j10a plain, j10b by password, j10c audit result and signature, j10d password and signature.
     /// </summary>
     public class SubmitTests : AppTest
