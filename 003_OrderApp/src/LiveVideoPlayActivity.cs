@@ -158,9 +158,9 @@ namespace OrderApp
                 var strCacheItems = ConfigureBll.Instance.GetParams<ConfigParam>().MaxCacheItems;
                 int.TryParse(strCacheItems, out maxCacheItems);
                 // Each time the screen opens with enough storage, the limit grows by one, up to the
-                // SDK maximum of 100, and is saved. A stored "3" becomes 4 here and "4" in the config. With too little
-                // storage, caching is turned off for this session only and the stored value is
-                // left as it was.
+                // SDK maximum of 100, and is saved. A stored "3" becomes 4 here and "4" in the
+                // config. With too little storage, caching is turned off for this session only and
+                // the stored value is left as it was.
                 if (ParamterAndroid.IsEnoughStorage())
                 {
                     maxCacheItems = Math.Min(maxCacheItems + 1, 100);

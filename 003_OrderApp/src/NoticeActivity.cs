@@ -110,7 +110,7 @@ namespace OrderApp
 			try
 			{
 				AsynGetData asynGetData = new AsynGetData();
-				List<NoticeEnt> loadedList = new List<NoticeEnt>();
+				List<NoticeEnt> loadedList = null;
 				asynGetData.PreExcute += ShowProgressDialog;
 				asynGetData.GetData += () =>
 				{

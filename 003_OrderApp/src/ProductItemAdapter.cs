@@ -234,7 +234,6 @@ namespace OrderApp
 
             return convertView;
         }
-
         /// <summary>
         /// 取得当前记录
         /// </summary>

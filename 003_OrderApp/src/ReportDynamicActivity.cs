@@ -458,8 +458,8 @@ namespace OrderApp
                     {
                         var isInputOther = false;
                         // Combination input wins over batch input when both flags are on. If
-                        // neither lookup returns an id, isInputOther stays false and the plain goods
-                        // screen opens below.
+                        // neither lookup returns an id, isInputOther stays false and the plain
+                        // goods screen opens below.
                         if (ParamterConst.UseGoodsCombinationInput)
                         {
                             // This lookup runs on the UI thread inside the click handler, so the
