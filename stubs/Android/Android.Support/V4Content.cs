@@ -18,24 +18,20 @@ namespace Android.Support.V4.Content
     {
         static LocalBroadcastManager instance;
         readonly Host host = Host.Current;
-        readonly List<(BroadcastReceiver Receiver, IntentFilter Filter)> receivers = new List<(BroadcastReceiver, IntentFilter)>();
+        readonly List<(Context Context, BroadcastReceiver Receiver, IntentFilter Filter)> receivers = new List<(Context, BroadcastReceiver, IntentFilter)>();
 
         public static LocalBroadcastManager GetInstance(Context context) =>
             instance?.host == Host.Current ? instance : (instance = new LocalBroadcastManager());
 
-        public void RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter) => receivers.Add((receiver, filter));
+        /// <summary>The receiver gets the application as its context.</summary>
+        public void RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter) => receivers.Add((host.Application, receiver, filter));
 
         public void UnregisterReceiver(BroadcastReceiver receiver) => receivers.RemoveAll(r => r.Receiver == receiver);
 
         public bool SendBroadcast(Intent intent)
         {
-            var matched = receivers.Where(r => r.Filter.HasAction(intent.Action)).ToList();
-            MainThread.Post(() =>
-            {
-                foreach (var r in matched.Where(receivers.Contains))
-                    r.Receiver.OnReceive(host.Application, intent);
-            });
-            return matched.Count > 0;
+            Host.Deliver(receivers, intent);
+            return receivers.Any(r => r.Filter.HasAction(intent.Action));
         }
     }
 }

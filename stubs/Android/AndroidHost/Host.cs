@@ -188,8 +188,10 @@ namespace AndroidHost
                 throw new Java.Lang.IllegalArgumentException("Receiver not registered: " + receiver);
         }
 
-        /// <summary>Delivers the intent, later on the main thread, to each receiver registered for its action.</summary>
-        internal void Broadcast(Intent intent)
+        internal void Broadcast(Intent intent) => Deliver(receivers, intent);
+
+        /// <summary>Delivers the intent, later on the main thread, to each of those receivers registered for its action.</summary>
+        internal static void Deliver(List<(Context Context, BroadcastReceiver Receiver, IntentFilter Filter)> receivers, Intent intent)
         {
             MainThread.Post(() =>
             {
