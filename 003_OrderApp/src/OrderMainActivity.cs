@@ -100,7 +100,7 @@ namespace OrderApp
             base.OnCreate(bundle);
             try
             {
-                // The handler is added each time the screen is created.
+                // The handler is added each time the screen is created and removed in OnDestroy.
                 OrderApplication.Instance.TaskSchedule.MessageChanged += TaskSchedule_MessageChanged;
                 // Create your application here
                 SetContentView(Resource.Layout.order_main_activity);
@@ -1086,9 +1086,8 @@ namespace OrderApp
                     }
                     catch (Exception ex)
                     {
-                        // Exceptions from the dialog buttons are rethrown with only their message,
-                        // outside the try block that set the dialog up.
-                        throw new Exception(ex.Message);
+                        // A failed check is shown and the dialog stays open, so the user can retry.
+                        ComDialogActivity.AutoDisappearMessageBoxShow(this, ex.Message);
                     }
                 };
                 Button buttonCancel = view.FindViewById<Button>(Resource.Id.btn_cancel);
@@ -1158,8 +1157,9 @@ namespace OrderApp
         {
             try
             {
-                // The notice listener started in OnCreate is stopped here and the shared product
-                // list is emptied.
+                // The message handler added in OnCreate is removed, the notice listener started
+                // there is stopped and the shared product list is emptied.
+                OrderApplication.Instance.TaskSchedule.MessageChanged -= TaskSchedule_MessageChanged;
                 DeviceHelper.StartNoticeLitenting(false);
                 CommonBll.ListProducts.Clear();
                 GC.Collect();

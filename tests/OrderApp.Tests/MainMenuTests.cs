@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using Android.Content;
+using Android.Support.V4.Content;
 using AndroidHost;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -14,6 +16,13 @@ namespace OrderApp.Tests
     /// </summary>
     public class MainMenuTests : AppTest
     {
+        class Pushes : BroadcastReceiver
+        {
+            public int ReLogins;
+
+            public override void OnReceive(Context context, Intent intent) => ReLogins += intent.Extras.GetInt("MessageReLogion") == 2 ? 1 : 0;
+        }
+
         public MainMenuTests(ServerFixture server) : base(server) => AddUsers(server);
 
         internal static void AddUsers(ServerFixture server)
@@ -166,6 +175,12 @@ namespace OrderApp.Tests
             string notices = Path.Combine(Server.DataFolder, "notices.json"), seed = File.ReadAllText(notices);
             try
             {
+                // A main screen closed before leaves no handler on the message task.
+                LogIn("j10m", "1010");
+                Host.Click("btnCloseView");
+                Host.DialogButton("确定");
+                var pushes = new Pushes();
+                LocalBroadcastManager.GetInstance(Host.Current.Application).RegisterReceiver(pushes, new IntentFilter("MessageNewPush"));
                 LogIn("j10p", "1010");
                 Thread.Sleep(1100);
                 Host.ItemClick("gvMenu", 0);
@@ -177,6 +192,7 @@ namespace OrderApp.Tests
                 Put(Server, "users", "Users", "UserCode", User("p MenDian 'C10A' MessagePushEnable:'true',MessagePushInterval:'1'").Replace("UserPwd", "Disabled:true,UserPwd"));
                 Assert.True(Until(() => Current<LoginActivity>() != null, 5));
                 Assert.Equal("该用户已停用，请重新登录！", Text("txtMsg"));
+                Assert.Equal(1, pushes.ReLogins);
             }
             finally
             {

@@ -2,6 +2,7 @@ using System.IO;
 using System.Linq;
 using Android.Views;
 using AndroidHost;
+using BusinessLayer;
 using Newtonsoft.Json.Linq;
 using Xunit;
 using static OrderApp.Tests.MainMenuTests;
@@ -58,6 +59,10 @@ namespace OrderApp.Tests
             Assert.Equal("用户名或密码错误！", Text("txtMsg"));
             Host.DialogButton("确定");
             Host.Type("et_password", "1010");
+            ParamterConst.ServerHost = "http://127.0.0.1:1/2016";
+            Host.Click("btn_ok");
+            ParamterConst.ServerHost = Server.ServerHost;
+            Assert.Equal("服务器繁忙，请重试。", Host.Current.Toasts.Last());
             Host.Click("btn_ok");
             Assert.Equal("订单提交成功，已锁定！", Text("txtMsg"));
             Host.DialogButton("确定");
