@@ -525,6 +525,7 @@ namespace OrderApp
                         styleDetail.HeadWith["ColorName"] = styleDetail.HeadWith["ColorName"] + rightAddwith - addNum;
                     }
                 }
+                showSpecRate = false;
                 if (styleDetail.SpecRate != null && styleDetail.SpecRate.Count > 0)
                 {
                     showSpecRate = true;
@@ -1914,7 +1915,20 @@ namespace OrderApp
                 if (listMixStyle.Count > 0)
                 {
                     StyleImageEnt imgEnt = listMixStyle[e.Position];
-                    LoadData(imgEnt.StyleId);
+                    if (isChange)
+                    {
+                        ComDialogActivity.MessageBoxAsk(this, "订货数据已修改，是否保存？", "提示", (o, arg) =>
+                        {
+                            SaveOrderData(false);
+                        }, (o, arg) =>
+                        {
+                            LoadData(imgEnt.StyleId);
+                        });
+                    }
+                    else
+                    {
+                        LoadData(imgEnt.StyleId);
+                    }
                 }
             }
             catch (Exception ex)
@@ -1991,7 +2005,7 @@ namespace OrderApp
                     }
                     catch (Exception ex)
                     {
-                        throw new Exception(ex.Message);
+                        ComDialogActivity.AutoDisappearMessageBoxShow(this, ex.Message);
                     }
                 };
                 Button btnCancel = view.FindViewById<Button>(Resource.Id.btnCancel);

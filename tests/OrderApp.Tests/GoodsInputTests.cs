@@ -70,6 +70,15 @@ namespace OrderApp.Tests
             Assert.Equal("一手码录入，关闭！", LastToast);
             Assert.Equal(new[] { "", "2", "4", "4", "2", "12" }, Row(1).Skip(1));
 
+            // A related style asks to save first; with no ratios of its own, a total goes to its
+            // first size.
+            Host.ItemClick("gvMixStyle", 0);
+            Assert.Equal("订货数据已修改，是否保存？", Text("txtMsg"));
+            Host.DialogButton("取消");
+            Assert.StartsWith("款号：1004", Text("txtGoodsInfo"));
+            Keys(0, 6, "7");
+            Assert.Equal(new[] { "7", "", "", "", "7" }, Row(0).Skip(2));
+
             Host.Click("btnBack");
             Host.DialogButton("取消");
             Assert.Equal("0", Qty("ST001"));
@@ -133,6 +142,10 @@ namespace OrderApp.Tests
             Assert.Equal("评级成功！", LastToast);
             Host.Click("btnComment");
             Host.Type("txtEvaluate", "版型好");
+            ParamterConst.ServerHost = "http://127.0.0.1:1/2016";
+            Host.Click("btnSave");
+            ParamterConst.ServerHost = Server.ServerHost;
+            Assert.Equal("服务器繁忙，请重试。", LastToast);
             Host.Click("btnSave");
             Host.Click("btnComment");
             Assert.Equal("版型好", Text("txtEvaluate"));
