@@ -89,8 +89,10 @@ namespace OrderApp
                     }
 
                 };
-                // dataAdt is never assigned in this class, so the grid gets a null adapter and
-                // NotifyDataSetChanged throws, which the catch reports.
+                dataAdt = new LiveGoodsAdapter(context)
+                {
+                    Datasource = list.ConvertAll(ent => new LiveGoodsEnt { OrderId = ent.OrderId, StyleId = ent.StyleId, StyleName = ent.StyleName, ImageName = ent.ImageName })
+                };
                 gfavorite.Adapter = dataAdt;
                 dataAdt.NotifyDataSetChanged();
 

@@ -58,7 +58,7 @@ namespace OrderApp
         float startDis;
 
         //放大缩小图片的中心点位置
-        PointF midPoint;
+        PointF midPoint = new PointF();
 
         bool firstLoad = true;
         //图片显示的ImageView 控件
@@ -146,8 +146,7 @@ namespace OrderApp
                     {
                         //计算出两手指的中点，用于放大缩小图片
                         midPoint = Mid(e.Event);
-                        // Under 10 px the old midPoint stays; if none was ever set, a later zoom
-                        // move dereferences null.
+                        // Under 10 px the old midPoint stays; before any is set it is (0, 0).
                         currentMatrix.Set(myImageView.ImageMatrix);
                     }
                     break;

@@ -111,15 +111,12 @@ namespace OrderApp
                // 颜色尺码
                cbColor = baseView.FindViewById<CheckBox>(Resource.Id.cbColor);
                cbSize = baseView.FindViewById<CheckBox>(Resource.Id.cbSize);
-               cbColor.CheckedChange += this.CbShowColor_CheckedChange;
-               cbSize.CheckedChange += this.CbShowSize_CheckedChange;
-               // Setting Checked after the handlers are attached fires CheckedChange, and each
-               // handler calls LoadData, which could start loads before the first one in
-               // OnActivityCreated.
+               // Checked is set before the handlers are attached, so it starts no load before the
+               // first one in OnActivityCreated.
                cbColor.Checked = true;
                cbSize.Checked = true;
-               // Set after the Checked assignments so the flags are "1" whatever the handlers
-               // stored.
+               cbColor.CheckedChange += this.CbShowColor_CheckedChange;
+               cbSize.CheckedChange += this.CbShowSize_CheckedChange;
                curShowColor = curShowSize = "1";
 
                // 展示列表
